@@ -1,0 +1,274 @@
+// Stand-in for Android.OS (Mono.Android): Bundle, Parcel, Binder and the interfaces that src/ uses,
+// over the managed Java VM. Written from the calls in src/ and HOST.md; not Android's code.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.Runtime;
+using Java.Interop;
+using StandIn.Java;
+
+namespace StandIn.Java
+{
+	/// <summary>Java side of android.os.Bundle: a map of Java-world values.</summary>
+	[JavaClass ("android/os/Bundle")]
+	public sealed class JavaBundle : JavaImpl
+	{
+		public JavaBundle () { }
+		public Dictionary<string, object?> Map { get; } = new Dictionary<string, object?> ();
+		public override string toString () => "Bundle[" + string.Join (", ", Map.Select (kv => kv.Key + "=" + (kv.Value is JObject o ? o.Impl as string ?? o.ToString () : kv.Value))) + "]";
+	}
+
+	/// <summary>Java side of android.os.Parcel: a list of values written and read in order.</summary>
+	[JavaClass ("android/os/Parcel")]
+	public sealed class JavaParcel : JavaImpl
+	{
+		public JavaParcel () { }
+		public List<object?> Items { get; } = new List<object?> ();
+		public int Position { get; set; }
+		public void Write (object? v) => Items.Add (v);
+		public object? Read () => Position < Items.Count ? Items [Position++] : null;
+	}
+
+	/// <summary>Java side of android.os.Binder: the local interface it carries, and transact.</summary>
+	[JavaClass ("android/os/Binder", Implements = new [] { "android/os/IBinder" })]
+	public class JavaBinder : JavaImpl
+	{
+		public JavaBinder () { }
+		public JavaBinder (string? descriptor) { Descriptor = descriptor; }
+		public JObject? Owner { get; set; }
+		public string? Descriptor { get; set; }
+		public void attachInterface (JObject? owner, string? descriptor)
+		{
+			Owner = owner;
+			Descriptor = descriptor;
+		}
+		public JObject? queryLocalInterface (string? descriptor) => descriptor != null && descriptor == Descriptor ? Owner : null;
+		public string? getInterfaceDescriptor () => Descriptor;
+		public bool pingBinder () => true;
+		public bool isBinderAlive () => true;
+		public bool transact (int code, JObject data, JObject? reply, int flags)
+			=> (bool) Call (Self, "onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", code, data, reply, flags)!;
+		public bool onTransact (int code, JObject data, JObject? reply, int flags) => false;
+	}
+}
+
+namespace Android.OS
+{
+	[Register ("android/os/IInterface", "", "Android.OS.IInterfaceInvoker")]
+	public interface IInterface : IJavaObject, IJavaPeerable
+	{
+		IBinder? AsBinder ();
+	}
+
+	[Register ("android/os/IInterface", DoNotGenerateAcw = true)]
+	internal sealed class IInterfaceInvoker : Java.Lang.Object, IInterface
+	{
+		public IInterfaceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public IBinder? AsBinder () => Java.Lang.Object.GetObject<IBinder> (((JObject?) Jvm.Call (Jvm.Get (Handle), "asBinder", "()Landroid/os/IBinder;"))?.Handle ?? IntPtr.Zero, JniHandleOwnership.TransferLocalRef);
+	}
+
+	[Register ("android/os/IBinder", "", "Android.OS.IBinderInvoker")]
+	public interface IBinder : IJavaObject, IJavaPeerable
+	{
+		string? InterfaceDescriptor { get; }
+		bool IsBinderAlive { get; }
+		IInterface? QueryLocalInterface (string descriptor);
+		bool PingBinder ();
+		bool Transact (int code, Parcel data, Parcel? reply, TransactionFlags flags);
+	}
+
+	[Flags]
+	public enum TransactionFlags { None = 0, Oneway = 1 }
+
+	static class Calls
+	{
+		internal static object? Call (IJavaObject self, string name, string sig, params object?[] args)
+		{
+			try {
+				return Jvm.Call (Jvm.Get (self.Handle), name, sig, args);
+			} catch (JavaThrow t) {
+				throw (Exception) Jvm.GetPeer (t.Throwable, typeof (Java.Lang.Throwable))!;
+			}
+		}
+		internal static T? Peer<T> (object? o) where T : class, IJavaObject => (T?) Jvm.GetPeer (o as JObject, typeof (T));
+	}
+
+	[Register ("android/os/IBinder", DoNotGenerateAcw = true)]
+	internal sealed class IBinderInvoker : Java.Lang.Object, IBinder
+	{
+		public IBinderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public string? InterfaceDescriptor => (Calls.Call (this, "getInterfaceDescriptor", "()Ljava/lang/String;") as JObject)?.Impl as string;
+		public bool IsBinderAlive => (bool) Calls.Call (this, "isBinderAlive", "()Z")!;
+		public IInterface? QueryLocalInterface (string descriptor) => Calls.Peer<IInterface> (Calls.Call (this, "queryLocalInterface", "(Ljava/lang/String;)Landroid/os/IInterface;", descriptor));
+		public bool PingBinder () => (bool) Calls.Call (this, "pingBinder", "()Z")!;
+		public bool Transact (int code, Parcel data, Parcel? reply, TransactionFlags flags) => (bool) Calls.Call (this, "transact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", code, data, reply, (int) flags)!;
+	}
+
+	[Register ("android/os/Binder", DoNotGenerateAcw = true)]
+	public class Binder : Java.Lang.Object, IBinder
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Binder", typeof (Binder));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		public unsafe Binder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			var r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
+		public Binder (string? descriptor) : this () { Impl.Descriptor = descriptor; }
+		protected Binder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		JavaBinder Impl => (JavaBinder) Jvm.Get (Handle)!.Impl!;
+		public void AttachInterface (IInterface? owner, string? descriptor) => Impl.attachInterface (owner == null ? null : Jvm.Get (owner.Handle), descriptor);
+		public virtual IInterface? QueryLocalInterface (string descriptor) => Calls.Peer<IInterface> (Impl.queryLocalInterface (descriptor));
+		public virtual string? InterfaceDescriptor => Impl.Descriptor;
+		public virtual bool IsBinderAlive => true;
+		public virtual bool PingBinder () => true;
+		public bool Transact (int code, Parcel data, Parcel? reply, TransactionFlags flags) => (bool) Calls.Call (this, "transact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", code, data, reply, (int) flags)!;
+		public static int CallingUid => Environment.ProcessId;
+		public static int CallingPid => Environment.ProcessId;
+	}
+
+	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
+	public sealed class Bundle : Java.Lang.Object, IParcelable
+	{
+		public Bundle () : base (Jvm.New ("android/os/Bundle").Handle, JniHandleOwnership.DoNotTransfer) { }
+		public Bundle (Bundle? other) : this () { if (other != null) foreach (var kv in other.Map) Map [kv.Key] = kv.Value; }
+		internal Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		Dictionary<string, object?> Map => ((JavaBundle) Jvm.Get (Handle)!.Impl!).Map;
+		object? Raw (string? key) => key != null && Map.TryGetValue (key, out var v) ? v : null;
+		static object? Unbox (object? v) => v is JObject o && o.Impl is ValueType ? o.Impl : v;
+		static T Prim<T> (object? v, T dflt) => Unbox (v) is object o && o is ValueType ? (T) Jvm.Prim (o, typeof (T)) : dflt;
+
+		public int Size () => Map.Count;
+		public bool IsEmpty => Map.Count == 0;
+		public ICollection<string> KeySet () => Map.Keys.ToList ();
+		public bool ContainsKey (string? key) => key != null && Map.ContainsKey (key);
+		public void Remove (string? key) { if (key != null) Map.Remove (key); }
+		public void Clear () => Map.Clear ();
+		public void PutAll (Bundle bundle) { foreach (var kv in bundle.Map) Map [kv.Key] = kv.Value; }
+		public Java.Lang.Object? Get (string? key) => Calls.Peer<Java.Lang.Object> (Jvm.Box (Raw (key)));
+
+		public void PutInt (string? key, int value) => Map [key!] = value;
+		public void PutLong (string? key, long value) => Map [key!] = value;
+		public void PutBoolean (string? key, bool value) => Map [key!] = value;
+		public void PutDouble (string? key, double value) => Map [key!] = value;
+		public void PutFloat (string? key, float value) => Map [key!] = value;
+		public void PutShort (string? key, short value) => Map [key!] = value;
+		public void PutByte (string? key, sbyte value) => Map [key!] = value;
+		public void PutString (string? key, string? value) => Map [key!] = Jvm.ToJava (value);
+		public void PutStringArray (string? key, string []? value) => Map [key!] = Jvm.ToJava (value);
+		public void PutIntArray (string? key, int []? value) => Map [key!] = Jvm.ToJava (value?.Clone ());
+		public void PutLongArray (string? key, long []? value) => Map [key!] = Jvm.ToJava (value?.Clone ());
+		public void PutByteArray (string? key, byte []? value) => Map [key!] = Jvm.ToJava (value?.Clone ());
+		public void PutBooleanArray (string? key, bool []? value) => Map [key!] = Jvm.ToJava (value?.Clone ());
+		public void PutStringArrayList (string? key, IList<string>? value) => Map [key!] = value == null ? null : Jvm.ToJava (value.ToList ());
+		public void PutIntegerArrayList (string? key, IList<Java.Lang.Integer>? value) => Map [key!] = value == null ? null : Jvm.ToJava (value.ToList ());
+		public void PutBundle (string? key, Bundle? value) => Map [key!] = Jvm.ToJava (value);
+		public void PutParcelable (string? key, IParcelable? value) => Map [key!] = Jvm.ToJava (value);
+		public void PutSerializable (string? key, Java.IO.ISerializable? value) => Map [key!] = Jvm.ToJava (value);
+
+		public int GetInt (string? key) => Prim (Raw (key), 0);
+		public int GetInt (string? key, int defaultValue) => Prim (Raw (key), defaultValue);
+		public long GetLong (string? key) => Prim (Raw (key), 0L);
+		public long GetLong (string? key, long defaultValue) => Prim (Raw (key), defaultValue);
+		public bool GetBoolean (string? key) => Prim (Raw (key), false);
+		public bool GetBoolean (string? key, bool defaultValue) => Prim (Raw (key), defaultValue);
+		public double GetDouble (string? key) => Prim (Raw (key), 0d);
+		public double GetDouble (string? key, double defaultValue) => Prim (Raw (key), defaultValue);
+		public float GetFloat (string? key) => Prim (Raw (key), 0f);
+		public short GetShort (string? key) => Prim (Raw (key), (short) 0);
+		public sbyte GetByte (string? key) => Prim (Raw (key), (sbyte) 0);
+		public string? GetString (string? key) => (Raw (key) as JObject)?.Impl is object o ? Convert.ToString (o, System.Globalization.CultureInfo.InvariantCulture) : null;
+		public string? GetString (string? key, string? defaultValue) => GetString (key) ?? defaultValue;
+		public string []? GetStringArray (string? key) => (string []?) Jvm.ToClr (Raw (key), typeof (string []));
+		public int []? GetIntArray (string? key) => (int []?) Jvm.ToClr (Raw (key), typeof (int []));
+		public long []? GetLongArray (string? key) => (long []?) Jvm.ToClr (Raw (key), typeof (long []));
+		public byte []? GetByteArray (string? key) => (byte []?) Jvm.ToClr (Raw (key), typeof (byte []));
+		public bool []? GetBooleanArray (string? key) => (bool []?) Jvm.ToClr (Raw (key), typeof (bool []));
+		public IList<string>? GetStringArrayList (string? key) => (Raw (key) as JObject)?.Impl is List<object?> l ? l.Select (x => (x as JObject)?.Impl as string).ToList ()! : null;
+		public Bundle? GetBundle (string? key) => Calls.Peer<Bundle> (Raw (key));
+		public Java.Lang.Object? GetParcelable (string? key) => Calls.Peer<Java.Lang.Object> (Raw (key));
+		public Java.Lang.Object? GetSerializable (string? key) => Calls.Peer<Java.Lang.Object> (Raw (key));
+	}
+
+	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
+	public interface IParcelable : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Register ("android/os/Parcelable$Creator", "", "")]
+	public interface IParcelableCreator : IJavaObject, IJavaPeerable
+	{
+	}
+
+	[Flags]
+	public enum ParcelableWriteFlags { None = 0, ReturnValue = 1 }
+
+	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
+	public sealed class Parcel : Java.Lang.Object
+	{
+		internal Parcel (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public static Parcel Obtain () => new Parcel (Jvm.New ("android/os/Parcel").Handle, JniHandleOwnership.DoNotTransfer);
+
+		JavaParcel Impl => (JavaParcel) Jvm.Get (Handle)!.Impl!;
+		public int DataPosition () => Impl.Position;
+		public void SetDataPosition (int pos) => Impl.Position = pos;
+		public int DataSize () => Impl.Items.Count;
+		public void Recycle () { }
+		public void WriteInt (int val) => Impl.Write (val);
+		public void WriteLong (long val) => Impl.Write (val);
+		public void WriteDouble (double val) => Impl.Write (val);
+		public void WriteFloat (float val) => Impl.Write (val);
+		public void WriteByte (sbyte val) => Impl.Write (val);
+		public void WriteString (string? val) => Impl.Write (Jvm.ToJava (val));
+		public void WriteByteArray (byte []? b) => Impl.Write (Jvm.ToJava (b?.Clone ()));
+		public void WriteStringArray (string []? val) => Impl.Write (Jvm.ToJava (val));
+		public void WriteBundle (Bundle? val) => Impl.Write (Jvm.ToJava (val));
+		public void WriteStrongBinder (IBinder? val) => Impl.Write (Jvm.ToJava (val));
+		public void WriteInterfaceToken (string interfaceName) => Impl.Write (Jvm.ToJava (interfaceName));
+		public void EnforceInterface (string interfaceName) { if ((Impl.Read () as JObject)?.Impl as string != interfaceName) throw new Java.Lang.SecurityException ("Binder invocation to an incorrect interface"); }
+		public void WriteNoException () => Impl.Write (0);
+		public void ReadException () => Impl.Read ();
+		public int ReadInt () => (int) Jvm.Prim (Impl.Read () ?? 0, typeof (int));
+		public long ReadLong () => (long) Jvm.Prim (Impl.Read () ?? 0L, typeof (long));
+		public double ReadDouble () => Convert.ToDouble (Impl.Read () ?? 0d);
+		public float ReadFloat () => Convert.ToSingle (Impl.Read () ?? 0f);
+		public sbyte ReadByte () => (sbyte) Jvm.Prim (Impl.Read () ?? 0, typeof (sbyte));
+		public string? ReadString () => (Impl.Read () as JObject)?.Impl as string;
+		public byte []? CreateByteArray () => (byte []?) Jvm.ToClr (Impl.Read (), typeof (byte []));
+		public string []? CreateStringArray () => (string []?) Jvm.ToClr (Impl.Read (), typeof (string []));
+		public Bundle? ReadBundle () => Calls.Peer<Bundle> (Impl.Read ());
+		public IBinder? ReadStrongBinder () => Calls.Peer<IBinder> (Impl.Read ());
+	}
+
+	[Register ("android/os/ParcelFileDescriptor", DoNotGenerateAcw = true)]
+	public class ParcelFileDescriptor : Java.Lang.Object
+	{
+		protected ParcelFileDescriptor (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public Java.IO.FileDescriptor? FileDescriptor => Calls.Peer<Java.IO.FileDescriptor> (Calls.Call (this, "getFileDescriptor", "()Ljava/io/FileDescriptor;"));
+		public int Fd => (int) Calls.Call (this, "getFd", "()I")!;
+		public void Close () => Calls.Call (this, "close", "()V");
+	}
+
+	public static class Build
+	{
+		public static class VERSION { public static int SdkInt => 30; }
+	}
+}
+
+namespace Android.OS
+{
+	[Register ("android/os/Parcelable", DoNotGenerateAcw = true)]
+	internal sealed class IParcelableInvoker : Java.Lang.Object, IParcelable
+	{
+		public IParcelableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
