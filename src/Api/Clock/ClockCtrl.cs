@@ -291,7 +291,7 @@ namespace Com.Brinotia.Api.Clock {
 			global::Com.Brinotia.Api.Clock.ClockCtrl __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Api.Clock.ClockCtrl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The Java string is copied into a managed string. DoNotTransfer leaves the caller's
 			// reference untouched.
-			string? date = Android.Runtime.JNIEnv.GetString (native_date, JniHandleOwnership.DoNotTransfer);
+			string? date = global::Android.Runtime.JNIEnv.GetString (native_date, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetManualDate (date!));
 			return __ret;
 		}
@@ -329,7 +329,7 @@ namespace Com.Brinotia.Api.Clock {
 		static IntPtr n_SetManualTime_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_time)
 		{
 			global::Com.Brinotia.Api.Clock.ClockCtrl __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Api.Clock.ClockCtrl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? time = Android.Runtime.JNIEnv.GetString (native_time, JniHandleOwnership.DoNotTransfer);
+			string? time = global::Android.Runtime.JNIEnv.GetString (native_time, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetManualTime (time!));
 			return __ret;
 		}
@@ -362,7 +362,7 @@ namespace Com.Brinotia.Api.Clock {
 		static IntPtr n_SetNTPServer_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_NTPServerURL)
 		{
 			global::Com.Brinotia.Api.Clock.ClockCtrl __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Api.Clock.ClockCtrl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? NTPServerURL = Android.Runtime.JNIEnv.GetString (native_NTPServerURL, JniHandleOwnership.DoNotTransfer);
+			string? NTPServerURL = global::Android.Runtime.JNIEnv.GetString (native_NTPServerURL, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetNTPServer (NTPServerURL!));
 			return __ret;
 		}
@@ -454,7 +454,7 @@ namespace Com.Brinotia.Api.Clock {
 		static IntPtr n_SetTimeZone_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_timeZone)
 		{
 			global::Com.Brinotia.Api.Clock.ClockCtrl __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Api.Clock.ClockCtrl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			string? timeZone = Android.Runtime.JNIEnv.GetString (native_timeZone, JniHandleOwnership.DoNotTransfer);
+			string? timeZone = global::Android.Runtime.JNIEnv.GetString (native_timeZone, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetTimeZone (timeZone!));
 			return __ret;
 		}
