@@ -196,6 +196,7 @@ namespace Android.OS
 		public IList<string>? GetStringArrayList (string? key) => (Raw (key) as JObject)?.Impl is List<object?> l ? l.Select (x => (x as JObject)?.Impl as string).ToList ()! : null;
 		public Bundle? GetBundle (string? key) => Calls.Peer<Bundle> (Raw (key));
 		public Java.Lang.Object? GetParcelable (string? key) => Calls.Peer<Java.Lang.Object> (Raw (key));
+		public System.Collections.IList? GetParcelableArrayList (string? key) => (Raw (key) as JObject)?.Impl is List<object?> l ? l.Select (x => Calls.Peer<Java.Lang.Object> (x)).ToList () : null;
 		public Java.Lang.Object? GetSerializable (string? key) => Calls.Peer<Java.Lang.Object> (Raw (key));
 	}
 
@@ -207,6 +208,7 @@ namespace Android.OS
 	[Register ("android/os/Parcelable$Creator", "", "")]
 	public interface IParcelableCreator : IJavaObject, IJavaPeerable
 	{
+		Java.Lang.Object? CreateFromParcel (Parcel? source);
 	}
 
 	[Flags]
@@ -270,5 +272,12 @@ namespace Android.OS
 	internal sealed class IParcelableInvoker : Java.Lang.Object, IParcelable
 	{
 		public IParcelableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/os/Parcelable$Creator", DoNotGenerateAcw = true)]
+	internal sealed class IParcelableCreatorInvoker : Java.Lang.Object, IParcelableCreator
+	{
+		public IParcelableCreatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public Java.Lang.Object? CreateFromParcel (Parcel? source) => Calls.Peer<Java.Lang.Object> (Calls.Call (this, "createFromParcel", "(Landroid/os/Parcel;)Ljava/lang/Object;", source));
 	}
 }
