@@ -15,7 +15,6 @@ namespace StandIn.Device.Api
 		public const string ERROR_UNSUPPORTED = "Unsupported device";
 		public const int SCREEN_ROTATION_DISABLE = 0;
 		public const int SCREEN_ROTATION_PORTRAIT = 1;
-		public const int SCREEN_ROTATION_REVERSE_LANDSCAPE = 4;
 		public const int SCREEN_ROTATION_AUTO = 5;
 
 		public DisplayCtrl (JObject? context) { }

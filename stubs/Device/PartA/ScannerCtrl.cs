@@ -64,14 +64,14 @@ namespace StandIn.Device.Api
 		}
 
 		static string? InFolder (string? folder, string name) => string.IsNullOrEmpty (folder) ? null : Path.Combine (Device.PathOf (folder), name);
-		static string? File_ (string? path) => string.IsNullOrEmpty (path) ? null : Device.PathOf (path);
+		static string? OnDevice (string? path) => string.IsNullOrEmpty (path) ? null : Device.PathOf (path);
 
 		public Bundle exportSettings (string? folderPath) => Export (Settings, InFolder (folderPath, SETTINGS_FILE));
 		public Bundle importSettings (string? folderPath) => Import (Settings, InFolder (folderPath, SETTINGS_FILE));
-		public Bundle exportEaSeriesSettings (string? filePath) => Export (Ea, File_ (filePath));
-		public Bundle importEaSeriesSettings (string? filePath) => Import (Ea, File_ (filePath));
+		public Bundle exportEaSeriesSettings (string? filePath) => Export (Ea, OnDevice (filePath));
+		public Bundle importEaSeriesSettings (string? filePath) => Import (Ea, OnDevice (filePath));
 		public Bundle exportUSSProfile (string? folderPath) => Export (Uss, InFolder (folderPath, USS_FILE));
-		public Bundle importUSSProfile (string? filePath) => Import (Uss, File_ (filePath));
+		public Bundle importUSSProfile (string? filePath) => Import (Uss, OnDevice (filePath));
 
 		/// <summary>The USS profile goes back to the device's defaults.</summary>
 		public Bundle resetUSSProfile ()
