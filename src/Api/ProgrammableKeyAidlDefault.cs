@@ -381,10 +381,10 @@ namespace Com.Brinotia.Api {
 			string? broadcastDownAction = JNIEnv.GetString (native_broadcastDownAction, JniHandleOwnership.DoNotTransfer);
 			// Bundles are wrapped with DoNotTransfer, so the Java caller keeps its references. A
 			// zero handle yields a null Bundle.
-			global::Android.OS.Bundle? broadcastDownParams = Java.Lang.Object.GetObject<Android.OS.Bundle> (native_broadcastDownParams, JniHandleOwnership.DoNotTransfer);
+			global::Android.OS.Bundle? broadcastDownParams = Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_broadcastDownParams, JniHandleOwnership.DoNotTransfer);
 			string? broadcastUpAction = JNIEnv.GetString (native_broadcastUpAction, JniHandleOwnership.DoNotTransfer);
-			global::Android.OS.Bundle? broadcastUpParams = Java.Lang.Object.GetObject<Android.OS.Bundle> (native_broadcastUpParams, JniHandleOwnership.DoNotTransfer);
-			global::Android.OS.Bundle? startActivityParams = Java.Lang.Object.GetObject<Android.OS.Bundle> (native_startActivityParams, JniHandleOwnership.DoNotTransfer);
+			global::Android.OS.Bundle? broadcastUpParams = Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_broadcastUpParams, JniHandleOwnership.DoNotTransfer);
+			global::Android.OS.Bundle? startActivityParams = Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_startActivityParams, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.SetKeymapping (keyName, keyCode, wakeup, broadcastDownAction, broadcastDownParams, broadcastUpAction, broadcastUpParams, startActivityParams));
 		}
 

@@ -75,7 +75,7 @@ namespace Com.Brinotia.Programmablekey {
 			// The runtime type is passed so that a managed subclass creates its own Java type, not
 			// the base binding class.
 			global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-			((global::Java.Lang.Object) this).SetHandle (o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			SetHandle (o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			// The Java constructor runs only after the handle is attached. Any Java code it calls
 			// back into can then reach this managed peer.
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
