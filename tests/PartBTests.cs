@@ -100,4 +100,104 @@ namespace Tests
 			Assert.Equal ("141", ctrl.GetKeyMapping ("F2").GetString (KeymappingCtrl.TagKeyCode));
 		}
 	}
+
+	/// <summary>An app's key service: what each package's Stub subclass answers, kept on the device through KeymappingCtrl.</summary>
+	static class KeyService
+	{
+		static KeymappingCtrl Ctrl => KeymappingCtrl.GetInstance (Application.Context);
+
+		static Bundle [] Pairs (Bundle? b) => b == null ? null! : b.KeySet ().Select (k => { var p = new Bundle (); p.PutString ("Key", k); p.PutString ("Value", b.GetString (k)); return p; }).ToArray ();
+
+		public static Bundle Enable (bool on) => Ctrl.EnableKeyMapping (on);
+		public static Bundle Enabled () => Ctrl.KeyMappingEnabled;
+		public static Bundle Export (string folder) => Ctrl.ExportKeyMappings (folder);
+		public static Bundle Import (string path) => Ctrl.ImportKeyMappings (path);
+		public static Bundle Get (string key) => Ctrl.GetKeyMapping (key);
+		public static Bundle Default (string key) => Ctrl.GetDefaultKeyCode (key);
+		public static Bundle Reset (string key) => Ctrl.ResetKeyMapping (key);
+		public static Bundle ResetAll () => Ctrl.ResetKeyMappings ();
+		public static Bundle Set (string key, string code, bool wakeup, string down, Bundle? downParams, string up, Bundle? upParams, Bundle? start)
+			=> Ctrl.AddKeyMappings (key, code, wakeup, down, Pairs (downParams), up, Pairs (upParams), Pairs (start));
+	}
+
+	sealed class ApiKeyService : Com.Brinotia.Api.ProgrammableKeyAidlStub
+	{
+		public override Bundle EnableKeymapping (bool enabled) => KeyService.Enable (enabled);
+		public override Bundle ExportSettings (string folderPath) => KeyService.Export (folderPath);
+		public override Bundle GetDefaultKeyCode (string keyName) => KeyService.Default (keyName);
+		public override Bundle GetKeymapping (string keyName) => KeyService.Get (keyName);
+		public override Bundle ImportSettings (string folderPath) => KeyService.Import (folderPath);
+		public override Bundle ResetKeymapping (string keyName) => KeyService.Reset (keyName);
+		public override Bundle ResetSettings () => KeyService.ResetAll ();
+		public override Bundle SetKeymapping (string k, string c, bool w, string d, Bundle dp, string u, Bundle up, Bundle s) => KeyService.Set (k, c, w, d, dp, u, up, s);
+		public override Bundle KeymappingEnabled => KeyService.Enabled ();
+	}
+
+	sealed class SettingsKeyService : Com.Android.Settings.ProgrammableKeyAidlStub
+	{
+		public override Bundle EnableKeymapping (bool enabled) => KeyService.Enable (enabled);
+		public override Bundle ExportSettings (string folderPath) => KeyService.Export (folderPath);
+		public override Bundle GetKeymapping (string keyName) => KeyService.Get (keyName);
+		public override Bundle ImportSettings (string folderPath) => KeyService.Import (folderPath);
+		public override Bundle ResetKeymapping (string keyName) => KeyService.Reset (keyName);
+		public override Bundle ResetSettings () => KeyService.ResetAll ();
+		public override Bundle SetKeymapping (string k, string c, bool w, string d, Bundle dp, string u, Bundle up, Bundle s) => KeyService.Set (k, c, w, d, dp, u, up, s);
+	}
+
+	sealed class HijackKeyService : Com.Android.Settings.Hijack.ProgrammableKeyAidlStub
+	{
+		public override Bundle? EnableKeymapping (bool enabled) => KeyService.Enable (enabled);
+		public override Bundle? ExportSettings (string folderPath) => KeyService.Export (folderPath);
+		public override Bundle? GetKeymapping (string keyName) => KeyService.Get (keyName);
+		public override Bundle? ImportSettings (string folderPath) => KeyService.Import (folderPath);
+		public override Bundle? ResetKeymapping (string keyName) => KeyService.Reset (keyName);
+		public override Bundle? ResetSettings () => KeyService.ResetAll ();
+		public override Bundle? SetKeymapping (string k, string c, bool w, string d, Bundle? dp, string u, Bundle? up, Bundle? s) => KeyService.Set (k, c, w, d, dp, u, up, s);
+	}
+
+	sealed class ProgrammablekeyKeyService : Com.Brinotia.Programmablekey.ProgrammableKeyAidlStub
+	{
+		public override Bundle EnableKeymapping (bool enabled) => KeyService.Enable (enabled);
+		public override Bundle ExportSettings (string folderPath) => KeyService.Export (folderPath);
+		public override Bundle GetKeymapping (string keyName) => KeyService.Get (keyName);
+		public override Bundle ImportSettings (string folderPath) => KeyService.Import (folderPath);
+		public override Bundle ResetKeymapping (string keyName) => KeyService.Reset (keyName);
+		public override Bundle ResetSettings () => KeyService.ResetAll ();
+		public override Bundle SetKeymapping (string k, string c, bool w, string d, Bundle dp, string u, Bundle up, Bundle s) => KeyService.Set (k, c, w, d, dp, u, up, s);
+		public override Bundle KeymappingEnabled => KeyService.Enabled ();
+	}
+
+	public class PartBProgrammableKeyServiceTests
+	{
+		public PartBProgrammableKeyServiceTests () => Device.Reset ();
+
+		static Bundle One (string key, string value) { var b = new Bundle (); b.PutString (key, value); return b; }
+
+		[Fact]
+		public void EachPackagesStubFindsTheAppServiceAndItsDefaultAnswersNull ()
+		{
+			var api = Com.Brinotia.Api.ProgrammableKeyAidlStub.AsInterface (new ApiKeyService ().AsBinder ());
+			Assert.Equal (0, api.SetKeymapping ("F1", "139", true, "com.example.DOWN", One ("mode", "burst"), null, null, null)!.GetInt ("Result"));
+			Assert.Equal ("burst", api.GetKeymapping ("F1")!.GetBundle ("BroadcastKeyDown")!.GetBundle ("ActionParams")!.GetString ("mode"));
+			Assert.Equal ("131", api.GetDefaultKeyCode ("F1")!.GetString ("KeyCode"));
+
+			var settings = Com.Android.Settings.ProgrammableKeyAidlStub.AsInterface (new SettingsKeyService ().AsBinder ());
+			Assert.Equal ("139", settings.GetKeymapping ("F1")!.GetString ("KeyCode"));
+			Assert.Equal ("131", settings.ResetKeymapping ("F1")!.GetString ("KeyCode"));
+
+			var hijack = Com.Android.Settings.Hijack.ProgrammableKeyAidlStub.AsInterface (new HijackKeyService ().AsBinder ());
+			hijack.SetKeymapping ("F2", "140", false, null!, null, null!, null, One ("package", "com.example.app"));
+			Assert.Equal ("com.example.app", hijack.GetKeymapping ("F2")!.GetBundle ("StartActivityParams")!.GetString ("package"));
+
+			var pk = Com.Brinotia.Programmablekey.ProgrammableKeyAidlStub.AsInterface (new ProgrammablekeyKeyService ().AsBinder ());
+			pk.EnableKeymapping (false);
+			Assert.False (pk.KeymappingEnabled!.GetBoolean ("KeyRemapEnabled"));
+			Assert.Equal ("132", pk.GetKeymapping ("F2")!.GetString ("KeyCode"));
+
+			Assert.Null (new Com.Brinotia.Api.ProgrammableKeyAidlDefault ().GetKeymapping ("F1"));
+			Assert.Null (new Com.Android.Settings.ProgrammableKeyAidlDefault ().ResetSettings ());
+			Assert.Null (new Com.Android.Settings.Hijack.ProgrammableKeyAidlDefault ().EnableKeymapping (true));
+			Assert.Null (new Com.Brinotia.Programmablekey.ProgrammableKeyAidlDefault ().KeymappingEnabled);
+		}
+	}
 }
