@@ -200,4 +200,65 @@ namespace Tests
 			Assert.Null (new Com.Brinotia.Programmablekey.ProgrammableKeyAidlDefault ().KeymappingEnabled);
 		}
 	}
+
+	sealed class AppDefault : Com.Brinotia.Api.ProgrammableKeyAidlDefault
+	{
+		public override Bundle? GetKeymapping (string? keyName) { var b = new Bundle (); b.PutString ("KeyName", keyName); return b; }
+	}
+
+	public class PartBErrorPathTests
+	{
+		public PartBErrorPathTests () => Device.Reset ();
+
+		[Fact]
+		public void AnUnknownKeyOrAKeylessParamIsRefusedAndChangesNothing ()
+		{
+			var ctrl = KeymappingCtrl.GetInstance (Application.Context);
+			var r = ctrl.AddKeyMappings ("F9", "139", false, null!, null!, null!, null!, null!);
+			Assert.Equal (KeymappingCtrl.ResultCodeError, r.GetInt ("Result"));
+			Assert.NotNull (r.GetString (KeymappingCtrl.BundleErrorMsg));
+			Assert.Equal (KeymappingCtrl.ResultCodeError, ctrl.GetDefaultKeyCode ("F9").GetInt ("Result"));
+			Assert.Equal (KeymappingCtrl.ResultCodeError, ctrl.ResetKeyMapping ("F9").GetInt ("Result"));
+
+			var keyless = new Bundle ();
+			keyless.PutString (KeymappingCtrl.KeyProgrammableParamsValue, "v");
+			r = ctrl.AddKeyMappings ("F1", "139", false, "com.example.DOWN", new [] { keyless }, null!, null!, null!);
+			Assert.Equal (KeymappingCtrl.ResultCodeError, r.GetInt ("Result"));
+			Assert.Equal ("131", ctrl.GetKeyMapping ("F1").GetString (KeymappingCtrl.TagKeyCode));
+		}
+
+		[Fact]
+		public void ABadOrMissingKeyFileIsRefusedWholeAndReported ()
+		{
+			var ctrl = KeymappingCtrl.GetInstance (Application.Context);
+			ctrl.AddKeyMappings ("F1", "139", false, null!, null!, null!, null!, null!);
+			var writer = ConfigWriter.GetInstance (Application.Context)!;
+			Assert.False (writer.WriteProgramKeyEntityToXml (new ProgramKeyEntity { KeyCode = "1" }));
+			Assert.True (writer.WriteProgramKeyEntitiesToXml (new [] { new ProgramKeyEntity { KeyName = "F1", KeyCode = "150" }, new ProgramKeyEntity { KeyName = "F9", KeyCode = "151" } }));
+
+			var r = ctrl.ImportKeyMappings ("/sdcard/brinotia/keyfiles/exfile");
+			Assert.Equal (KeymappingCtrl.ResultCodeError, r.GetInt ("Result"));
+			Assert.Equal ("139", ctrl.GetKeyMapping ("F1").GetString (KeymappingCtrl.TagKeyCode));
+
+			File.WriteAllText (Device.PathOf ("/sdcard/broken.xml"), "<ProgrammableKeysSet><ProgrammableKey>");
+			Assert.Equal (KeymappingCtrl.ResultCodeError, ctrl.ImportKeyMappings ("/sdcard/broken.xml").GetInt ("Result"));
+			KeyAPI.ImportSettings (Application.Context);
+			Assert.Equal (KeymappingCtrl.ResultCodeError, KeymappingCtrl.TmpResultCode.IntValue ());
+			Assert.Contains ("impfile", KeymappingCtrl.TmpIntent.GetStringExtra (KeymappingCtrl.IntentResultMessage));
+		}
+
+		[Fact]
+		public void ABinderWithoutTheInterfaceGetsAProxyThatFallsBackToTheDefaultImpl ()
+		{
+			var proxy = Com.Brinotia.Api.ProgrammableKeyAidlStub.AsInterface (new Binder ());
+			Assert.NotNull (proxy);
+			Assert.Null (proxy.GetKeymapping ("F1"));
+
+			var dflt = new AppDefault ();
+			Assert.True (Com.Brinotia.Api.ProgrammableKeyAidlStub.SetDefaultImpl (dflt));
+			Assert.Same (dflt, Com.Brinotia.Api.ProgrammableKeyAidlStub.DefaultImpl);
+			Assert.Equal ("F1", proxy.GetKeymapping ("F1")!.GetString ("KeyName"));
+			Assert.Throws<Java.Lang.IllegalStateException> (() => Com.Brinotia.Api.ProgrammableKeyAidlStub.SetDefaultImpl (new AppDefault ()));
+		}
+	}
 }
