@@ -131,7 +131,7 @@ namespace Com.Brinotia.Api.File.Helper
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.api.file.helper']/class[@name='FileCtrlHelper']/method[@name='closeFileStream' and count(parameter)=0]"
         [Register("closeFileStream", "()V", "GetCloseFileStreamHandler")]
-        public virtual void CloseFileStream()
+        public virtual unsafe void CloseFileStream()
         {
             // The id must match the Java name and JNI signature exactly, or the method lookup
             // fails at runtime.
