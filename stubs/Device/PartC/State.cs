@@ -1,0 +1,22 @@
+// Stand-in: Part C's device state (apps, scanner, uapps settings, WLAN), kept apart so that its
+// clear-up registers with Device.OnReset on first use. Not the vendor's code.
+using System.Collections.Generic;
+
+namespace StandIn.Device
+{
+	static class PartCState
+	{
+		public static readonly Dictionary<string, InstalledApp> Apps = new Dictionary<string, InstalledApp> ();
+		public static readonly Dictionary<string, (string pkg, string? activity)> DefaultApps = new Dictionary<string, (string, string?)> ();
+
+		static PartCState ()
+		{
+			Device.OnReset (() => {
+				lock (Apps) {
+					Apps.Clear ();
+					DefaultApps.Clear ();
+				}
+			});
+		}
+	}
+}
