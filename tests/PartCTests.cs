@@ -4,6 +4,8 @@ using System.Linq;
 using Android.App;
 using Android.OS;
 using Com.Brinotia.Api.App;
+using Com.Brinotia.Api.File;
+using Com.Brinotia.Api.File.Helper;
 using StandIn.Device;
 using Xunit;
 
@@ -64,6 +66,67 @@ namespace Tests
 			Assert.False (Ok (apps.InstallApp ("apk/none.apk", null)));
 			Assert.False (Ok (apps.InstallApp ("apk/scan.apk", "com.example.other")));
 			Assert.Empty (apps.AllPkgNameList!.GetStringArray (AppManagementCtrl.BundleResultPkgNameList)!);
+		}
+
+		[Fact]
+		public void FilesAreWrittenReadCopiedRenamedListedAndDeleted ()
+		{
+			var files = FileCtrl.GetInstance (Application.Context)!;
+			Assert.True (Ok (files.CreateFile ("notes.txt")));
+			Assert.False (Ok (files.CreateFile ("notes.txt")));
+			Assert.True (Ok (files.WriteToFile ("notes.txt", new byte [] { 1, 2, 3 })));
+			Assert.Equal (new byte [] { 1, 2, 3 }, files.ReadFromFile ("notes.txt").GetByteArray (FileCtrl.BundleData));
+			Assert.True (Ok (files.WriteUTF8ToFile ("notes.txt", "Grüße")));
+			Assert.Equal ("Grüße", System.Text.Encoding.UTF8.GetString (files.ReadFromFile ("notes.txt").GetByteArray (FileCtrl.BundleData)!));
+			Assert.True (Ok (files.CopyFile ("notes.txt", "copy.txt")));
+			Assert.True (Ok (files.RenameTo ("copy.txt", "kept.txt")));
+			Assert.Equal (new [] { "kept.txt", "notes.txt" }, files.List ("/").GetStringArray (FileCtrl.BundleData));
+			Assert.True (files.Exists ("kept.txt").GetBoolean (FileCtrl.BundleData));
+			Assert.True (files.IsDirectory ("/").GetBoolean (FileCtrl.BundleData));
+			Assert.False (files.IsDirectory ("kept.txt").GetBoolean (FileCtrl.BundleData));
+			Assert.True (files.CanRead ("kept.txt").GetBoolean (FileCtrl.BundleData));
+			Assert.True (files.CanWrite ("new.txt").GetBoolean (FileCtrl.BundleData));
+			Assert.True (Ok (files.DeleteFile ("kept.txt")));
+			Assert.False (files.Exists ("kept.txt").GetBoolean (FileCtrl.BundleData));
+			Assert.Equal (Device.PathOf ("a/b.txt"), files.PathConverter ("a/../a/b.txt").GetString (FileCtrl.BundleData));
+			Assert.True (files.ExternalStorageInfo.GetBundle (FileCtrl.BundleData)!.GetLong ("TotalSize") > 0);
+
+			long id = files.CreateFileStream ("log.txt", false).GetLong (FileCtrl.BundleFileStreamId);
+			Assert.True (Ok (files.CloseFileStream (id)));
+			Assert.False (Ok (files.CloseFileStream (id)));
+
+			var helper = new FileCtrlHelper (Application.Context);
+			using (var output = helper.GetOutputStream ("log.txt", true)!)
+				output.Write (new byte [] { 7, 8 });
+			helper.WriteFile ("log.txt", new byte [] { 9 }, true);
+			using (var input = helper.GetInputStream ("log.txt")!) {
+				var read = new byte [8];
+				Assert.Equal (3, input.Read (read, 0, 8));
+				Assert.Equal (new byte [] { 7, 8, 9 }, read.Take (3));
+			}
+			helper.CloseFileStream ();
+			Assert.Equal (new byte [] { 7, 8, 9 }, helper.ReadFile ("log.txt"));
+			Assert.True (helper.Delete ("log.txt"));
+			Assert.False (helper.Exists ("log.txt"));
+
+			Assert.True (new FileHelper ().WriteFile ("dir.txt", new byte [] { 5 }));
+			Assert.Equal ("/data/dir.txt", FileHelper.GetFullFilePath ("/data/", "dir.txt"));
+			Assert.True (FileHelper.IsValidFilepath (files, "dir.txt", false));
+			Assert.False (FileHelper.IsValidFolderPath (files, "dir.txt", false));
+			Assert.True (FileHelper.IsValidPath (files, "/", true, true));
+		}
+
+		[Fact]
+		public void AMissingFileOrAPathOutsideTheDeviceFolderIsAnError ()
+		{
+			var files = FileCtrl.GetInstance (Application.Context)!;
+			var missing = files.ReadFromFile ("none.txt");
+			Assert.Equal (FileCtrl.ResultCodeError, missing.GetInt (FileCtrl.BundleErrorCode));
+			Assert.Contains ("none.txt", missing.GetString (FileCtrl.BundleErrorMsg));
+			Assert.False (Ok (files.WriteUTF8ToFile ("../outside.txt", "x")));
+			Assert.False (Ok (files.DeleteFile ("none.txt")));
+			Assert.ThrowsAny<Java.Lang.Throwable> (() => new FileCtrlHelper (Application.Context).GetInputStream ("none.txt"));
+			Assert.Null (new FileHelper ().ReadFile ("none.txt"));
 		}
 	}
 }
