@@ -6,6 +6,7 @@ using Android.OS;
 using Com.Brinotia.Api.App;
 using Com.Brinotia.Api.File;
 using Com.Brinotia.Api.File.Helper;
+using Com.Brinotia.Api.Usu;
 using StandIn.Device;
 using Xunit;
 
@@ -127,6 +128,84 @@ namespace Tests
 			Assert.False (Ok (files.DeleteFile ("none.txt")));
 			Assert.ThrowsAny<Java.Lang.Throwable> (() => new FileCtrlHelper (Application.Context).GetInputStream ("none.txt"));
 			Assert.Null (new FileHelper ().ReadFile ("none.txt"));
+		}
+
+		[Fact]
+		public void TheUsuScannerPairsReportsItselfKeepsSettingsAndDecodes ()
+		{
+			Device.Usu.InReach = new UsuScanner { Serial = "S21A0042", Firmware = "2.4.1", BluetoothName = "USU-0042", BluetoothMac = "00:1B:2C:3D:4E:42", Battery = 76 };
+			var usu = USUCtrl.GetInstance ("com.example.scan", null, Application.Context)!;
+			usu.GetScannerSerialNumber ();
+			Assert.Equal (1, usu.LastResultCode);
+			usu.GetPairingBarcode ();
+			var barcode = usu.ResponseBundle!.GetString (usu.ApiGetPairingBarcodeReply)!;
+			Assert.True (Device.UsuScanPairingBarcode (barcode));
+			usu.GetScannerBatteryLevel ();
+			Assert.Equal (76, usu.ResponseBundle!.GetInt (usu.ApiGetBatteryReply));
+			usu.GetScannerFirmwareVersion ();
+			Assert.Equal ("2.4.1", usu.ResponseBundle!.GetString (usu.ApiGetScannerFirmwareVersionReply));
+			usu.GetScannerSerialNumber ();
+			Assert.Equal ("S21A0042", usu.ResponseBundle!.GetString (usu.ApiGetScannerSerialNumberReply));
+			usu.GetScannerBluetoothName ();
+			Assert.Equal ("USU-0042", usu.ResponseBundle!.GetString (usu.ApiGetScannerBluetoothNameReply));
+			usu.GetScannerBluetoothMacAddress ();
+			Assert.Equal ("00:1B:2C:3D:4E:42", usu.ResponseBundle!.GetString (usu.ApiGetScannerBluetoothMacReply));
+
+			usu.SetScannerSymbologyConfiguration ("Code128", 1);
+			usu.SetScannerTriggerKey (true);
+			usu.SetScannerDataTerminator (2);
+			usu.SetAutoConnection (true);
+			usu.SetDataACK (true);
+			usu.GetScannerSymbologyConfiguration ();
+			Assert.Equal (1, usu.ResponseBundle!.GetBundle (usu.ApiGetConfigReply)!.GetInt ("Code128"));
+			usu.GetScannerTriggerKey ();
+			Assert.True (usu.ResponseBundle!.GetBoolean (usu.ApiGetTrigReply));
+			usu.GetScannerDataTerminator ();
+			Assert.Equal (2, usu.ResponseBundle!.GetInt (usu.ApiGetDataTerminatorReply));
+			usu.GetAutoConnection ();
+			Assert.True (usu.ResponseBundle!.GetBoolean (usu.ApiGetAutoConnectionReply));
+			usu.GetDataACK ();
+			Assert.True (usu.ResponseBundle!.GetBoolean (usu.ApiGetDataAckReply));
+
+			Assert.False (Device.UsuScanBarcode ("4006381333931", "EAN13"));
+			usu.StartDecode ();
+			Assert.True (Device.UsuScanBarcode ("4006381333931", "EAN13"));
+			Assert.Equal ("4006381333931\n", usu.ResponseBundle!.GetString (usu.ApiDataall));
+			Assert.Equal ("EAN13", usu.ResponseBundle!.GetString (usu.ApiDataCodetype));
+			usu.StopDecode ();
+			Assert.False (Device.UsuScanBarcode ("4006381333931", "EAN13"));
+
+			usu.ExportSettings ("usu.json");
+			usu.ResetSettings ();
+			usu.GetScannerDataTerminator ();
+			Assert.Equal (0, usu.ResponseBundle!.GetInt (usu.ApiGetDataTerminatorReply));
+			usu.ImportSettings ("usu.json");
+			usu.GetScannerDataTerminator ();
+			Assert.Equal (2, usu.ResponseBundle!.GetInt (usu.ApiGetDataTerminatorReply));
+
+			usu.AskScannerToUnpair ();
+			Assert.Equal (0, usu.LastResultCode);
+			usu.GetScannerBatteryLevel ();
+			Assert.Equal (1, usu.LastResultCode);
+			Assert.True (usu.ReplyQueue.Size () > 10);
+		}
+
+		[Fact]
+		public void TheUsuRefusesAWrongPasscodeABadTerminatorAndAMissingSettingsFile ()
+		{
+			Device.Usu.InReach = new UsuScanner { Serial = "S1" };
+			var usu = USUCtrl.GetInstance ("com.example.scan", null, Application.Context)!;
+			usu.ChangePasscode ("2468");
+			Assert.Null (USUCtrl.GetInstance ("com.example.scan", "1357", Application.Context));
+			usu = USUCtrl.GetInstance ("com.example.scan", "2468", Application.Context)!;
+			usu.GetPairingBarcode ();
+			Assert.False (Device.UsuScanPairingBarcode ("USU-PAIR:forged"));
+			Assert.True (Device.UsuScanPairingBarcode (usu.ResponseBundle!.GetString (usu.ApiGetPairingBarcodeReply)!));
+			usu.SetScannerDataTerminator (9);
+			Assert.Equal (1, usu.LastResultCode);
+			usu.ImportSettings ("none.json");
+			Assert.Equal (1, usu.LastResultCode);
+			Assert.Contains ("none.json", usu.LastResultMessage);
 		}
 	}
 }

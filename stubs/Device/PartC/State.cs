@@ -1,6 +1,7 @@
 // Stand-in: Part C's device state (apps, scanner, uapps settings, WLAN), kept apart so that its
 // clear-up registers with Device.OnReset on first use. Not the vendor's code.
 using System.Collections.Generic;
+using StandIn.Device.Api;
 
 namespace StandIn.Device
 {
@@ -9,6 +10,9 @@ namespace StandIn.Device
 		public static readonly Dictionary<string, InstalledApp> Apps = new Dictionary<string, InstalledApp> ();
 		public static readonly Dictionary<string, (string pkg, string? activity)> DefaultApps = new Dictionary<string, (string, string?)> ();
 
+		public static UsuState Usu = new UsuState ();
+		public static readonly List<USUCtrl> UsuCtrls = new List<USUCtrl> ();
+
 		static PartCState ()
 		{
 			Device.OnReset (() => {
@@ -16,6 +20,9 @@ namespace StandIn.Device
 					Apps.Clear ();
 					DefaultApps.Clear ();
 				}
+				Usu = new UsuState ();
+				lock (UsuCtrls)
+					UsuCtrls.Clear ();
 			});
 		}
 	}
