@@ -6,6 +6,7 @@ using Android.OS;
 using Com.Brinotia.Api.App;
 using Com.Brinotia.Api.File;
 using Com.Brinotia.Api.File.Helper;
+using Com.Brinotia.Api.Uapps;
 using Com.Brinotia.Api.Usu;
 using StandIn.Device;
 using Xunit;
@@ -206,6 +207,109 @@ namespace Tests
 			usu.ImportSettings ("none.json");
 			Assert.Equal (1, usu.LastResultCode);
 			Assert.Contains ("none.json", usu.LastResultMessage);
+		}
+
+		[Fact]
+		public void ELauncherSettingsAreSetExportedResetAndImported ()
+		{
+			PutApk ("apk/scan.apk", "com.example.scan", "Scan");
+			Assert.True (Ok (new AppManagementCtrl (Application.Context).InstallApp ("apk/scan.apk", null)));
+			File.WriteAllBytes (Device.PathOf ("wall.png"), new byte [] { 0x89, 0x50 });
+			var launcher = new ElauncherCtrl (Application.Context);
+			Assert.True (Ok (launcher.SetEnabled (true)));
+			Assert.True (Ok (launcher.SetMode (1)));
+			Assert.True (Ok (launcher.SetKioskApp ("com.example.scan")));
+			Assert.True (Ok (launcher.SetLauncherAppList ("com.example.scan; com.example.notes")));
+			Assert.True (Ok (launcher.SetDockApps ("com.example.scan")));
+			Assert.True (Ok (launcher.SetBlackPackageList ("com.example.games")));
+			Assert.True (Ok (launcher.SetDisplaySettingTab (false)));
+			Assert.True (Ok (launcher.EnableFloatingNotification (true)));
+			Assert.True (Ok (launcher.SetPINCode ("4711")));
+			Assert.True (Ok (launcher.SetWallpaper ("wall.png")));
+			var kept = Device.UappSettings ("elauncher");
+			Assert.Equal ("com.example.scan,com.example.notes", kept ["launcherApps"]);
+			Assert.True (Ok (launcher.ExportSettings ("launcher.json")));
+			Assert.True (Ok (launcher.ResetSettings ()));
+			Assert.Empty (kept);
+			Assert.True (Ok (launcher.ImportSettings ("launcher.json")));
+			Assert.Equal ("com.example.scan", kept ["kioskApp"]);
+			Assert.Equal ("false", kept ["settingTab"]);
+		}
+
+		[Fact]
+		public void ELauncherRefusesAnUnknownKioskAppABadPinAndAnotherAppsFile ()
+		{
+			var launcher = new ElauncherCtrl (Application.Context);
+			Assert.False (Ok (launcher.SetKioskApp ("com.example.none")));
+			Assert.False (Ok (launcher.SetPINCode ("12a4")));
+			Assert.False (Ok (launcher.SetWallpaper ("none.png")));
+			Assert.True (Ok (new TagAccessCtrl (Application.Context).ExportSettings ("tag.json")));
+			Assert.False (Ok (launcher.ImportSettings ("tag.json")));
+			Assert.False (Ok (launcher.ImportSettings ("none.json")));
+		}
+
+		[Fact]
+		public void MoboLinkKeepsItsServerAndSwitches ()
+		{
+			var mobo = new MoboLinkCtrl (Application.Context);
+			Assert.True (Ok (mobo.SetServerURL ("https://mdm.example.com/api")));
+			Assert.True (Ok (mobo.SetAutoRun (Java.Lang.Boolean.True)));
+			Assert.True (Ok (mobo.SetMessageNotification (Java.Lang.Boolean.False)));
+			Assert.True (Ok (mobo.SetShowUI (Java.Lang.Boolean.True)));
+			Assert.True (Ok (mobo.SetMoboLinkConfig ("http://10.0.0.5:8080", null, Java.Lang.Boolean.False, null, null, null, Java.Lang.Boolean.True, null)));
+			var kept = Device.UappSettings ("mobolink");
+			Assert.Equal ("http://10.0.0.5:8080", kept ["serverUrl"]);
+			Assert.Equal ("true", kept ["autoRun"]);
+			Assert.Equal ("false", kept ["showUI"]);
+			Assert.Equal ("true", kept ["userConfigurable"]);
+			Assert.False (Ok (mobo.SetServerURL ("mdm.example.com")));
+		}
+
+		[Fact]
+		public void Rfid2KeySoftwareUpdateAndTagAccessSettingsRoundTrip ()
+		{
+			var key = new RFID2KeyCtrl (Application.Context);
+			Assert.True (Ok (key.SetMode (Java.Lang.Boolean.True, "9999")));
+			Assert.True (Ok (key.ExportSettings ("r2k.json")));
+			Assert.False (Ok (key.ResetSettings ("0000")));
+			Assert.True (Ok (key.ResetSettings ("9999")));
+			Assert.True (Ok (key.ImportSettings ("r2k.json", null)));
+			Assert.Equal ("true", Device.UappSettings ("rfid2key") ["mode"]);
+
+			var update = new SoftwareUpdateCtrl (Application.Context);
+			var config = update.UpdateConfig (new System.Collections.ArrayList { "https://a.example.com", "https://b.example.com" }, 1, 2, "com.example.scan", "1234")!;
+			Assert.Equal ("https://a.example.com,https://b.example.com", config.GetString (SoftwareUpdateCtrl.KeyServerUrl));
+			Assert.False (Ok (update.UpdateConfig ("https://c.example.com", 1, 2, null, 0, "4321")));
+			Assert.True (Ok (update.ExportSettings ("update.json")));
+			Assert.True (Ok (update.ResetSettings ()));
+			Assert.True (Ok (update.ImportSettings ("update.json")));
+			Assert.Equal ("1", Device.UappSettings ("softwareupdate") [SoftwareUpdateCtrl.KeyOpMode]);
+
+			var tags = new TagAccessCtrl (Application.Context);
+			Assert.True (Ok (tags.ExportSettings ("tags.json")));
+			Assert.True (Ok (tags.ImportSettings ("tags.json", null)));
+			Assert.True (Ok (tags.ResetSettings (null)));
+			Assert.False (Ok (tags.ImportSettings ("missing.json", null)));
+		}
+
+		[Fact]
+		public void StageGoTakesAScriptItsSwitchPasscodeReportsAndScanMode ()
+		{
+			var stage = new StageGoCtrl (Application.Context);
+			Assert.False (Ok (stage.EnabledBootupScript (true)));
+			File.WriteAllText (Device.PathOf ("boot.sh"), "echo staged");
+			Directory.CreateDirectory (Device.PathOf ("reports"));
+			Assert.True (Ok (stage.SetBootupScript ("boot.sh")));
+			Assert.True (Ok (stage.EnabledBootupScript (true)));
+			Assert.True (Ok (stage.SetPasscode ("5150")));
+			Assert.True (Ok (stage.SetReportPath ("reports")));
+			Assert.True (Ok (stage.SetReportMaxNum (20)));
+			Assert.True (Ok (stage.SetScanMode ("barcode")));
+			var kept = Device.UappSettings ("stagego");
+			Assert.Equal ("boot.sh", kept ["bootupScript"]);
+			Assert.Equal ("20", kept ["reportMaxNum"]);
+			Assert.False (Ok (stage.SetReportMaxNum (0)));
+			Assert.False (Ok (stage.SetReportPath ("none")));
 		}
 	}
 }

@@ -13,6 +13,8 @@ namespace StandIn.Device
 		public static UsuState Usu = new UsuState ();
 		public static readonly List<USUCtrl> UsuCtrls = new List<USUCtrl> ();
 
+		public static readonly Dictionary<string, Dictionary<string, string>> Uapps = new Dictionary<string, Dictionary<string, string>> ();
+
 		static PartCState ()
 		{
 			Device.OnReset (() => {
@@ -21,6 +23,8 @@ namespace StandIn.Device
 					DefaultApps.Clear ();
 				}
 				Usu = new UsuState ();
+				lock (Uapps)
+					Uapps.Clear ();
 				lock (UsuCtrls)
 					UsuCtrls.Clear ();
 			});
