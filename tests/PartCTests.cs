@@ -8,6 +8,7 @@ using Com.Brinotia.Api.File;
 using Com.Brinotia.Api.File.Helper;
 using Com.Brinotia.Api.Uapps;
 using Com.Brinotia.Api.Usu;
+using Com.Brinotia.Api.Wlan;
 using StandIn.Device;
 using Xunit;
 
@@ -310,6 +311,73 @@ namespace Tests
 			Assert.Equal ("20", kept ["reportMaxNum"]);
 			Assert.False (Ok (stage.SetReportMaxNum (0)));
 			Assert.False (Ok (stage.SetReportPath ("none")));
+		}
+
+		[Fact]
+		public void WlanProfilesConnectAndReportTheLink ()
+		{
+			Device.Wlan.InReach ["Office"] = new WlanNetwork { Security = 2, Password = "correct-horse", Rssi = -52, Subnet = "10.20.30" };
+			Device.Wlan.InReach ["Lab"] = new WlanNetwork { Security = 0, Rssi = -71, Subnet = "192.168.7" };
+			var wlan = new WlanCtrl (Application.Context);
+			Assert.True (wlan.IsProfilesEmpty ()!.GetBoolean ("Result"));
+			Assert.True (Ok (wlan.SetWifiProfile ("Office", "correct-horse", 2)));
+			Assert.True (Ok (wlan.SetWifiProfile ("Lab", null, 0)));
+			Assert.True (wlan.IsProfileExisted ("Office")!.GetBoolean ("Result"));
+			Assert.Equal (2, wlan.GetWifiProfile ("Office")!.GetInt ("SecurityMode"));
+
+			Assert.True (Ok (wlan.ConnectProfile ("Office")));
+			Assert.Equal ("Office", wlan.ConnectedProfile!.GetString ("SSID"));
+			Assert.Equal ("CONNECTED", wlan.WLANConnectState!.GetString ("ConnectState"));
+			Assert.StartsWith ("10.20.30.", wlan.WLANIpAddress!.GetString ("IpAddress"));
+			Assert.Equal (-52, wlan.WLANSignalStrength!.GetInt ("SignalStrength"));
+			Assert.Equal (Device.Wlan.MacFor ("Office"), wlan.WLANMACAddress!.GetString ("MacAddress"));
+			Assert.True (Ok (wlan.SetWifiRandomizedMac ("Office", false)));
+			Assert.False (wlan.GetWifiRandomizedMacStatus ("Office")!.GetBoolean (WlanCtrl.BundleEnabled));
+			Assert.Equal (Device.Wlan.Mac, wlan.WLANMACAddress!.GetString ("MacAddress"));
+
+			Assert.True (Ok (wlan.SetIpAssignmentProfile ("Office", 1, "10.20.30.77", 24, "10.20.30.1", "10.20.30.2", null)));
+			Assert.Equal ("10.20.30.77", wlan.WLANIpAddress!.GetString ("IpAddress"));
+			Assert.Equal (24, wlan.GetIpAssignmentProfile ("Office")!.GetInt ("PrefixLength"));
+			Assert.True (Ok (wlan.SetProxyProfile ("Office", 1, null, "proxy.example.com", 3128, "*.local")));
+			Assert.Equal (3128, wlan.GetProxyProfile ("Office")!.GetInt ("Port"));
+			Assert.True (Ok (wlan.SetCaptivePortalMode (2)));
+			Assert.True (Ok (wlan.SetCaptivePortalHttpsUrl ("https://portal.example.com/check")));
+			Assert.Equal (2, Device.Wlan.CaptivePortalMode);
+
+			Assert.True (Ok (wlan.SetWifiAdapter (false)));
+			Assert.Equal ("DISABLED", wlan.WLANConnectState!.GetString ("ConnectState"));
+			Assert.False (Ok (wlan.ConnectProfile ("Lab")));
+			Assert.True (Ok (wlan.SetWifiAdapter (true)));
+			Assert.True (Ok (wlan.ConnectProfile ("Lab")));
+			Assert.True (Ok (wlan.DeleteProfile ("Lab")));
+			Assert.False (Ok (wlan.ConnectedProfile));
+			Assert.True (Ok (wlan.RemoveAllProfiles ()));
+			Assert.True (wlan.IsProfilesEmpty ()!.GetBoolean ("Result"));
+
+			var advanced = WlanAdvancedCtrl.GetInstance (Application.Context)!;
+			Directory.CreateDirectory (Device.PathOf ("wlan"));
+			Assert.True (Ok (advanced.SetNewSetting (1, 70, 10, 30)));
+			Assert.True (Ok (advanced.ExportSettings ("wlan")));
+			Assert.True (Ok (advanced.SetNewSetting (0, 60, 5, 10)));
+			Assert.True (Ok (advanced.ImportSettings ("wlan")));
+			Assert.Equal (70, Device.Wlan.Advanced ["roamingTrigger"]);
+		}
+
+		[Fact]
+		public void WlanRefusesAnUnknownProfileAWrongKeyAndBadSettings ()
+		{
+			Device.Wlan.InReach ["Office"] = new WlanNetwork { Security = 2, Password = "correct-horse", Subnet = "10.20.30" };
+			var wlan = new WlanCtrl (Application.Context);
+			var unknown = wlan.ConnectProfile ("Office")!;
+			Assert.Equal (WlanCtrl.ResultCodeError, unknown.GetInt (WlanCtrl.BundleErrorCode));
+			Assert.Contains ("Office", unknown.GetString (WlanCtrl.BundleErrorMsg));
+			Assert.False (Ok (wlan.SetWifiProfile ("Office", "short", 2)));
+			Assert.True (Ok (wlan.SetWifiProfile ("Office", "wrong-horse", 2)));
+			Assert.False (Ok (wlan.ConnectProfile ("Office")));
+			Assert.False (Ok (wlan.SetIpAssignmentProfile ("Office", 1, "10.20.30.300", 24, "10.20.30.1", null, null)));
+			Assert.False (Ok (wlan.SetProxyProfile ("Office", 1, null, "proxy", 70000, null)));
+			Assert.False (Ok (wlan.DeleteProfile ("Home")));
+			Assert.False (Ok (WlanAdvancedCtrl.GetInstance (Application.Context)!.ImportSettings ("none")));
 		}
 	}
 }

@@ -15,6 +15,8 @@ namespace StandIn.Device
 
 		public static readonly Dictionary<string, Dictionary<string, string>> Uapps = new Dictionary<string, Dictionary<string, string>> ();
 
+		public static WlanState Wlan = new WlanState ();
+
 		static PartCState ()
 		{
 			Device.OnReset (() => {
@@ -23,6 +25,7 @@ namespace StandIn.Device
 					DefaultApps.Clear ();
 				}
 				Usu = new UsuState ();
+				Wlan = new WlanState ();
 				lock (Uapps)
 					Uapps.Clear ();
 				lock (UsuCtrls)
