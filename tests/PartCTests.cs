@@ -94,6 +94,9 @@ namespace Tests
 			Assert.Equal (Device.PathOf ("a/b.txt"), files.PathConverter ("a/../a/b.txt").GetString (FileCtrl.BundleData));
 			Assert.True (files.ExternalStorageInfo.GetBundle (FileCtrl.BundleData)!.GetLong ("TotalSize") > 0);
 
+			var pfd = (ParcelFileDescriptor) files.OpenFile ("notes.txt").GetParcelable (FileCtrl.BundleParcelFileDescriptor)!;
+			Assert.True (pfd.Fd > 2);
+			pfd.Close ();
 			long id = files.CreateFileStream ("log.txt", false).GetLong (FileCtrl.BundleFileStreamId);
 			Assert.True (Ok (files.CloseFileStream (id)));
 			Assert.False (Ok (files.CloseFileStream (id)));
@@ -128,6 +131,7 @@ namespace Tests
 			Assert.Contains ("none.txt", missing.GetString (FileCtrl.BundleErrorMsg));
 			Assert.False (Ok (files.WriteUTF8ToFile ("../outside.txt", "x")));
 			Assert.False (Ok (files.DeleteFile ("none.txt")));
+			Assert.False (Ok (files.OpenFile ("none.txt")));
 			Assert.ThrowsAny<Java.Lang.Throwable> (() => new FileCtrlHelper (Application.Context).GetInputStream ("none.txt"));
 			Assert.Null (new FileHelper ().ReadFile ("none.txt"));
 		}

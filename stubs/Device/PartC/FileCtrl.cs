@@ -162,6 +162,16 @@ namespace StandIn.Device.Api
 			return Results.Ok ("FileStreamID", id);
 		});
 
+		/// <summary>Opens a file for reading and writing; the Bundle carries its ParcelFileDescriptor.</summary>
+		public Bundle openFile (string? path) => At (path, f => {
+			if (!File.Exists (f))
+				return Results.Fail ("File not found: " + path);
+			var b = Results.Ok ();
+			var pfd = new JavaParcelFileDescriptor (new FileStream (f, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite));
+			((JavaBundle) Jvm.Get (b.Handle)!.Impl!).Map ["ParcelFileDescriptor"] = pfd.Self;
+			return b;
+		});
+
 		public Bundle closeFileStream (long id)
 		{
 			FileStream? fs;

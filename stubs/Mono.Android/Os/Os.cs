@@ -29,6 +29,19 @@ namespace StandIn.Java
 		public object? Read () => Position < Items.Count ? Items [Position++] : null;
 	}
 
+	/// <summary>Java side of android.os.ParcelFileDescriptor: an open file of the host, numbered.</summary>
+	[JavaClass ("android/os/ParcelFileDescriptor")]
+	public sealed class JavaParcelFileDescriptor : JavaImpl
+	{
+		static int nextFd = 2;
+		public JavaParcelFileDescriptor (System.IO.Stream stream) { Stream = stream; Fd = System.Threading.Interlocked.Increment (ref nextFd); }
+		public System.IO.Stream Stream { get; }
+		public int Fd { get; }
+		public int getFd () => Fd;
+		public JObject getFileDescriptor () { var fd = Jvm.Alloc (Jvm.Class ("java/io/FileDescriptor")); fd.Set ("fd", Fd); return fd; }
+		public void close () => Stream.Dispose ();
+	}
+
 	/// <summary>Java side of android.os.Binder: the local interface it carries, and transact.</summary>
 	[JavaClass ("android/os/Binder", Implements = new [] { "android/os/IBinder" })]
 	public class JavaBinder : JavaImpl
