@@ -17,7 +17,6 @@ namespace StandIn.Device.Api
 	public class FileCtrl : JavaImpl
 	{
 		static FileCtrl? instance;
-		static string? instanceFolder;
 		static long nextStream;
 		readonly Dictionary<long, FileStream> streams = new Dictionary<long, FileStream> ();
 
@@ -26,22 +25,23 @@ namespace StandIn.Device.Api
 		/// <summary>The one FileCtrl of the device (a new one after the device is reset).</summary>
 		public static FileCtrl getInstance (JObject? context)
 		{
-			lock (typeof (FileCtrl)) {
-				if (instance == null || instanceFolder != Device.Folder || !Directory.Exists (Device.Folder)) {
-					instance?.CloseAll ();
-					instance = new FileCtrl ();
-					instanceFolder = Device.Folder;
-				}
-				return instance;
-			}
+			PartCState.Ensure ();
+			lock (typeof (FileCtrl))
+				return instance ??= new FileCtrl ();
 		}
 
-		void CloseAll ()
+		/// <summary>The device's reset closes the open file streams and drops the instance.</summary>
+		internal static void Reset ()
 		{
-			lock (streams) {
-				foreach (var s in streams.Values)
-					s.Dispose ();
-				streams.Clear ();
+			lock (typeof (FileCtrl)) {
+				if (instance != null) {
+					lock (instance.streams) {
+						foreach (var s in instance.streams.Values)
+							s.Dispose ();
+						instance.streams.Clear ();
+					}
+				}
+				instance = null;
 			}
 		}
 

@@ -17,6 +17,9 @@ namespace StandIn.Device
 
 		public static WlanState Wlan = new WlanState ();
 
+		/// <summary>Makes sure the clear-up is registered (the first use of the state does it).</summary>
+		public static void Ensure () { }
+
 		static PartCState ()
 		{
 			Device.OnReset (() => {
@@ -26,6 +29,7 @@ namespace StandIn.Device
 				}
 				Usu = new UsuState ();
 				Wlan = new WlanState ();
+				FileCtrl.Reset ();
 				lock (Uapps)
 					Uapps.Clear ();
 				lock (UsuCtrls)
