@@ -1,7 +1,7 @@
 namespace Com.Brinotia.Analyticsservice
 {
 	using System;
-	using Android.Runtime;
+	using global::Android.Runtime;
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.analyticsservice']/interface[@name='AnalyticServiceAidlInterface']"
 	[Register("com/brinotia/analyticsservice/AnalyticServiceAidlInterface", "", "Com.Brinotia.Analyticsservice.IAnalyticServiceAidlInterfaceInvoker")]

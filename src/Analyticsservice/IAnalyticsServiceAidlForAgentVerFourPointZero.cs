@@ -1,7 +1,7 @@
 namespace Com.Brinotia.Analyticsservice
 {
 	using System;
-	using Android.Runtime;
+	using global::Android.Runtime;
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.brinotia.analyticsservice']/interface[@name='AnalyticsServiceAidlForAgentVerFourPointZero']"
 	[Register("com/brinotia/analyticsservice/AnalyticsServiceAidlForAgentVerFourPointZero", "", "Com.Brinotia.Analyticsservice.IAnalyticsServiceAidlForAgentVerFourPointZeroInvoker")]

@@ -346,7 +346,7 @@ namespace Com.Brinotia.Dmservice
 
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<Android.OS.IInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AsBinder ());
+			return JNIEnv.ToLocalJniHandle (Java.Lang.Object.GetObject<global::Android.OS.IInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AsBinder ());
 		}
 #pragma warning restore 0169
 

@@ -64,7 +64,7 @@ namespace Com.Brinotia.Dmservice
 			// Passing the runtime type lets a managed subclass allocate its own generated Java
 			// class instead of IBatteryCtrlAidl$Default.
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
-			((global::Java.Lang.Object) this).SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			// The handle must be set before this call. FinishCreateInstance runs the Java
 			// constructor, which can call overridden methods back into managed code, and those
 			// callbacks resolve this instance through the handle.

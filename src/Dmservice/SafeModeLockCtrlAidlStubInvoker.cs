@@ -23,7 +23,7 @@ namespace Com.Brinotia.Dmservice
 			get { return _members.ManagedPeerType; }
 		}
 
-		public override global::Android.OS.Bundle? LauncherPackageName {
+		public override unsafe global::Android.OS.Bundle? LauncherPackageName {
 			[global::Android.Runtime.Register ("getLauncherPackageName", "()Landroid/os/Bundle;", "GetGetLauncherPackageNameHandler")]
 			get {
 				
