@@ -19,5 +19,40 @@ namespace Tests
 			Assert.IsType<PartD.AppGeneralCtrl> (general);
 			Assert.Equal ("getIMEI 2", general.GetIMEI (2).GetString ("Echo"));
 		}
+
+		static IBinder? DeviceService (string descriptor) => PartD.Connection.Bind (new Intent (descriptor).SetPackage (Services.DmPackage));
+
+		[Fact]
+		public void DeviceServicesAnswerThroughTheirInterfacesInvokers ()
+		{
+			Device.Readings ["general.serialNumber"] = "SN-4711";
+			var general = GeneralCtrlAidlStub.AsInterface (DeviceService ("com.brinotia.dmservice.IGeneralCtrlAidl"))!;
+			Assert.Equal ("IGeneralCtrlAidlInvoker", general.GetType ().Name);
+			Assert.Equal ("SN-4711", general.DeviceSerialNumber.GetString ("DeviceSerialNumber"));
+
+			var audio = AudioCtrlAidlStub.AsInterface (DeviceService ("com.brinotia.dmservice.IAudioCtrlAidl"))!;
+			Assert.Equal (0, audio.SetVolume (3, 7).GetInt ("Result"));
+			Assert.Equal (7, Device.Settings ["audio.volume.3"]);
+
+			var display = DisplayCtrlAidlStub.AsInterface (DeviceService ("com.brinotia.dmservice.IDisplayCtrlAidl"))!;
+			display.SetScreenBacklightLevel (120);
+			Assert.Equal (120, display.ScreenBacklightLevel.GetInt ("ScreenBacklightLevel"));
+
+			Device.Settings ["safemode.enabled"] = true;
+			var safeMode = SafeModeLockCtrlAidlStub.AsInterface (DeviceService ("com.brinotia.dmservice.ISafeModeLockCtrlAidl"))!;
+			Assert.True (safeMode.IsSafeModeLockEnabled ().GetBoolean ("SafeModeLockEnabled"));
+
+			Device.Settings ["scanner.beep"] = "loud";
+			var scanner = ScannerCtrlAidlStub.AsInterface (DeviceService ("com.brinotia.dmservice.IScannerCtrlAidl"))!;
+			Assert.Equal (0, scanner.ExportSettings ("/").GetInt ("Result"));
+			Device.Settings ["scanner.beep"] = "off";
+			Assert.Equal (0, scanner.ImportSettings ("/").GetInt ("Result"));
+			Assert.Equal ("loud", Device.Settings ["scanner.beep"]);
+
+			var wlan = WlanCtrlAidlStub.AsInterface (DeviceService ("com.brinotia.dmservice.IWlanCtrlAidl"))!;
+			wlan.SetWifiProfile ("Lab", "password1", 2);
+			Assert.Equal (0, wlan.ConnectProfile ("Lab").GetInt ("Result"));
+			Assert.Equal ("Lab", wlan.ConnectedProfile.GetString ("SSID"));
+		}
 	}
 }
