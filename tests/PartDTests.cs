@@ -18,6 +18,33 @@ namespace Tests
 			var general = GeneralCtrlAidlStub.AsInterface (PartD.Connection.Bind (typeof (PartD.AppGeneralService)))!;
 			Assert.IsType<PartD.AppGeneralCtrl> (general);
 			Assert.Equal ("getIMEI 2", general.GetIMEI (2).GetString ("Echo"));
+			var audio = AudioCtrlAidlStub.AsInterface (PartD.Connection.Bind (typeof (PartD.AppAudioService)))!;
+			Assert.Equal ("setVolume 3 9", audio.SetVolume (3, 9).GetString ("Echo"));
+			var display = DisplayCtrlAidlStub.AsInterface (PartD.Connection.Bind (typeof (PartD.AppDisplayService)))!;
+			Assert.Equal ("SetDisplayTimeout 30000", display.SetDisplayTimeout ("30000").GetString ("Echo"));
+			var safeMode = SafeModeLockCtrlAidlStub.AsInterface (PartD.Connection.Bind (typeof (PartD.AppSafeModeLockService)))!;
+			Assert.Equal ("getLauncherPackageName", safeMode.LauncherPackageName.GetString ("Echo"));
+			var scanner = ScannerCtrlAidlStub.AsInterface (PartD.Connection.Bind (typeof (PartD.AppScannerService)))!;
+			Assert.Equal ("importUSSProfile /uss.xml", scanner.ImportUSSProfile ("/uss.xml").GetString ("Echo"));
+			var wlan = WlanCtrlAidlStub.AsInterface (PartD.Connection.Bind (typeof (PartD.AppWlanService)))!;
+			Assert.Equal ("setProxyProfile Lab 1  proxy 8080 ", wlan.SetProxyProfile ("Lab", 1, null, "proxy", 8080, "").GetString ("Echo"));
+			Assert.Same (wlan, wlan.AsBinder ());
+		}
+
+		[Fact]
+		public void DefaultsAnswerNull ()
+		{
+			Assert.Null (new AudioCtrlAidlDefault ().SetVolume (1, 5));
+			Assert.Null (new BatteryCtrlAidlDefault ().BatteryLevel);
+			Assert.Null (new DisplayCtrlAidlDefault ().SetScreenBacklightLevel (10));
+			Assert.Null (new GeneralCtrlAidlDefault ().GetIMEI (0));
+			Assert.Null (new PowerCtrlAidlDefault ().RunReboot ());
+			Assert.Null (new SafeModeLockCtrlAidlDefault ().IsSafeModeLockEnabled ());
+			Assert.Null (new ScannerCtrlAidlDefault ().ExportSettings ("/"));
+			Assert.Null (new SecurityCtrlAidlDefault ().SetAdbDebugging (true));
+			var keyremap = new KeyremapCtrlAidlDefault ();
+			keyremap.ResetSettings ();
+			Assert.Null (keyremap.AsBinder ());
 		}
 
 		static IBinder? DeviceService (string descriptor) => PartD.Connection.Bind (new Intent (descriptor).SetPackage (Services.DmPackage));

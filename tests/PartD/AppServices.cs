@@ -45,5 +45,90 @@ namespace Tests.PartD
 		public override Bundle DeviceSerialNumber => Echo.Of ("getDeviceSerialNumber");
 	}
 
+	class AppAudioCtrl : AudioCtrlAidlStub
+	{
+		public override Bundle? SetDefaultNotificationSound (string? data) => Echo.Of ("setDefaultNotificationSound", data);
+		public override Bundle? SetDialPadTouchTones (bool enabled) => Echo.Of ("setDialPadTouchTones", enabled);
+		public override Bundle? SetRingtoneSound (string? data) => Echo.Of ("setRingtoneSound", data);
+		public override Bundle? SetTouchSound (bool enabled) => Echo.Of ("setTouchSound", enabled);
+		public override Bundle? SetVibrateOnTouch (bool enabled) => Echo.Of ("setVibrateOnTouch", enabled);
+		public override Bundle? SetVolume (int type, int volumeValue) => Echo.Of ("setVolume", type, volumeValue);
+	}
+
+	class AppDisplayCtrl : DisplayCtrlAidlStub
+	{
+		public override Bundle? DisableScreenLock () => Echo.Of ("DisableScreenLock");
+		public override Bundle? SetAutoBrightness (int mode) => Echo.Of ("SetAutoBrightness", mode);
+		public override Bundle? SetAutoRotation (bool enabled) => Echo.Of ("SetAutoRotation", enabled);
+		public override Bundle? SetDisplayTimeout (string? timeout) => Echo.Of ("SetDisplayTimeout", timeout);
+		public override Bundle? SetFontSize (string? data) => Echo.Of ("SetFontSize", data);
+		public override Bundle? SetScreenBacklightLevel (int value) => Echo.Of ("SetScreenBacklightLevel", value);
+		public override Bundle? SetScreenOrientation (int orientation) => Echo.Of ("SetScreenOrientation", orientation);
+		public override Bundle? SetStayAwake (int input) => Echo.Of ("SetStayAwake", input);
+		public override Bundle? ShowLockScreenNotification (bool show) => Echo.Of ("ShowLockScreenNotification", show);
+		public override Bundle? SetDisplayBatteryPercentage (bool enable) => Echo.Of ("setDisplayBatteryPercentage", enable);
+		public override Bundle? SetGloveMode (bool enabled) => Echo.Of ("setGloveMode", enabled);
+		public override Bundle? DisplayTimeout => Echo.Of ("GetDisplayTimeout");
+		public override Bundle? FontSize => Echo.Of ("GetFontSize");
+		public override Bundle? GloveMode => Echo.Of ("getGloveMode");
+		public override Bundle? ScreenBacklightLevel => Echo.Of ("GetScreenBacklightLevel");
+		public override Bundle? ScreenOrientation => Echo.Of ("getScreenOrientation");
+		public override Bundle? ScreenPixels => Echo.Of ("getScreenPixels");
+		public override Bundle? StayAwake => Echo.Of ("GetStayAwake");
+	}
+
+	class AppSafeModeLockCtrl : SafeModeLockCtrlAidlStub
+	{
+		public override Bundle? LauncherPackageName => Echo.Of ("getLauncherPackageName");
+		public override Bundle? IsSafeModeLockEnabled () => Echo.Of ("isSafeModeLockEnabled");
+	}
+
+	class AppScannerCtrl : ScannerCtrlAidlStub
+	{
+		public override Bundle? ExportEaSeriesSettings (string? filePath) => Echo.Of ("exportEaSeriesSettings", filePath);
+		public override Bundle? ExportSettings (string? folderPath) => Echo.Of ("exportSettings", folderPath);
+		public override Bundle? ExportUSSProfile (string? folderPath) => Echo.Of ("exportUSSProfile", folderPath);
+		public override Bundle? ImportEaSeriesSettings (string? filePath) => Echo.Of ("importEaSeriesSettings", filePath);
+		public override Bundle? ImportSettings (string? folderPath) => Echo.Of ("importSettings", folderPath);
+		public override Bundle? ImportUSSProfile (string? filePath) => Echo.Of ("importUSSProfile", filePath);
+	}
+
+	class AppWlanCtrl : WlanCtrlAidlStub
+	{
+		public override Bundle? ConnectProfile (string? ssid) => Echo.Of ("connectProfile", ssid);
+		public override Bundle? DeleteProfile (string? ssid) => Echo.Of ("deleteProfile", ssid);
+		public override Bundle? GetIpAssignmentProfile (string? ssid) => Echo.Of ("getIpAssignmentProfile", ssid);
+		public override Bundle? GetProxyProfile (string? ssid) => Echo.Of ("getProxyProfile", ssid);
+		public override Bundle? GetWifiProfile (string? ssid) => Echo.Of ("getWifiProfile", ssid);
+		public override Bundle? GetWifiRandomizedMac (string? ssid) => Echo.Of ("getWifiRandomizedMac", ssid);
+		public override Bundle? IsProfileExisted (string? ssid) => Echo.Of ("isProfileExisted", ssid);
+		public override Bundle? IsProfilesEmpty () => Echo.Of ("isProfilesEmpty");
+		public override Bundle? RemoveAllProfiles () => Echo.Of ("removeAllProfiles");
+		public override Bundle? SetCaptivePortalHttpUrl (string? url) => Echo.Of ("setCaptivePortalHttpUrl", url);
+		public override Bundle? SetCaptivePortalHttpsUrl (string? url) => Echo.Of ("setCaptivePortalHttpsUrl", url);
+		public override Bundle? SetCaptivePortalMode (int mode) => Echo.Of ("setCaptivePortalMode", mode);
+		public override Bundle? SetCaptivePortalUseHttps (int mode) => Echo.Of ("setCaptivePortalUseHttps", mode);
+		public override Bundle? SetIpAssignmentProfile (string? ssid, int ipAssignment, string? ipAddress, int prefixLength, string? gateway, string? dns1, string? dns2)
+			=> Echo.Of ("setIpAssignmentProfile", ssid, ipAssignment, ipAddress, prefixLength, gateway, dns1, dns2);
+		public override Bundle? SetProxyProfile (string? ssid, int proxySetting, string? pacUrl, string? host, int port, string? excList)
+			=> Echo.Of ("setProxyProfile", ssid, proxySetting, pacUrl, host, port, excList);
+		public override Bundle? SetWifiAdapter (bool enable) => Echo.Of ("setWifiAdapter", enable);
+		public override Bundle? SetWifiEnterpriseProfile (string? ssid, string? certPath, string? identity, string? password) => Echo.Of ("setWifiEnterpriseProfile", ssid, certPath, identity, password);
+		public override Bundle? SetWifiNetworkNotification (bool enable) => Echo.Of ("setWifiNetworkNotification", enable);
+		public override Bundle? SetWifiProfile (string? ssid, string? password, int securityMode) => Echo.Of ("setWifiProfile", ssid, password, securityMode);
+		public override Bundle? SetWifiRandomizedMac (string? ssid, bool enablde) => Echo.Of ("setWifiRandomizedMac", ssid, enablde);
+		public override Bundle? SetWifiTurnOnAuto (bool enable) => Echo.Of ("setWifiTurnOnAuto", enable);
+		public override Bundle ConnectedProfile => Echo.Of ("getConnectedProfile");
+		public override Bundle WLANConnectState => Echo.Of ("getWLANConnectState");
+		public override Bundle WLANIpAddress => Echo.Of ("getWLANIpAddress");
+		public override Bundle WLANMACAddress => Echo.Of ("getWLANMACAddress");
+		public override Bundle WLANSignalStrength => Echo.Of ("getWLANSignalStrength");
+	}
+
 	class AppGeneralService : Service { public override IBinder? OnBind (Intent intent) => new AppGeneralCtrl (); }
+	class AppAudioService : Service { public override IBinder? OnBind (Intent intent) => new AppAudioCtrl (); }
+	class AppDisplayService : Service { public override IBinder? OnBind (Intent intent) => new AppDisplayCtrl (); }
+	class AppSafeModeLockService : Service { public override IBinder? OnBind (Intent intent) => new AppSafeModeLockCtrl (); }
+	class AppScannerService : Service { public override IBinder? OnBind (Intent intent) => new AppScannerCtrl (); }
+	class AppWlanService : Service { public override IBinder? OnBind (Intent intent) => new AppWlanCtrl (); }
 }
