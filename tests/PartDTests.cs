@@ -47,6 +47,19 @@ namespace Tests
 			Assert.Null (keyremap.AsBinder ());
 		}
 
+		[Fact]
+		public void DmiStubServiceEnablesDisablesAndReportsModulesAndLockScreen ()
+		{
+			var dmi = Com.Brinotia.Dmiservice.DmiAidlStub.AsInterface (PartD.Connection.Bind (typeof (PartD.AppDmiService)))!;
+			Assert.False (dmi.DisableModule ("camera").GetBoolean ("Enabled"));
+			Assert.False (dmi.GetModuleStatus ("camera").GetBoolean ("Enabled"));
+			Assert.True (dmi.EnableModule ("camera").GetBoolean ("Enabled"));
+			Assert.True (dmi.GetModuleStatus ("camera").GetBoolean ("Enabled"));
+			Assert.Equal ("PIN", dmi.LockscreenSetType ("PIN", "1234", "None", "").GetString ("Echo"));
+			Assert.Equal ("refused", dmi.LockscreenSetType ("None", "", "PIN", "0000").GetString ("Echo"));
+			Assert.Equal ("PIN", dmi.LockscreenGetType ().GetString ("Echo"));
+		}
+
 		static IBinder? DeviceService (string descriptor) => PartD.Connection.Bind (new Intent (descriptor).SetPackage (Services.DmPackage));
 
 		[Fact]

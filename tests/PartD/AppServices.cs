@@ -125,6 +125,27 @@ namespace Tests.PartD
 		public override Bundle WLANSignalStrength => Echo.Of ("getWLANSignalStrength");
 	}
 
+	/// <summary>An app's DMI service: keeps which modules are disabled and the lock-screen type.</summary>
+	class AppDmi : Com.Brinotia.Dmiservice.DmiAidlStub
+	{
+		readonly System.Collections.Generic.HashSet<string> disabled = new System.Collections.Generic.HashSet<string> ();
+		string type = "None", param = "";
+
+		static Bundle Status (string module, bool enabled) { var b = Echo.Of ("status", module); b.PutBoolean ("Enabled", enabled); return b; }
+		public override Bundle? EnableModule (string? module) { disabled.Remove (module!); return Status (module!, true); }
+		public override Bundle? DisableModule (string? module) { disabled.Add (module!); return Status (module!, false); }
+		public override Bundle? GetModuleStatus (string? module) => Status (module!, !disabled.Contains (module!));
+		public override Bundle? LockscreenGetType () => Echo.Of (type);
+		public override Bundle? LockscreenSetType (string? newType, string? newParam, string? curType, string? curParam)
+		{
+			if (curType != type || curParam != param)
+				return Echo.Of ("refused");
+			(type, param) = (newType!, newParam!);
+			return Echo.Of (type);
+		}
+	}
+
+	class AppDmiService : Service { public override IBinder? OnBind (Intent intent) => new AppDmi (); }
 	class AppGeneralService : Service { public override IBinder? OnBind (Intent intent) => new AppGeneralCtrl (); }
 	class AppAudioService : Service { public override IBinder? OnBind (Intent intent) => new AppAudioCtrl (); }
 	class AppDisplayService : Service { public override IBinder? OnBind (Intent intent) => new AppDisplayCtrl (); }
