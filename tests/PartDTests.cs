@@ -2,6 +2,7 @@ using System;
 using Android.App;
 using Android.Content;
 using Android.OS;
+using Com.Brinotia.Analyticsservice;
 using Com.Brinotia.Dmservice;
 using StandIn.Device;
 using Xunit;
@@ -58,6 +59,31 @@ namespace Tests
 			Assert.Equal ("PIN", dmi.LockscreenSetType ("PIN", "1234", "None", "").GetString ("Echo"));
 			Assert.Equal ("refused", dmi.LockscreenSetType ("None", "", "PIN", "0000").GetString ("Echo"));
 			Assert.Equal ("PIN", dmi.LockscreenGetType ().GetString ("Echo"));
+		}
+
+		[Fact]
+		public void AnalyticsServicesAnswerCriteriaQueryAndGeofenceCalls ()
+		{
+			var app = AnalyticServiceAidlInterfaceStub.AsInterface (PartD.Connection.Bind (typeof (PartD.AppAnalyticsService)))!;
+			app.SetCriteria ("com.example", "battery.level", "<20");
+			Assert.Equal ("<20", app.GetCriteria ("com.example", "battery.level").GetString ("Echo"));
+			Assert.Equal ("QueryPeriodData com.example battery.level 10 20", app.QueryPeriodData ("com.example", "battery.level", 10, 20).GetString ("Echo"));
+			Assert.Equal ("SetGeofenceRule com.example t1 enter 1.5 -2.25 30", app.SetGeofenceRule ("com.example", "t1", "enter", 1.5, -2.25, 30).GetString ("Echo"));
+
+			const string agentName = "com.brinotia.analyticsservice.AnalyticsServiceAidlForAgentVerFourPointZero";
+			var agent = (IAnalyticsServiceAidlForAgentVerFourPointZero) DeviceService (agentName)!.QueryLocalInterface (agentName)!;
+			Assert.Equal ("IAnalyticsServiceAidlForAgentVerFourPointZeroInvoker", agent.GetType ().Name);
+			Assert.Equal (0, agent.SetCriteria ("com.example", "battery.level", "<20").GetInt ("Result"));
+			agent.EnableAnalysis ("com.example", "battery.level", true);
+			Device.Readings ["battery.level"] = 55;
+			Assert.Equal ("55", agent.QueryLatestData ("battery.level").GetString ("LatestData"));
+			Device.Readings ["battery.level"] = 54;
+			agent.QueryLatestData ("battery.level");
+			Assert.Equal (new [] { "55", "54" }, agent.QueryHistoryData ("battery.level").GetStringArray ("HistoryData"));
+			Assert.Equal (2, agent.QueryCount ("battery.level").GetInt ("Count"));
+			Assert.Equal (0, agent.SetGeofenceRule ("t1", "enter", 48.1, 11.5, 200).GetInt ("Result"));
+			Assert.Equal (0, agent.DeleteGeofenceRule ("t1").GetInt ("Result"));
+			Assert.Equal (1, agent.DeleteGeofenceRule ("t1").GetInt ("Result"));
 		}
 
 		static IBinder? DeviceService (string descriptor) => PartD.Connection.Bind (new Intent (descriptor).SetPackage (Services.DmPackage));

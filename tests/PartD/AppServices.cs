@@ -145,6 +145,35 @@ namespace Tests.PartD
 		}
 	}
 
+	/// <summary>An app's analytics service: keeps criteria per target; the other calls answer with their arguments.</summary>
+	class AppAnalytics : Com.Brinotia.Analyticsservice.AnalyticServiceAidlInterfaceStub
+	{
+		readonly System.Collections.Generic.Dictionary<string, string> criteria = new System.Collections.Generic.Dictionary<string, string> ();
+
+		public override Bundle SetCriteria (string requestPackage, string target, string criteria) { this.criteria [target] = criteria; return Echo.Of ("SetCriteria", requestPackage, target, criteria); }
+		public override Bundle GetCriteria (string requestPackage, string target) => Echo.Of (criteria.TryGetValue (target, out var c) ? c : "none");
+		public override Bundle CleanHistoryData (string requestPackage, string target) => Echo.Of ("CleanHistoryData", requestPackage, target);
+		public override Bundle DeleteGeofenceRule (string requestPackage, string taskId) => Echo.Of ("DeleteGeofenceRule", requestPackage, taskId);
+		public override Bundle EnableAnalysis (string requestPackage, string target, bool enable) => Echo.Of ("EnableAnalysis", requestPackage, target, enable);
+		public override Bundle EnableService (bool enable) => Echo.Of ("EnableService", enable);
+		public override Bundle GetCriteriaAdditionalConditions (string requestPackage, string target) => Echo.Of ("GetCriteriaAdditionalConditions", requestPackage, target);
+		public override string GetDiagMonData (string target) => "diag " + target;
+		public override Bundle GetUnreadData (string requestPackage, string target) => Echo.Of ("GetUnreadData", requestPackage, target);
+		public override Bundle QueryCount (string requestPackage, string target) => Echo.Of ("QueryCount", requestPackage, target);
+		public override Bundle QueryHistoryData (string requestPackage, string target) => Echo.Of ("QueryHistoryData", requestPackage, target);
+		public override Bundle QueryLatestData (string requestPackage, string target) => Echo.Of ("QueryLatestData", requestPackage, target);
+		public override Bundle QueryPeriodData (string requestPackage, string target, long fromUTCDateTime, long toUTCDateTime) => Echo.Of ("QueryPeriodData", requestPackage, target, fromUTCDateTime, toUTCDateTime);
+		public override Bundle RegisterEvent (string requestPackage, string target, bool register) => Echo.Of ("RegisterEvent", requestPackage, target, register);
+		public override Bundle ResetCountTo (string requestPackage, string target, int count) => Echo.Of ("ResetCountTo", requestPackage, target, count);
+		public override Bundle RollbackDataQueryTime (string requestPackage, string target) => Echo.Of ("RollbackDataQueryTime", requestPackage, target);
+		public override Bundle SetCriteriaAdditionalConditions (string requestPackage, string target, Bundle additionalConditions) => Echo.Of ("SetCriteriaAdditionalConditions", requestPackage, target, additionalConditions.Size ());
+		public override Bundle SetDataQueryTime (string requestPackage, long UTCDateTime, string target) => Echo.Of ("SetDataQueryTime", requestPackage, UTCDateTime, target);
+		public override Bundle SetGeofenceRule (string requestPackage, string taskId, string @operator, double latitude, double longitude, double radius) => Echo.Of ("SetGeofenceRule", requestPackage, taskId, @operator, latitude, longitude, radius);
+		public override Bundle SetHistoryCap (string requestPackage, string target, string historyCap) => Echo.Of ("SetHistoryCap", requestPackage, target, historyCap);
+		public override Bundle SetMonitoringInterval (string requestPackage, string target, string interval) => Echo.Of ("SetMonitoringInterval", requestPackage, target, interval);
+	}
+
+	class AppAnalyticsService : Service { public override IBinder? OnBind (Intent intent) => new AppAnalytics (); }
 	class AppDmiService : Service { public override IBinder? OnBind (Intent intent) => new AppDmi (); }
 	class AppGeneralService : Service { public override IBinder? OnBind (Intent intent) => new AppGeneralCtrl (); }
 	class AppAudioService : Service { public override IBinder? OnBind (Intent intent) => new AppAudioCtrl (); }
