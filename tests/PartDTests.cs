@@ -4,6 +4,7 @@ using Android.Content;
 using Android.OS;
 using Com.Brinotia.Analyticsservice;
 using Com.Brinotia.Dmservice;
+using Com.Brinotia.Logger;
 using StandIn.Device;
 using Xunit;
 
@@ -84,6 +85,25 @@ namespace Tests
 			Assert.Equal (0, agent.SetGeofenceRule ("t1", "enter", 48.1, 11.5, 200).GetInt ("Result"));
 			Assert.Equal (0, agent.DeleteGeofenceRule ("t1").GetInt ("Result"));
 			Assert.Equal (1, agent.DeleteGeofenceRule ("t1").GetInt ("Result"));
+		}
+
+		[Fact]
+		public void LoggerStartsStopsAndKeepsItsSettings ()
+		{
+			const string name = "com.brinotia.logger.ILoggerAPI";
+			var logger = (ILoggerAPI) DeviceService (name)!.QueryLocalInterface (name)!;
+			Assert.Equal (0, logger.StartLogging ()!.GetInt ("Result"));
+			Assert.Equal (1, logger.StartLogging ()!.GetInt ("Result"));
+			Assert.Equal (0, logger.StopLogging ()!.GetInt ("Result"));
+			Assert.Equal (new [] { "logging started", "logging stopped" }, Device.Actions);
+
+			Device.Settings ["logger.level"] = "debug";
+			Assert.Equal (0, logger.ExportSettings ("/")!.GetInt ("Result"));
+			Assert.Equal (0, logger.ResetSettings ()!.GetInt ("Result"));
+			Assert.False (Device.Settings.ContainsKey ("logger.level"));
+			Assert.Equal (0, logger.ImportSettings ("/")!.GetInt ("Result"));
+			Assert.Equal ("debug", Device.Settings ["logger.level"]);
+			Assert.Equal (1, logger.ImportSettings ("/missing")!.GetInt ("Result"));
 		}
 
 		static IBinder? DeviceService (string descriptor) => PartD.Connection.Bind (new Intent (descriptor).SetPackage (Services.DmPackage));

@@ -131,24 +131,27 @@ namespace StandIn.Device.Aidl
 			return Dm.Set ("logger.running", "Logging", false);
 		}
 
-		public Bundle exportSettings (string? path)
+		/// <summary>The settings file in a folder of the device.</summary>
+		static string FileIn (string? folderPath) => Path.Combine (Device.PathOf (folderPath), "logger_settings.txt");
+
+		public Bundle exportSettings (string? folderPath)
 		{
-			if (string.IsNullOrEmpty (path) || !Directory.Exists (Path.GetDirectoryName (Device.PathOf (path))))
-				return Dm.Error ("Cannot write " + path);
-			File.WriteAllLines (Device.PathOf (path), Keys.Where (Device.Settings.ContainsKey).Select (k => k + "=" + Device.Settings [k]));
-			return Dm.Ok ("Path", path);
+			if (string.IsNullOrEmpty (folderPath) || !Directory.Exists (Device.PathOf (folderPath)))
+				return Dm.Error ("No such folder: " + folderPath);
+			File.WriteAllLines (FileIn (folderPath), Keys.Where (Device.Settings.ContainsKey).Select (k => k + "=" + Device.Settings [k]));
+			return Dm.Ok ("Path", folderPath);
 		}
 
-		public Bundle importSettings (string? path)
+		public Bundle importSettings (string? folderPath)
 		{
-			if (string.IsNullOrEmpty (path) || !File.Exists (Device.PathOf (path)))
-				return Dm.Error ("No such file: " + path);
-			var lines = File.ReadAllLines (Device.PathOf (path)).Select (l => l.Split ('=', 2)).ToList ();
+			if (string.IsNullOrEmpty (folderPath) || !File.Exists (FileIn (folderPath)))
+				return Dm.Error ("No logger settings in " + folderPath);
+			var lines = File.ReadAllLines (FileIn (folderPath)).Select (l => l.Split ('=', 2)).ToList ();
 			if (lines.Any (kv => kv.Length != 2 || !Keys.Contains (kv [0])))
-				return Dm.Error ("Not a logger settings file: " + path);
+				return Dm.Error ("Not a logger settings file in " + folderPath);
 			foreach (var kv in lines)
 				Device.Settings [kv [0]] = kv [1];
-			return Dm.Ok ("Path", path);
+			return Dm.Ok ("Path", folderPath);
 		}
 
 		public Bundle resetSettings ()
