@@ -3,6 +3,7 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Com.Brinotia.Analyticsservice;
+using Com.Brinotia.Appctrlapi.Aidl;
 using Com.Brinotia.Dmservice;
 using Com.Brinotia.Logger;
 using StandIn.Device;
@@ -106,7 +107,32 @@ namespace Tests
 			Assert.Equal (1, logger.ImportSettings ("/missing")!.GetInt ("Result"));
 		}
 
-		static IBinder? DeviceService (string descriptor) => PartD.Connection.Bind (new Intent (descriptor).SetPackage (Services.DmPackage));
+		static IBinder? DeviceService (string descriptor) => PartD.Connection.Bind (new Intent (descriptor).SetPackage (descriptor.Substring (0, descriptor.LastIndexOf ('.'))));
+
+		sealed class InstallCallback : Java.Lang.Object, IAppCtrlAidlCallback
+		{
+			public string? Package;
+			public int Code = int.MinValue;
+			public void InstallAppCallback (string p0, int p1) => (Package, Code) = (p0, p1);
+			public IBinder? AsBinder () => null;
+		}
+
+		[Fact]
+		public void AppControlCallsTheClientsCallbackBack ()
+		{
+			System.IO.File.WriteAllLines (Device.PathOf ("scan.apk"), new [] { "package=com.example.scan", "name=Scan" });
+			const string name = "com.brinotia.appctrlapi.aidl.IAppCtrlAidl";
+			var apps = (IAppCtrlAidl) DeviceService (name)!.QueryLocalInterface (name)!;
+			var callback = new InstallCallback ();
+			apps.InstallApp ("/scan.apk", "com.example.scan", callback);
+			Assert.Equal (("com.example.scan", 0), (callback.Package, callback.Code));
+			Assert.Equal (new [] { "com.example.scan" }, apps.InstallPkgNameList);
+			Assert.Equal (0, apps.ActivateApp ("com.example.scan"));
+			Assert.Equal (new [] { "Scan" }, apps.RunningAppNameList);
+			Assert.Equal ("Scan", apps.GetAppInfoByPkgName ("com.example.scan") ["appName"]);
+			apps.InstallApp ("/scan.apk", "com.example.other", callback);
+			Assert.Equal (("com.example.other", -3), (callback.Package, callback.Code));
+		}
 
 		[Fact]
 		public void DeviceServicesAnswerThroughTheirInterfacesInvokers ()
