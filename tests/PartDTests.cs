@@ -166,5 +166,44 @@ namespace Tests
 			Assert.Equal (0, wlan.ConnectProfile ("Lab").GetInt ("Result"));
 			Assert.Equal ("Lab", wlan.ConnectedProfile.GetString ("SSID"));
 		}
+
+		[Fact]
+		public void AJavaExceptionInARemoteServiceReachesItsClient ()
+		{
+			var general = GeneralCtrlAidlStub.AsInterface (DeviceService ("com.brinotia.dmservice.IGeneralCtrlAidl"))!;
+			Assert.Equal (0, general.SetLanguage ("de-DE").GetInt ("Result"));
+			Assert.Equal ("de-DE", general.RunSysCmd ("getprop general.language"));
+			var e = Assert.Throws<Java.Lang.SecurityException> (() => general.RunSysCmd ("reboot"));
+			Assert.Contains ("reboot", e.Message);
+		}
+
+		[Fact]
+		public void DeviceServicesRefuseBadInputAndKeepTheirState ()
+		{
+			var display = DisplayCtrlAidlStub.AsInterface (DeviceService ("com.brinotia.dmservice.IDisplayCtrlAidl"))!;
+			display.SetScreenBacklightLevel (80);
+			Assert.Equal (1, display.SetScreenBacklightLevel (300).GetInt ("Result"));
+			Assert.Equal (80, display.ScreenBacklightLevel.GetInt ("ScreenBacklightLevel"));
+
+			var wlan = WlanCtrlAidlStub.AsInterface (DeviceService ("com.brinotia.dmservice.IWlanCtrlAidl"))!;
+			Assert.Equal (1, wlan.ConnectProfile ("Nowhere").GetInt ("Result"));
+			Assert.Equal ("Disconnected", wlan.WLANConnectState.GetString ("ConnectState"));
+
+			var dmi = Com.Brinotia.Dmiservice.DmiAidlStub.AsInterface (DeviceService ("com.brinotia.dmiservice.IDmiAidl"))!;
+			Assert.Equal ("IDmiAidlInvoker", dmi.GetType ().Name);
+			Assert.Equal (0, dmi.LockscreenSetType ("PIN", "2468", "None", null).GetInt ("Result"));
+			Assert.Equal (1, dmi.LockscreenSetType ("None", null, "PIN", "1111").GetInt ("Result"));
+			Assert.Equal ("PIN", dmi.LockscreenGetType ().GetString ("LockscreenType"));
+			Assert.Equal (1, dmi.EnableModule ("teleporter").GetInt ("Result"));
+		}
+
+		[Fact]
+		public void AStubTakesOneDefaultImpl ()
+		{
+			Assert.Null (GeneralCtrlAidlStub.AsInterface (null));
+			Assert.True (GeneralCtrlAidlStub.SetDefaultImpl (new GeneralCtrlAidlDefault ()));
+			Assert.IsType<GeneralCtrlAidlDefault> (GeneralCtrlAidlStub.DefaultImpl);
+			Assert.Throws<Java.Lang.IllegalStateException> (() => GeneralCtrlAidlStub.SetDefaultImpl (new GeneralCtrlAidlDefault ()));
+		}
 	}
 }
