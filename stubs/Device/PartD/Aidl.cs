@@ -32,6 +32,7 @@ namespace StandIn.Device.Aidl
 		public JObject asBinder () => Self;
 
 		/// <summary>Unpacks a transaction: the interface token, the arguments in order, then the call.</summary>
+		[JavaSig ("(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z")]
 		public new bool onTransact (int code, JObject data, JObject? reply, int flags)
 		{
 			var input = (JavaParcel) data.Impl!;
