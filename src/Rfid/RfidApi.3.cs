@@ -7,9 +7,7 @@ namespace Com.Brinotia.Rfid {
 	/// <java-name>
 	/// com/brinotia/rfid/RfidApi
 	/// </java-name>
-	[global::Android.Runtime.Register ("com/brinotia/rfid/RfidApi", DoNotGenerateAcw=true)]
 	public partial class RfidApi : global::Java.Lang.Object {
-		[global::Android.Runtime.Register ("com/brinotia/rfid/RfidApi$Rfid18K6CReadParms", DoNotGenerateAcw=true)]
 		public partial class Rfid18K6CReadParms : global::Java.Lang.Object {
 			/// <summary>
 			/// One peer-members table per Java class. It resolves and caches the field and

@@ -8,6 +8,7 @@ namespace Com.Brinotia.Rfid
 		
 		// -------- NESTED TYPES --------
 	
+		[global::Android.Runtime.Register ("com/brinotia/rfid/RfidApi$RfidPacketCallback", DoNotGenerateAcw=true)]
 		public abstract partial class RfidPacketCallback : global::Java.Lang.Object {
 			/// <summary>
 			/// The runtime compares ThresholdClass and ThresholdType with the actual type to pick
@@ -70,6 +71,8 @@ namespace Com.Brinotia.Rfid
 				}
 			}
 
+			static Delegate cb_callbackFunc_IarrayB;
+
 			/// <summary>
 			/// The delegate is cached in a static field so it stays alive while native code holds
 			/// the function pointer made from it. Later calls reuse the same delegate.
@@ -104,6 +107,9 @@ namespace Com.Brinotia.Rfid
 			/// or member lookup fails at runtime.
 			/// </summary>
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/brinotia/rfid/RfidApi$RfidPacketCallback", typeof (RfidPacketCallback));
+
+			[global::Android.Runtime.Register ("callbackFunc", "(I[B)I", "GetCallbackFunc_IarrayBHandler")]
+			public abstract int CallbackFunc (int p0, byte[] p1);
 		}
 		/// <summary>
 		/// This concrete wrapper is used when Java hands over an instance of the abstract callback
