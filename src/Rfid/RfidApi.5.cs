@@ -8,6 +8,82 @@ namespace Com.Brinotia.Rfid
     // The nested parameter classes that the other pieces of RfidApi name and no piece held. Each is
     // a plain record of Java fields, bound as its siblings are.
     public partial class RfidApi {
+        // The kill command's one field, which the class's own piece (RfidApi.2.cs) does not bind:
+        // without it no kill password reaches the Java side.
+        public partial class Rfid18K6CKillCmdParms {
+            [Register ("killPassword")]
+            public int KillPassword {
+                get { return _members.InstanceFields.GetInt32Value ("killPassword.I", this); }
+                set { _members.InstanceFields.SetValue ("killPassword.I", this, value); }
+            }
+        }
+
+        // The pieces of RfidAntennaPortConfig elsewhere bind only its fields, which then resolve against the
+        // outer class's members; this piece gives it its own members and the constructors the
+        // runtime and apps use.
+        public partial class RfidAntennaPortConfig {
+            static readonly JniPeerMembers _members = new XAPeerMembers ("com/brinotia/rfid/RfidApi$RfidAntennaPortConfig", typeof (RfidAntennaPortConfig));
+
+            public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+                get { return _members; }
+            }
+
+            protected override IntPtr ThresholdClass {
+                get { return _members.JniPeerType.PeerReference.Handle; }
+            }
+
+            protected override global::System.Type ThresholdType {
+                get { return _members.ManagedPeerType; }
+            }
+
+            protected RfidAntennaPortConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+            [global::Android.Runtime.Register (".ctor", "()V", "")]
+            public unsafe RfidAntennaPortConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            {
+                if (Handle != IntPtr.Zero)
+                    return;
+
+                JniObjectReference o;
+                o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+                SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+                _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+            }
+        }
+
+        // The pieces of RfidRadioLinkProfileIso18K6CConfig elsewhere bind only its fields, which then resolve against the
+        // outer class's members; this piece gives it its own members and the constructors the
+        // runtime and apps use.
+        public partial class RfidRadioLinkProfileIso18K6CConfig {
+            static readonly JniPeerMembers _members = new XAPeerMembers ("com/brinotia/rfid/RfidApi$RfidRadioLinkProfileIso18K6CConfig", typeof (RfidRadioLinkProfileIso18K6CConfig));
+
+            public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+                get { return _members; }
+            }
+
+            protected override IntPtr ThresholdClass {
+                get { return _members.JniPeerType.PeerReference.Handle; }
+            }
+
+            protected override global::System.Type ThresholdType {
+                get { return _members.ManagedPeerType; }
+            }
+
+            protected RfidRadioLinkProfileIso18K6CConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+            [global::Android.Runtime.Register (".ctor", "()V", "")]
+            public unsafe RfidRadioLinkProfileIso18K6CConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            {
+                if (Handle != IntPtr.Zero)
+                    return;
+
+                JniObjectReference o;
+                o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+                SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+                _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+            }
+        }
+
         [global::Android.Runtime.RegisterAttribute ("com/brinotia/rfid/RfidApi$Rfid18K6CCommonParms", DoNotGenerateAcw=true)]
         public class Rfid18K6CCommonParms : global::Java.Lang.Object {
             /// <summary>

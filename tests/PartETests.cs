@@ -1,0 +1,161 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Com.Brinotia.Rfid;
+using Com.Brinotia.Rfidsdk;
+using Java.Nio;
+using StandIn.Device;
+using Xunit;
+using Api = Com.Brinotia.Rfid.RfidApi;
+
+namespace Tests
+{
+	public class PartETests
+	{
+		public PartETests () => Device.Reset ();
+
+		/// <summary>The app's packet callback: keeps every packet the radio hands over.</summary>
+		sealed class Packets : Api.RfidPacketCallback
+		{
+			public readonly List<byte []> All = new List<byte []> ();
+			public override int CallbackFunc (int handle, byte [] packet) { All.Add (packet); return 0; }
+
+			IEnumerable<byte []> OfType (int type) => All.Where (p => new RfidPackets.RfidPacketCommon (ByteBuffer.Wrap (p)).PktType == type);
+			public List<string> Epcs => OfType (RfidPackets.RfidPacketType18k6cInventory)
+				.Select (p => new RfidPackets.RfidPacket18K6CInventory (ByteBuffer.Wrap (p)).InvData!.ToArray ())
+				.Select (d => Convert.ToHexString (d, 2, d.Length - 4)).ToList ();
+			public List<RfidPackets.RfidPacket18K6CTagAccess> Accesses => OfType (RfidPackets.RfidPacketType18k6cTagAccess)
+				.Select (p => new RfidPackets.RfidPacket18K6CTagAccess (ByteBuffer.Wrap (p))).ToList ();
+		}
+
+		static int OpenRadio ()
+		{
+			Api.RFIDConfig (new Api.RfidRadioConfig ("/dev/ttyHSL1", 115200));
+			int h = Api.RFIDRadioOpen (0, 0);
+			Assert.NotEqual (Api.RfidInvalidRadioHandle, h);
+			return h;
+		}
+
+		static Api.Rfid18K6CCommonParms Common (Packets cb) => new Api.Rfid18K6CCommonParms { PCallback = cb };
+
+		/// <summary>Selects the one tag whose EPC is given (select on the EPC bank, then only asserted tags).</summary>
+		static void SelectEpc (int h, string epc)
+		{
+			var mask = Convert.FromHexString (epc);
+			var criterion = new Api.Rfid18K6CSelectCriterion {
+				Mask = new Api.Rfid18K6CSelectMask { Bank = Api.Rfid18k6cMemoryBankEpc, Offset = 32, Count = mask.Length * 8, Mask = mask },
+				Action = new Api.Rfid18K6CSelectAction { Action = Api.Rfid18k6cActionAslinvaDslinvb, Target = Api.Rfid18k6cTargetSelected },
+			};
+			Api.RFID18K6CSetSelectCriteria (h, new Api.Rfid18K6CSelectCriteria { PCriteria = new [] { criterion } }, 1);
+			Api.RFID18K6CSetQueryTagGroup (h, new Api.Rfid18K6CTagGroup { Selected = Api.Rfid18k6cSelectAsserted });
+		}
+
+		static Api.Rfid18K6CWriteParms Write (Packets cb, int password, int bank, short offset, params short [] words) => new Api.Rfid18K6CWriteParms {
+			Common = Common (cb), AccessPassword = password, WriteType = Api.Rfid18k6cWriteTypeSequential,
+			WriteCmdParms = new Api.Rfid18K6CWriteSequentialCmdParms { Bank = bank, Offset = offset, Count = (short) words.Length, PData = words },
+		};
+
+		static Api.Rfid18K6CReadParms Read (Packets cb, int password, int bank, short offset, short count) => new Api.Rfid18K6CReadParms {
+			Common = Common (cb), AccessPassword = password, ReadCmdParms = new Api.Rfid18K6CReadCmdParms { Bank = bank, Offset = offset, Count = count },
+		};
+
+		[Fact]
+		public void RadioOpensReportsAndKeepsItsConfigurationUntilClosed ()
+		{
+			int h = OpenRadio ();
+			var version = new Api.RfidVersion ();
+			Api.RFIDMacGetVersion (h, version);
+			int macVer = Api.RFIDMacReadRegister (h, MacRegs.MacVer);
+			Assert.Equal (version.Major, MacRegs.BIT_FIELD_EXTRACT (macVer, 8, 24));
+			Assert.Equal (version.Release, MacRegs.BIT_FIELD_EXTRACT (macVer, 8, 0));
+
+			Api.RFIDAntennaPortSetState (h, 1, Api.RfidAntennaPortStateEnabled);
+			var config = new Api.RfidAntennaPortConfig ();
+			Api.RFIDAntennaPortGetConfiguration (h, 1, config);
+			config.DwellTime = 500;
+			Api.RFIDAntennaPortSetConfiguration (h, 1, config);
+			Assert.Equal (500, Api.RFIDMacReadBankedRegister (h, MacRegs.HstAntDescDwell, 1));
+			var status = new Api.RfidAntennaPortStatus ();
+			Api.RFIDAntennaPortGetStatus (h, 1, status);
+			Assert.Equal (Api.RfidAntennaPortStateEnabled, status.State);
+
+			Api.RFIDRadioSetCurrentLinkProfile (h, 2);
+			var profile = new Api.RfidRadioLinkProfile ();
+			Api.RFIDRadioGetLinkProfile (h, Api.RFIDRadioGetCurrentLinkProfile (h), profile);
+			Assert.Equal (2, profile.ProfileId);
+			Assert.Equal (Api.Rfid18k6cMillerNumber8, ((Api.RfidRadioLinkProfileIso18K6CConfig) profile.ProfileConfig).MillerNumber);
+
+			Api.RFIDMacWriteRegister (h, MacRegs.HstAntCycles, MacRegs.REGISTER_SET_VALUE (0, 3, 16, 0));
+			Assert.Equal (3, MacRegs.BIT_FIELD_EXTRACT (Api.RFIDMacReadRegister (h, MacRegs.HstAntCycles), 16, 0));
+
+			Assert.Equal (0, Api.RFIDMacWriteOemData (h, OemCfg.OemcfgaddrRegulatoryRegion, new [] { Api.RfidMacRegionEtsiGeneric }));
+			Assert.Equal (Api.RfidMacRegionEtsiGeneric, Api.RFIDMacGetRegion (h));
+
+			Api.RFIDRadioClose (h);
+			Assert.Throws<Java.Lang.IllegalStateException> (() => Api.RFIDMacGetRegion (h));
+		}
+
+		[Fact]
+		public void InventoryReportsEachTagAndFollowsSelectAndPostMatch ()
+		{
+			int h = OpenRadio ();
+			var all = new Packets ();
+			Api.RFID18K6CTagInventory (h, new Api.Rfid18K6CInventoryParms { Common = Common (all) }, 0);
+			Assert.Equal (Device.Field.Select (t => t.EpcHex).OrderBy (x => x), all.Epcs.OrderBy (x => x));
+
+			SelectEpc (h, "E2801160");     // the two tags of that prefix
+			var notLast = new Api.Rfid18K6CSingulationCriterion {
+				Mask = new Api.Rfid18K6CSingulationMask { Offset = 88, Count = 8, Mask = new byte [] { 0x02 } }, Match = 0,
+			};
+			Api.RFID18K6CSetPostMatchCriteria (h, new Api.Rfid18K6CSingulationCriteria { PCriteria = new [] { notLast } }, 1);
+			var some = new Packets ();
+			Api.RFID18K6CTagInventory (h, new Api.Rfid18K6CInventoryParms { Common = Common (some) }, Api.RfidFlagPerformSelect | Api.RfidFlagPerformPostMatch);
+			Assert.Equal (new [] { "E2801160600002084A2B1C01" }, some.Epcs);
+		}
+
+		[Fact]
+		public void TagAccessReadsWritesLocksAndKillsWithThePasswordsTheTagHolds ()
+		{
+			int h = OpenRadio ();
+			var tag = Device.Field [0];
+			SelectEpc (h, tag.EpcHex);
+			int flags = Api.RfidFlagPerformSelect;
+			var cb = new Packets ();
+			// Kill password 0x00000BAD and access password 0x12345678 into the reserved bank, then lock it and the EPC bank.
+			Api.RFID18K6CTagWrite (h, Write (cb, 0, Api.Rfid18k6cMemoryBankReserved, 0, 0, 0x0BAD, 0x1234, 0x5678), flags);
+			var perm = new Api.Rfid18K6CTagPerm {
+				AccessPasswordPermissions = Api.Rfid18k6cTagPwdPermSecuredAccessible, KillPasswordPermissions = Api.Rfid18k6cTagPwdPermNoChange,
+				EpcMemoryBankPermissions = Api.Rfid18k6cTagMemPermSecuredWriteable, TidMemoryBankPermissions = Api.Rfid18k6cTagMemPermNoChange,
+				UserMemoryBankPermissions = Api.Rfid18k6cTagMemPermNoChange,
+			};
+			Api.RFID18K6CTagLock (h, new Api.Rfid18K6CLockParms { Common = Common (cb), AccessPassword = 0x12345678, LockCmdParms = new Api.Rfid18K6CLockCmdParms { Permissions = perm } }, flags);
+			Assert.All (cb.Accesses, a => Assert.False (RfidPackets.RFID_18K6C_TAG_ACCESS_ANY_ERROR (a.Flags)));
+
+			cb.All.Clear ();
+			Api.RFID18K6CTagWrite (h, Write (cb, 0x11111111, Api.Rfid18k6cMemoryBankEpc, 2, unchecked ((short) 0xAAAA)), flags);
+			var refused = cb.Accesses.Single ();
+			Assert.True (RfidPackets.RFID_18K6C_TAG_ACCESS_MAC_ERROR (refused.Flags));
+			Assert.Equal (RfidPackets.ProtAccessErrorInvalidPassword, refused.ProtErrorCode);
+
+			var block = new Api.Rfid18K6CBlockWriteParms { Common = Common (cb), AccessPassword = 0x12345678,
+				WriteCmdParms = new Api.Rfid18K6CWriteSequentialCmdParms { Bank = Api.Rfid18k6cMemoryBankUser, Offset = 1, Count = 2, PData = new short [] { 0x0102, 0x0304 } } };
+			Api.RFID18K6CTagBlockWrite (h, block, flags);
+			cb.All.Clear ();
+			Api.RFID18K6CTagRead (h, Read (cb, 0x12345678, Api.Rfid18k6cMemoryBankUser, 0, 3), flags);
+			Assert.Equal (new byte [] { 0, 0, 1, 2, 3, 4 }, cb.Accesses.Single ().Data!.ToArray ());
+
+			cb.All.Clear ();
+			var qt = new Api.Rfid18K6CQTParms { Common = Common (cb), AccessPassword = 0x12345678,
+				QtCmdParms = new Api.Rfid18K6CQTCmdParms { QtReadWrite = Api.Rfid18k6cQtCtrlWrite, QtShortRange = Api.Rfid18k6cQtSrEnable, QtMemoryMap = Api.Rfid18k6cQtMemmapPublic } };
+			Api.RFID18K6CTagQT (h, qt, flags);
+			Assert.Equal (0xC0, cb.Accesses.Single ().Data! [0]);
+
+			var kill = new Api.Rfid18K6CKillParms { Common = Common (cb), AccessPassword = 0x12345678, KillCmdParms = new Api.Rfid18K6CKillCmdParms { KillPassword = 0x0BAD } };
+			Api.RFID18K6CTagKill (h, kill, flags);
+			Assert.True (tag.Killed);
+			var after = new Packets ();
+			Api.RFID18K6CTagInventory (h, new Api.Rfid18K6CInventoryParms { Common = Common (after) }, 0);
+			Assert.DoesNotContain (tag.EpcHex, after.Epcs);
+		}
+	}
+}
