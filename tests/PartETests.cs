@@ -157,5 +157,140 @@ namespace Tests
 			Api.RFID18K6CTagInventory (h, new Api.Rfid18K6CInventoryParms { Common = Common (after) }, 0);
 			Assert.DoesNotContain (tag.EpcHex, after.Epcs);
 		}
+			/// <summary>The module SDK's callback: keeps each reply (command id and bytes); may cancel at the first one.</summary>
+		sealed class Replies : RfidUtils.RfidPacketCallback
+		{
+			public readonly List<(int cmd, short [] data)> All = new List<(int, short [])> ();
+			public int CancelOn = -1;
+			public override int CallbackFunc (int cmd, short []? data, long len)
+			{
+				All.Add ((cmd, data!));
+				if (All.Count == CancelOn)
+					RfidUtils.RfidCancelOperation (Device.Uhf.UtilsHandle);
+				return 0;
+			}
+			public List<string> Epcs => All.Where (r => r.cmd == RfidUtils.CmdidInventoryData).Select (r => {
+				var inv = new RfidUtils.REPLY_DATA.InvType (r.data);
+				return Convert.ToHexString (r.data.Skip (RfidUtils.REPLY_DATA.InvType.EpcByteIndex).Take (inv.EpcLen).Select (b => (byte) b).ToArray ());
+			}).ToList ();
+			public List<RfidUtils.REPLY_DATA.AccessType> Accesses => All.Where (r => r.cmd == RfidUtils.CmdidAccessData).Select (r => new RfidUtils.REPLY_DATA.AccessType (r.data)).ToList ();
+			public byte [] LastPayload => All.Last (r => r.cmd == RfidUtils.CmdidAccessData).data.Skip (RfidUtils.REPLY_DATA.AccessType.PayloadByteIndex).Select (b => (byte) b).ToArray ();
+		}
+
+		[Fact]
+		public void ModuleSettingsAntennasGpioAndCarrierHoldUntilClosed ()
+		{
+			int h = RfidUtils.RfidOpen ("/dev/ttyHSL1", 115200);
+			Assert.True (h > 0);
+			RfidUtils.RfidSetRegion (h, Api.RfidMacRegionEtsiGeneric);
+			Assert.Equal (Api.RfidMacRegionEtsiGeneric, RfidUtils.RfidGetRegion (h));
+			RfidUtils.RfidSetAntennaSetting (h, new RfidUtils.ANTENNA_SETTING { AntennaId = 0, PowerLevel = 250, DwellTime = 1000 });
+			var setting = new RfidUtils.ANTENNA_SETTING { AntennaId = 0 };
+			RfidUtils.RfidGetAntennaSetting (h, setting);
+			Assert.Equal (250, setting.PowerLevel);
+			RfidUtils.RfidSetAntennaState (h, new RfidUtils.ANTENNA_STATE { AntennaId = 1, State = 1 });
+			var state = new RfidUtils.ANTENNA_STATE { AntennaId = 1 };
+			RfidUtils.RfidGetAntennaState (h, state);
+			Assert.Equal (1, state.State);
+
+			RfidUtils.RfidSetGpioPinsConfig (h, 2, 1);
+			RfidUtils.RfidSetGpioPinsState (h, 2, 1);
+			Assert.Equal (1, RfidUtils.RfidGetGpioPinsState (h, 2));
+			Assert.Throws<RfidUtils.RfidUtilsException> (() => RfidUtils.RfidSetGpioPinsState (h, 3, 1));
+
+			RfidUtils.RfidCWOn (h, new RfidUtils.CW_PARMS { AntennaId = 0, Frequency = 866300, PowerLevel = 200 });
+			Assert.True (RfidUtils.RfidReadPATemp (h) > RfidUtils.RfidReadAmbientTemp (h) + 2);
+			RfidUtils.RfidCWOff (h);
+			Assert.Contains ("rfid: CW off", Device.Actions);
+			Assert.Throws<RfidUtils.RfidUtilsException> (() => RfidUtils.RfidCWOn (h, new RfidUtils.CW_PARMS { AntennaId = 0, Frequency = 915000, PowerLevel = 200 }));
+
+			RfidUtils.RfidClose (h);
+			Assert.Throws<RfidUtils.RfidUtilsException> (() => RfidUtils.RfidGetRegion (h));
+		}
+
+		[Fact]
+		public void ModuleInventoriesSelectsAndAccessesTagsThroughCallbacks ()
+		{
+			int h = RfidUtils.RfidOpen ("/dev/ttyHSL1", 115200);
+			var target = Device.Field [2];
+			RfidUtils.RfidTagSelect (h, new RfidUtils.SELECT_PARMS { Mode = 1, MemoryBank = (short) Api.Rfid18k6cMemoryBankEpc, StartAddress = 32, BitLength = 96,
+				MemoryData = target.Epc.Select (b => (short) b).ToArray (), Action = (short) Api.Rfid18k6cActionAslinvaDslinvb, Target = 4 });
+			RfidUtils.RfidSetQueryGroup (h, new RfidUtils.QUERY_GROUP { Selected = (short) Api.Rfid18k6cSelectAsserted });
+			var inv = new Replies ();
+			RfidUtils.RfidTagInventory (h, new RfidUtils.INVENTORY_PARMS { PCallback = inv });
+			Assert.Equal (new [] { target.EpcHex }, inv.Epcs);
+			Assert.Equal (1, new RfidUtils.REPLY_DATA.InvStatus (inv.All.Last ().data).Done);
+
+			var cb = new Replies ();
+			// Kill password 0x00000BAD and access password 0x0000ABCD, then the USER bank locked behind it.
+			RfidUtils.RfidTagWrite (h, new RfidUtils.WRITE_PARMS { PCallback = cb, MemoryBank = 0, StartAddress = 0, WordLength = 4, MemoryData = new [] { 0, 0x0BAD, 0, 0xABCD } });
+			RfidUtils.RfidTagWrite (h, new RfidUtils.WRITE_PARMS { PCallback = cb, MemoryBank = 3, StartAddress = 0, WordLength = 2, MemoryData = new [] { 0xCAFE, 0xBEEF } });
+			RfidUtils.RfidTagLock (h, new RfidUtils.LOCK_PARMS { PCallback = cb, AccessPassword = 0xABCD, UserMemoryAction = 2, AccessPasswordAction = 4, KillPasswordAction = 4, EpcMemoryAction = 4, TidMemoryAction = 4 });
+			Assert.All (cb.Accesses, a => Assert.Equal (RfidUtils.TaSuccess, a.ErrCode));
+			RfidUtils.RfidTagRead (h, new RfidUtils.READ_PARMS { PCallback = cb, MemoryBank = 3, StartAddress = 0, WordLength = 2 });
+			Assert.Equal (new byte [] { 0xCA, 0xFE, 0xBE, 0xEF }, cb.LastPayload);
+			RfidUtils.RfidTagWrite (h, new RfidUtils.WRITE_PARMS { PCallback = cb, AccessPassword = 0x1111, MemoryBank = 3, StartAddress = 0, WordLength = 1, MemoryData = new [] { 0 } });
+			Assert.Equal (RfidUtils.TaInvalidpwd, cb.Accesses.Last ().ErrCode);
+
+			RfidUtils.RfidTagKill (h, new RfidUtils.KILL_PARMS { PCallback = cb, KillPassword = 0x0BAD });
+			Assert.True (target.Killed);
+
+			RfidUtils.RfidTagSelect (h, new RfidUtils.SELECT_PARMS { Mode = 0 });
+			var cancelled = new Replies { CancelOn = 1 };
+			RfidUtils.RfidTagInventory (h, new RfidUtils.INVENTORY_PARMS { PCallback = cancelled });
+			Assert.Single (cancelled.All);
+		}
+
+		sealed class AppTransport : Java.Lang.Object, ICustomTransport { }
+
+		[Fact]
+		public void ModuleOpensOnlyOverItsOwnPortUnlessTheAppGivesATransport ()
+		{
+			Assert.Equal (RfidUtils.IoFailed, RfidUtils.RfidOpen ("/dev/ttyS0", 115200));
+			Assert.Equal (RfidUtils.IoFailed, RfidUtils.RfidOpen ("/dev/ttyHSL1", 9600));
+			RfidUtils.SetCustomTransport (new AppTransport ());
+			int h = RfidUtils.RfidOpen ("app", 0);
+			Assert.True (h > 0);
+			Assert.Contains ("rfid: module opened over the custom transport", Device.Actions);
+			Assert.Equal (RfidUtils.IoFailed, RfidUtils.RfidOpen ("app", 0));
+		}
+
+		[Fact]
+		public void BadBanksAndReadOnlyRegistersSetTheMacErrorAndOverrunsComeBackFromTheTag ()
+		{
+			int h = OpenRadio ();
+			Assert.Throws<Java.Lang.IllegalArgumentException> (() => Api.RFIDMacWriteRegister (h, MacRegs.MacVer, 1));
+			var error = new Api.RfidMacError ();
+			Api.RFIDMacGetError (h, error);
+			Assert.NotEqual (0, error.Error);
+			Api.RFIDMacClearError (h);
+			Api.RFIDMacGetError (h, error);
+			Assert.Equal (0, error.Error);
+
+			var cb = new Packets ();
+			Assert.Throws<Java.Lang.IllegalArgumentException> (() => Api.RFID18K6CTagRead (h, Read (cb, 0, 4, 0, 1), 0));
+			Api.RFID18K6CTagRead (h, Read (cb, 0, Api.Rfid18k6cMemoryBankUser, 15, 2), 0);
+			Assert.All (cb.Accesses, a => {
+				Assert.True (RfidPackets.RFID_18K6C_TAG_ACCESS_BACKSCATTER_ERROR (a.Flags));
+				Assert.Equal (RfidPackets.BackscatterMemOverrun, a.TagErrorCode);
+			});
+			Assert.Equal (Device.Field.Count, cb.Accesses.Count);
+		}
+
+		sealed class StopAfterFirst : Api.RfidPacketCallback
+		{
+			public int Tags;
+			public override int CallbackFunc (int handle, byte [] packet)
+				=> new RfidPackets.RfidPacketCommon (ByteBuffer.Wrap (packet)).PktType == RfidPackets.RfidPacketType18k6cInventory && ++Tags == 1 ? 1 : 0;
+		}
+
+		[Fact]
+		public void ACallbackThatAnswersNonZeroStopsTheInventory ()
+		{
+			int h = OpenRadio ();
+			var cb = new StopAfterFirst ();
+			Api.RFID18K6CTagInventory (h, new Api.Rfid18K6CInventoryParms { Common = new Api.Rfid18K6CCommonParms { PCallback = cb } }, 0);
+			Assert.Equal (1, cb.Tags);
+		}
 	}
 }

@@ -70,7 +70,13 @@ namespace StandIn.Device
 		public int BlockWriteMode, TagFocus, FastId;
 		public int TagGroupSelected = 1, TagGroupSession, TagGroupTarget;
 		public int [] Version = { 2, 4, 1, 18 }, BootLoaderVersion = { 1, 2, 0, 7 };
-		public bool Cancelled;
+		public bool Cancelled, CwOn;
+		/// <summary>The module SDK's side: its handle, the app's custom transport, its settings by name.</summary>
+		public int UtilsHandle;
+		public JObject? CustomTransport;
+		public readonly Dictionary<string, long> Settings = new Dictionary<string, long> ();
+		public long [] FixedFreqs = Array.Empty<long> ();
+		public (string name, long size, List<byte> data)? Firmware;
 
 		public readonly SortedDictionary<int, AntennaPort> Ports = new SortedDictionary<int, AntennaPort> ();
 		public readonly List<LinkProfile> Profiles = new List<LinkProfile> ();
