@@ -240,8 +240,8 @@ namespace StandIn.Device
 			foreach (var rule in Select) {
 				foreach (var tag in tags) {
 					bool m = Matches (tag, rule.Bank, rule.BitOffset, rule.BitCount, rule.Mask);
-					// Actions 0-7: what happens to matching / non-matching tags (assert, deassert, negate, nothing).
-					int what = m ? rule.Action switch { 0 or 1 => 1, 3 => 3, 4 or 5 => 2, _ => 0 } : rule.Action switch { 0 or 6 => 2, 2 => 1, 4 => 1, 7 => 3, _ => 0 };
+					// Actions 0-7 (RFID_18K6C_ACTION_*): what happens to matching / non-matching tags: 1 assert, 2 deassert, 3 negate, 0 nothing.
+					int what = m ? rule.Action switch { 0 or 1 => 1, 3 => 3, 4 or 5 => 2, _ => 0 } : rule.Action switch { 0 or 2 => 2, 4 or 6 => 1, 7 => 3, _ => 0 };
 					if (what == 1 || what == 3 && !Selected.Contains (tag))
 						Selected.Add (tag);
 					else if (what == 2 || what == 3)
