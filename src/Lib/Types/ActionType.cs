@@ -1,0 +1,143 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Brinotia.Lib.Types
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.brinotia.lib.types']/class[@name='ActionType']"
+	[global::Android.Runtime.Register ("com/brinotia/lib/types/ActionType", DoNotGenerateAcw=true)]
+	public sealed class ActionType : global::Java.Lang.Enum, global::Com.Brinotia.Lib.Types.IEnumType {
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.brinotia.lib.types']/class[@name='ActionType']/field[@name='Inventory']"
+		[global::Android.Runtime.Register ("Inventory")]
+		public static global::Com.Brinotia.Lib.Types.ActionType Inventory {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ActionType> (_members.StaticFields.GetObjectValue ("Inventory.Lcom/brinotia/lib/types/ActionType;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.brinotia.lib.types']/class[@name='ActionType']/field[@name='ReadMemory']"
+		[global::Android.Runtime.Register ("ReadMemory")]
+		public static global::Com.Brinotia.Lib.Types.ActionType ReadMemory {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ActionType> (_members.StaticFields.GetObjectValue ("ReadMemory.Lcom/brinotia/lib/types/ActionType;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.brinotia.lib.types']/class[@name='ActionType']/field[@name='WriteMemory']"
+		[global::Android.Runtime.Register ("WriteMemory")]
+		public static global::Com.Brinotia.Lib.Types.ActionType WriteMemory {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ActionType> (_members.StaticFields.GetObjectValue ("WriteMemory.Lcom/brinotia/lib/types/ActionType;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.brinotia.lib.types']/class[@name='ActionType']/field[@name='Lock']"
+		[global::Android.Runtime.Register ("Lock")]
+		public static global::Com.Brinotia.Lib.Types.ActionType Lock {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ActionType> (_members.StaticFields.GetObjectValue ("Lock.Lcom/brinotia/lib/types/ActionType;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.brinotia.lib.types']/class[@name='ActionType']/field[@name='Kill']"
+		[global::Android.Runtime.Register ("Kill")]
+		public static global::Com.Brinotia.Lib.Types.ActionType Kill {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ActionType> (_members.StaticFields.GetObjectValue ("Kill.Lcom/brinotia/lib/types/ActionType;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.brinotia.lib.types']/class[@name='ActionType']/field[@name='Stop']"
+		[global::Android.Runtime.Register ("Stop")]
+		public static global::Com.Brinotia.Lib.Types.ActionType Stop {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ActionType> (_members.StaticFields.GetObjectValue ("Stop.Lcom/brinotia/lib/types/ActionType;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		/// <summary>
+		/// The JNI handle of the Java class belongs to _members; callers only borrow it.
+		/// </summary>
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never), global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never), global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never), global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>
+		/// GetObject wraps an existing Java constant through this constructor; being internal, it keeps
+		/// code outside this assembly from making new constants.
+		/// </summary>
+		internal ActionType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/brinotia/lib/types/ActionType", typeof (ActionType));
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.types']/class[@name='ActionType']/method[@name='getCode' and count(parameter)=0]"
+		public unsafe int Code {
+			[global::Android.Runtime.Register ("getCode", "()I", "")]
+			get {
+				// Dispatched on the Java constant, so each constant returns its own code.
+				return _members.InstanceMethods.InvokeAbstractInt32Method ("getCode.()I", this, null);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.types']/class[@name='ActionType']/method[@name='names' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("names", "()[Ljava/lang/String;", "")]
+		public static unsafe string[] Names ()
+		{
+			// A managed copy of the Java String[]; the local reference is released.
+			return (string[]) global::Android.Runtime.JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("names.()[Ljava/lang/String;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (string));
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.types']/class[@name='ActionType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='int']]"
+		[global::Android.Runtime.Register ("valueOf", "(I)Lcom/brinotia/lib/types/ActionType;", "")]
+		public static unsafe global::Com.Brinotia.Lib.Types.ActionType ValueOf (int code)
+		{
+			// Looks a constant up by its code on the Java side; an unmatched code gives what Java
+			// returns there (null comes back as null).
+			const string __id = "valueOf.(I)Lcom/brinotia/lib/types/ActionType;";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (code);
+			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ActionType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.types']/class[@name='ActionType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/brinotia/lib/types/ActionType;", "")]
+		public static unsafe global::Com.Brinotia.Lib.Types.ActionType ValueOf (string name)
+		{
+			// Java's enum valueOf: the exact, case-sensitive constant name; an unknown name throws
+			// IllegalArgumentException, which reaches the caller as a managed Java.Lang exception.
+			IntPtr native_name = global::Android.Runtime.JNIEnv.NewString (name);
+			try {
+				const string __id = "valueOf.(Ljava/lang/String;)Lcom/brinotia/lib/types/ActionType;";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_name);
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ActionType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				// Released on every path, the throwing one too.
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.types']/class[@name='ActionType']/method[@name='values' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("values", "()[Lcom/brinotia/lib/types/ActionType;", "")]
+		public static unsafe global::Com.Brinotia.Lib.Types.ActionType[] Values ()
+		{
+			// A fresh array on every call, in the order Java declares the constants.
+			const string __id = "values.()[Lcom/brinotia/lib/types/ActionType;";
+			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
+			return (global::Com.Brinotia.Lib.Types.ActionType[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Brinotia.Lib.Types.ActionType));
+		}
+	}
+}
