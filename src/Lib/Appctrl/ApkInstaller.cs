@@ -88,7 +88,7 @@ namespace Com.Brinotia.Lib.Appctrl
 
 
         [Register("Uninstall", "(Landroid/content/Context;Ljava/lang/String;)V", "")]
-        public unsafe static void Uninstall(Android.Content.Context context, string pkgName)
+        public unsafe static void Uninstall(global::Android.Content.Context context, string pkgName)
         {
             // The string becomes a JNI local reference; the finally block deletes it so repeated
             // calls do not exhaust the local reference table.
@@ -113,7 +113,7 @@ namespace Com.Brinotia.Lib.Appctrl
         }
 
         [Register("installByPackageInstaller", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)Z", "")]
-        public unsafe static bool InstallByPackageInstaller(Android.Content.Context context, string strPath, string pkgName)
+        public unsafe static bool InstallByPackageInstaller(global::Android.Content.Context context, string strPath, string pkgName)
         {
             // Both strings are created before the try; each is deleted in finally whether or not
             // the Java call throws.
@@ -140,7 +140,7 @@ namespace Com.Brinotia.Lib.Appctrl
         }
 
         [Register("installByPackageInstaller", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Landroid/app/PendingIntent;)Z", "")]
-        public unsafe static bool InstallByPackageInstaller(Android.Content.Context context, string strPath, string pkgName, Android.App.PendingIntent resultIntent)
+        public unsafe static bool InstallByPackageInstaller(global::Android.Content.Context context, string strPath, string pkgName, global::Android.App.PendingIntent resultIntent)
         {
             IntPtr native_strPath = JNIEnv.NewString(strPath);
             IntPtr native_pkgName = JNIEnv.NewString(pkgName);

@@ -78,7 +78,7 @@ namespace Com.Brinotia.Lib.Reader.Event
 		/// yet.
 		/// </summary>
 		[Register (".ctor", "()V", "")]
-		public ReaderEventManager ()
+		public unsafe ReaderEventManager ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string signature = "()V";

@@ -31,7 +31,7 @@ namespace Com.Brinotia.Lib.Reader.Params {
 				var __ret = _members.InstanceFields.GetObjectValue ("sdata.Ljava/lang/String;", this);
 				// The local reference returned by the field read is handed over and freed here, so
 				// it must not be deleted again.
-				return global::Android.Runtime.JNIEnv.GetString (__ret.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (__ret.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);

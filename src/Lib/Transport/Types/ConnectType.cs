@@ -83,7 +83,7 @@ namespace Com.Brinotia.Lib.Transport.Types
 		/// </summary>
 		internal ConnectType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public int Code {
+		public unsafe int Code {
 			[global::Android.Runtime.Register ("getCode", "()I", "")]
 			get {
 				const string __id = "getCode.()I";
