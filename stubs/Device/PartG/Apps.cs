@@ -1,0 +1,177 @@
+// Stand-in for the reader library's app control (com.brinotia.lib.appctrl.AppCtrl and
+// ApkInstaller): lists, starts, stops, enables, disables, installs and removes the device's apps
+// (Device.LibApps). An APK is a file under the device's folder. Written from the bindings' calls
+// in src/Lib/Appctrl; not the vendor's code.
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using StandIn.Java;
+
+namespace StandIn.Device.Lib
+{
+	/// <summary>One app on the device.</summary>
+	public sealed class AppEntry
+	{
+		public AppEntry (string package, string name, bool builtinSystem)
+		{
+			Package = package;
+			Name = name;
+			BuiltinSystem = builtinSystem;
+		}
+
+		public string Package { get; }
+		public string Name { get; set; }
+		public bool BuiltinSystem { get; }
+		public bool Enabled { get; set; } = true;
+		public bool Running { get; set; }
+		public bool HasData { get; set; } = true;
+		public string ClassName => Package + ".MainActivity";
+	}
+
+	static class Apps
+	{
+		public static List<AppEntry> All { get { lock (Device.LibApps) return Device.LibApps.ToList (); } }
+		public static AppEntry? Find (string? pkg) => All.FirstOrDefault (a => a.Package == pkg);
+
+		/// <summary>Installs (or replaces) the app from an APK under the device's folder; false where there is none.</summary>
+		public static bool Install (string? path, string? pkg)
+		{
+			if (string.IsNullOrEmpty (pkg) || path == null || !path.EndsWith (".apk") || !File.Exists (Device.PathOf (path)))
+				return false;
+			var old = Find (pkg);
+			if (old != null && old.BuiltinSystem)
+				return false;
+			lock (Device.LibApps) {
+				Device.LibApps.RemoveAll (a => a.Package == pkg);
+				Device.LibApps.Add (new AppEntry (pkg, Path.GetFileNameWithoutExtension (path), false));
+			}
+			return true;
+		}
+
+		public static bool Remove (string? pkg)
+		{
+			var app = Find (pkg);
+			if (app == null || app.BuiltinSystem)
+				return false;
+			lock (Device.LibApps)
+				Device.LibApps.Remove (app);
+			return true;
+		}
+	}
+
+	[JavaClass ("com/brinotia/lib/appctrl/ApkInstaller")]
+	public class ApkInstaller : JavaImpl
+	{
+		static readonly List<string> tasks = new List<string> ();
+
+		public ApkInstaller () { }
+
+		/// <summary>Install tasks given to the package installer and not yet done.</summary>
+		public static int getInstallTaskListSize () { lock (tasks) return tasks.Count; }
+
+		public static bool installByPackageInstaller (JObject? context, string? strPath, string? pkgName) => installByPackageInstaller (context, strPath, pkgName, null);
+
+		public static bool installByPackageInstaller (JObject? context, string? strPath, string? pkgName, JObject? resultIntent)
+		{
+			var task = strPath + "|" + pkgName;
+			lock (tasks)
+				tasks.Add (task);
+			try {
+				return Apps.Install (strPath, pkgName);
+			} finally {
+				lock (tasks)
+					tasks.Remove (task);
+			}
+		}
+
+		public static void Uninstall (JObject? context, string? pkgName) => Apps.Remove (pkgName);
+	}
+
+	/// <summary>Results: 0 done; -1 no such app (or not allowed); -2 the app is disabled.</summary>
+	[JavaClass ("com/brinotia/lib/appctrl/AppCtrl")]
+	public class AppCtrl : JavaImpl
+	{
+		public AppCtrl (JObject? contextOrService) { }
+
+		static List<string> Names (IEnumerable<AppEntry> apps) => apps.Select (a => a.Name).ToList ();
+		static List<string> Pkgs (IEnumerable<AppEntry> apps) => apps.Select (a => a.Package).ToList ();
+
+		public List<string> GetAllAppNameList () => Names (Apps.All);
+		public List<string> GetAllPkgNameList () => Pkgs (Apps.All);
+		public List<string> GetBuiltinSystemAppNameList () => Names (Apps.All.Where (a => a.BuiltinSystem));
+		public List<string> GetBuiltinSystemPkgNameList () => Pkgs (Apps.All.Where (a => a.BuiltinSystem));
+		public List<string> GetDisabledAppNameList () => Names (Apps.All.Where (a => !a.Enabled));
+		public List<string> GetDisabledPkgNameList () => Pkgs (Apps.All.Where (a => !a.Enabled));
+		public List<string> GetInstallAppNameList () => Names (Apps.All.Where (a => !a.BuiltinSystem));
+		public List<string> GetInstallPkgNameList () => Pkgs (Apps.All.Where (a => !a.BuiltinSystem));
+		public List<string> GetRunningAppNameList () => Names (Apps.All.Where (a => a.Running));
+		public List<string> GetRunningPkgNameList () => Pkgs (Apps.All.Where (a => a.Running));
+
+		public int ActivateApp (string? pkg)
+		{
+			var app = Apps.Find (pkg);
+			if (app == null)
+				return -1;
+			if (!app.Enabled)
+				return -2;
+			app.Running = true;
+			return 0;
+		}
+
+		public int ActivateAppWithClassName (string? pkg, string? className) => Apps.Find (pkg)?.ClassName == className ? ActivateApp (pkg) : -1;
+
+		public int DeactivateApp (string? pkg)
+		{
+			var app = Apps.Find (pkg);
+			if (app == null)
+				return -1;
+			app.Running = false;
+			return 0;
+		}
+
+		public int ClearAppData (string? pkg)
+		{
+			var app = Apps.Find (pkg);
+			if (app == null)
+				return -1;
+			app.Running = false;
+			app.HasData = false;
+			return 0;
+		}
+
+		public int DisableApp (string? pkg)
+		{
+			var app = Apps.Find (pkg);
+			if (app == null)
+				return -1;
+			app.Enabled = false;
+			app.Running = false;
+			return 0;
+		}
+
+		public int EnableApp (string? pkg)
+		{
+			var app = Apps.Find (pkg);
+			if (app == null)
+				return -1;
+			app.Enabled = true;
+			return 0;
+		}
+
+		public int InstallApp (string? path, string? pkg) => Apps.Install (path, pkg) ? 0 : -1;
+		public int InstallApp (string? path, string? pkg, JObject? intent) => InstallApp (path, pkg);
+		public int RemoveApp (string? pkg) => Apps.Remove (pkg) ? 0 : -1;
+
+		static Dictionary<string, string>? Info (AppEntry? app) => app == null ? null : new Dictionary<string, string> {
+			["appName"] = app.Name,
+			["pkgName"] = app.Package,
+			["className"] = app.ClassName,
+			["enabled"] = app.Enabled ? "true" : "false",
+			["running"] = app.Running ? "true" : "false",
+		};
+
+		public Dictionary<string, string>? getAppInfoByPkgName (string? pkg) => Info (Apps.Find (pkg));
+		public Dictionary<string, string>? getAppInfoByAppName (string? name) => Info (Apps.All.FirstOrDefault (a => a.Name == name));
+		public string? getClassNameFormPkgName (string? pkg) => Apps.Find (pkg)?.ClassName;
+	}
+}
