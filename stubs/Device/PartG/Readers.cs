@@ -362,7 +362,7 @@ namespace StandIn.Device.Lib
 			}
 			int n = 0;
 			while (n < length && offset + n < data.Length && Unit.Output.Count > 0)
-				data.SetValue (Convert.ChangeType (unchecked ((sbyte) Unit.Output.Dequeue ()), data.GetType ().GetElementType ()!), offset + n++);
+				data.SetValue (Jvm.Prim (Unit.Output.Dequeue (), data.GetType ().GetElementType ()!), offset + n++);
 			return n;
 		}
 
