@@ -66,6 +66,8 @@ namespace Tests
 			manager.AddListener (heard);
 
 			var transport = new AppTransport (ConnectType.Bluetooth, "RP902-5521");
+			var linkStates = new List<string> ();
+			transport.ConnectStateEvent += (s, e) => linkStates.Add (e.State.Name ());
 			var reader = new RP902Reader (transport);
 			Assert.True (reader.InitReader ());
 			Device.PressReaderKey ("RP902-5521", "Trigger", true);
@@ -79,6 +81,7 @@ namespace Tests
 				"key Trigger KeyDown", "action Inventory NoError", "key Trigger KeyUp", "action Idle NoError",
 				"battery 15", "notify LowBattery", "temperature 64.5", "notify HighTemperature", "rp902 Disconnected",
 			}, heard.Events);
+			Assert.Equal (new [] { "Connecting", "Connected", "Disconnected" }, linkStates);
 
 			// The handheld's own readers connect on init; powered off, the PA768e drops its link.
 			heard.Events.Clear ();
