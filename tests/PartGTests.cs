@@ -268,5 +268,27 @@ namespace Tests
 			Assert.Equal ("OutOfRange", e.Code!.Name ());
 			Assert.Equal (10, reader.AutoOffTime);
 		}
+
+		[Fact]
+		public void ADestroyedManagerOrARemovedListenerHearsNoMore ()
+		{
+			var kept = new Heard ();
+			var removed = new Heard ();
+			var live = new ReaderEventManager ();
+			live.AddListener (kept);
+			live.AddListener (removed);
+			var gone = new ReaderEventManager ();
+			var goneHeard = new Heard ();
+			gone.AddListener (goneHeard);
+			var reader = new RG768Reader (Application.Context);
+			Assert.True (reader.InitReader ());
+
+			live.RemoveListener (removed);
+			gone.Destroy ();
+			Device.PressReaderKey ("UART0", "Side", true);
+			Assert.Equal ("key Side KeyDown", kept.Events.Last ());
+			Assert.DoesNotContain ("key Side KeyDown", removed.Events);
+			Assert.DoesNotContain ("key Side KeyDown", goneHeard.Events);
+		}
 	}
 }
