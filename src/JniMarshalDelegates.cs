@@ -92,3 +92,8 @@ internal delegate IntPtr _JniMarshal_PPZLL_L (IntPtr jnienv, IntPtr klass, bool 
 /// methods resetSettings and asBinder use _JniMarshal_PP_L, which does not appear in this file.
 /// </summary>
 internal delegate IntPtr _JniMarshal_PPZL_L (IntPtr jnienv, IntPtr klass, bool p0, IntPtr p1);
+
+// The Fields callbacks of BR_Gen2_Inventory and BR_Gb29768_Inventory: newStatistics takes the
+// round's counters, tagListAdd one tag's reply (four byte arrays as L).
+internal delegate void _JniMarshal_PPJJSSBSJIJJJJJJJJ_V (IntPtr jnienv, IntPtr klass, long p0, long p1, short p2, short p3, sbyte p4, short p5, long p6, int p7, long p8, long p9, long p10, long p11, long p12, long p13, long p14, long p15);
+internal delegate void _JniMarshal_PPJSSSSBBLLLL_V (IntPtr jnienv, IntPtr klass, long p0, short p1, short p2, short p3, short p4, sbyte p5, sbyte p6, IntPtr p7, IntPtr p8, IntPtr p9, IntPtr p10);

@@ -15,6 +15,7 @@ namespace Com.Brinotia.Stuhfl
 			/// is how JNI spells nested types.
 			/// </summary>
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/brinotia/stuhfl/STUHFL_E$USED_ANTENNA", typeof (USED_ANTENNA));
+			internal USED_ANTENNA (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		}
 	}
 }

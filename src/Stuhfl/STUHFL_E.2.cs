@@ -9,6 +9,7 @@ namespace Com.Brinotia.Stuhfl
             /// binary name exactly, the first member access fails at runtime.
             /// </summary>
             static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers("com/brinotia/stuhfl/STUHFL_E$GB29768_TARGET", typeof(global::Com.Brinotia.Stuhfl.STUHFL_E.GB29768_TARGET));
+            internal GB29768_TARGET(nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) {}
 
             /// <summary>
             /// The Register attribute and the encoded "name.signature" string below must stay in

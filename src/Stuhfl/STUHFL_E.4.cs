@@ -560,6 +560,8 @@ namespace Com.Brinotia.Stuhfl {
 		/// </java-name>
 		[global::Android.Runtime.Register ("com/brinotia/stuhfl/STUHFL_E$RWD_CFG_ID", DoNotGenerateAcw=true)]
 		public sealed partial class RWD_CFG_ID : global::Java.Lang.Enum {
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/brinotia/stuhfl/STUHFL_E$RWD_CFG_ID", typeof (RWD_CFG_ID));
+			internal RWD_CFG_ID (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 
 			/// <java-name>

@@ -14,6 +14,7 @@ namespace Com.Brinotia.Stuhfl {
 			/// type.
 			/// </summary>
 			static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/brinotia/stuhfl/STUHFL_E$GB29768_ACTION_SECMODE", typeof (GB29768_ACTION_SECMODE));
+			internal GB29768_ACTION_SECMODE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.stuhfl']/class[@name='STUHFL_E']/class[@name='GB29768_ACTION_SECMODE']/method[@name='int2Enum' and count(parameter)=1 and parameter[1][@type='int']]"
 			[global::Android.Runtime.RegisterAttribute ("int2Enum", "(I)Lcom/brinotia/stuhfl/STUHFL_E$GB29768_ACTION_SECMODE;", "")]
@@ -704,6 +705,7 @@ namespace Com.Brinotia.Stuhfl {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.brinotia.stuhfl']/class[@name='STUHFL_E']/class[@name='GB29768_CONFIGURATION']"
 		[global::Android.Runtime.RegisterAttribute ("com/brinotia/stuhfl/STUHFL_E$GB29768_CONFIGURATION", DoNotGenerateAcw=true)]
 		public sealed partial class GB29768_CONFIGURATION : global::Java.Lang.Enum {
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/brinotia/stuhfl/STUHFL_E$GB29768_CONFIGURATION", typeof (GB29768_CONFIGURATION));
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.brinotia.stuhfl']/class[@name='STUHFL_E']/class[@name='GB29768_CONFIGURATION']/field[@name='ATTRIBUTE']"
 			[Register ("ATTRIBUTE")]

@@ -581,7 +581,7 @@ public class BR_ST25RU3993_Gen2_InventoryCfg : global::Java.Lang.Object {
 	/// Creates a new Java instance through its no-argument constructor.
 	/// </summary>
 	[Register (".ctor", "()V", "")]
-	public BR_ST25RU3993_Gen2_InventoryCfg () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe BR_ST25RU3993_Gen2_InventoryCfg () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		const string __id = "()V";
 

@@ -44,7 +44,7 @@ namespace Com.Brinotia.StuhflBridge
 		static readonly JniPeerMembers _members =  new XAPeerMembers ("com/brinotia/stuhflBridge/BR_ST25RU3993_Gen2_Timings", typeof (BR_ST25RU3993_Gen2_Timings));
 
 		[Register (".ctor", "()V", "")]
-		public BR_ST25RU3993_Gen2_Timings () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BR_ST25RU3993_Gen2_Timings () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle is already set when the Java side created this object first and the runtime
 			// is now attaching this managed peer. Returning here avoids creating a second Java

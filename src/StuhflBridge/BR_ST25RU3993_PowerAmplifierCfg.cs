@@ -48,7 +48,7 @@ namespace Com.Brinotia.StuhflBridge
 		static readonly JniPeerMembers _members =  new XAPeerMembers ("com/brinotia/stuhflBridge/BR_ST25RU3993_PowerAmplifierCfg", typeof (BR_ST25RU3993_PowerAmplifierCfg));
 
 		[Register (".ctor", "()V", "")]
-		public BR_ST25RU3993_PowerAmplifierCfg () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BR_ST25RU3993_PowerAmplifierCfg () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle is non-zero only when Java constructed the object first and this peer is
 			// being attached. Creating another Java object here would leave this peer bound to the

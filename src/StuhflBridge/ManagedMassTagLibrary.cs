@@ -55,7 +55,7 @@ namespace Com.Brinotia.StuhflBridge
         }
 
         [Register(".ctor", "()V", "")]
-        public BR_Gb29768_Write() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe BR_Gb29768_Write() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero Handle means the runtime is activating this peer for an object Java
             // already created. Creating another instance would orphan that object.
@@ -342,7 +342,7 @@ namespace Com.Brinotia.StuhflBridge
         }
 
         [Register(".ctor", "()V", "")]
-        public BR_Gen2_BlockWrite() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe BR_Gen2_BlockWrite() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
             {
