@@ -53,6 +53,84 @@ namespace Tests
 			Assert.Equal (STUHFL_E.RET_CODE.Io, board.Fetch ());
 		}
 
+		/// <summary>Gen2 command bits, MSB first, packed into bytes.</summary>
+		static byte [] Bits (string bits) => Enumerable.Range (0, (bits.Length + 7) / 8).Select (i => Convert.ToByte (bits.Substring (i * 8, Math.Min (8, bits.Length - i * 8)).PadRight (8, '0'), 2)).ToArray ();
+
+		sealed class Gen2Lock : BR_Gen2_Lock
+		{
+			public int Lock (byte [] payload, byte [] pwd) => _Exec (new Fields (this) { Mask = payload, Pwd = pwd });
+		}
+
+		static STUHFL_E.RET_CODE BlockWrite (STUHFL_E.GEN2_MEMORY_BANK bank, long wordPtr, byte [] data, byte [] pwd) => new STUHFL_T_Gen2_BlockWrite (wordPtr, pwd, bank, data, 0).Execute ();
+
+		[Fact]
+		public void Gen2AccessReadsWritesLocksAndKillsTheStrongestTag ()
+		{
+			Connect ();
+			var tag = Device.Field [0];
+			tag.Rssi = -30;
+			byte [] none = new byte [4], access = { 0x11, 0x22, 0x33, 0x44 }, kill = { 0x55, 0x66, 0x77, 0x88 };
+			Assert.Equal (Ok, BlockWrite (STUHFL_E.GEN2_MEMORY_BANK.User, 1, new byte [] { 0x12, 0x34, 0x56, 0x78 }, none));
+			var read = new STUHFL_T_Gen2_GenericCmd (none, STUHFL_E.GEN2_GENERIC_CMD.Transmcrc, 20, 0, 26, true, Bits ("11000010" + "11" + "00000001" + "00000010"), new byte [8]);
+			Assert.Equal (Ok, read.Execute ());
+			Assert.Equal (new byte [] { 0x12, 0x34, 0x56, 0x78 }, read.RcvData.ToArray ());
+			Assert.Equal (Ok, BlockWrite (STUHFL_E.GEN2_MEMORY_BANK.Reserved, 0, kill.Concat (access).ToArray (), none));
+			Assert.Equal ((int) Ok.ToInt (), new Gen2Lock ().Lock (new byte [] { 0x00, 0x80, 0x20 }, access));
+			Assert.Equal (STUHFL_E.RET_CODE.Gen2ErrorcodeMemlocked, BlockWrite (STUHFL_E.GEN2_MEMORY_BANK.Epc, 2, new byte [] { 0xAB, 0xCD }, none));
+			Assert.Equal (Ok, BlockWrite (STUHFL_E.GEN2_MEMORY_BANK.Epc, 2, new byte [] { 0xAB, 0xCD }, access));
+			Assert.StartsWith ("ABCD", tag.EpcHex);
+			Assert.Equal (Ok, new STUHFL_T_Gen2_Kill (kill, 0, 0).Execute ());
+			Assert.True (tag.Killed);
+		}
+
+		[Fact]
+		public void Gen2KillWithAWrongPasswordLeavesTheTagAlive ()
+		{
+			Connect ();
+			Assert.Equal (Ok, BlockWrite (STUHFL_E.GEN2_MEMORY_BANK.Reserved, 0, new byte [] { 0, 0, 0, 9 }, new byte [4]));
+			Assert.Equal (STUHFL_E.RET_CODE.Gen2Access, new STUHFL_T_Gen2_Kill (new byte [] { 0, 0, 0, 8 }, 0, 0).Execute ());
+			Assert.False (Device.Field [0].Killed);
+		}
+
+		sealed class GbInventoryCfg : BR_ST25RU3993_Gb29768_InventoryCfg
+		{
+			public int Query (STUHFL_E.GB29768_CONDITION condition, int session)
+			{
+				var f = new Fields (this);
+				Assert.Equal (0, _Get_Gb29768_Inventory_Cfg (f));
+				f.QueryParamsCondition = condition.ToInt ();
+				f.QueryParamsSession = session;
+				return _Set_Gb29768_Inventory_Cfg (f);
+			}
+		}
+
+		[Fact]
+		public void Gb29768AccessAndSortActOnTheFieldsTags ()
+		{
+			Connect ();
+			var tag = Device.Field [0];
+			tag.Rssi = -30;
+			short user = (short) STUHFL_E.GB29768_AREA.User.ToInt (), security = (short) STUHFL_E.GB29768_AREA.Security.ToInt ();
+			byte [] none = new byte [4], access = { 1, 2, 3, 4 }, kill = { 5, 6, 7, 8 };
+			Assert.Equal (3, new STUHFL_T_Gb29768_Inventory ().Execute ().Count);
+			Assert.Equal (Ok, new STUHFL_T_Gb29768_Write (0, user, none, new byte [] { 0xCA, 0xFE }, 0).Execute ());
+			Assert.Equal (Ok, new STUHFL_T_Gb29768_Write (0, security, none, kill.Concat (access).ToArray (), 0).Execute ());
+			var unreadable = STUHFL_E.GB29768_ACTION_ATTRIBUTE.ValueOf ("UNREAD_UNWRITE");
+			Assert.Equal (Ok, new STUHFL_T_Gb29768_Lock (STUHFL_E.GB29768_AREA.User, STUHFL_E.GB29768_CONFIGURATION.Attribute, unreadable, access).Execute ());
+			Assert.Equal (STUHFL_E.RET_CODE.Gb29768PermissionError, new STUHFL_T_Gb29768_Read (0, user, 2, none, new byte [2]).Execute ());
+			var read = new STUHFL_T_Gb29768_Read (0, user, 2, access, new byte [2]);
+			Assert.Equal (Ok, read.Execute ());
+			Assert.Equal (new byte [] { 0xCA, 0xFE }, read.Data.ToArray ());
+			Assert.Equal (Ok, new STUHFL_T_Gb29768_Kill (kill, 0, 0, 0).Execute ());
+			Assert.True (tag.Killed);
+			var sort = new STUHFL_T_Gb29768_Sort (STUHFL_E.GB29768_SORT_MODE.ValueOf ("REPLACE"), STUHFL_E.GB29768_SORT_TARGET.ValueOf ("S1"), STUHFL_E.GB29768_RULE.ValueOf ("MATCH_SET"),
+				STUHFL_E.GB29768_AREA.Coding, new byte [] { 0x30, 0x34 }, 32, 16);
+			Assert.Equal (Ok, sort.Execute ());
+			Assert.Equal (0, new GbInventoryCfg ().Query (STUHFL_E.GB29768_CONDITION.Flag1, 1));
+			var tags = new STUHFL_T_Gb29768_Inventory ().Execute ();
+			Assert.Equal (new [] { Device.Field [2].EpcHex }, tags.Select (t => Convert.ToHexString (t.Epc!.ToArray ())));
+		}
+
 		sealed class Listener : Java.Lang.Object, IRunnerListener
 		{
 			public readonly List<long> Rounds = new List<long> ();
