@@ -131,6 +131,104 @@ namespace Tests
 			Assert.Equal (new [] { Device.Field [2].EpcHex }, tags.Select (t => Convert.ToHexString (t.Epc!.ToArray ())));
 		}
 
+		sealed class Gen2Protocol : BR_ST25RU3993_Gen2_ProtocolCfg
+		{
+			public int Set (int tari, int blf, int coding) => _Set_Gen2_ProtocolCfg (new Fields (this, tari, blf, coding, 1));
+			public (int, int, int) Get () { var f = new Fields (this); Assert.Equal (0, _Get_Gen2_ProtocolCfg (f)); return (f.Tari, f.Blf, f.Coding); }
+		}
+
+		sealed class GbProtocol : BR_ST25RU3993_Gb29768_ProtocolCfg
+		{
+			public int Set (int tc, int blf) => _Set_Gb29768_Protocol_Cfg (new Fields (this, 1, blf, 2, tc));
+			public (int, int) Get () { var f = new Fields (this); Assert.Equal (0, _Get_Gb29768_Protocol_Cfg (f)); return (f.Tc, f.Blf); }
+		}
+
+		sealed class Gen2RxFilter : BR_ST25RU3993_Gen2_RxFilter
+		{
+			public int Set (sbyte value) => _Set_Gen2_RxFilter (new Fields (this, 320, 2, value));
+			public sbyte Get () { var f = new Fields (this); Assert.Equal (0, _Get_Gen2_RxFilter (f)); return f.Value; }
+		}
+
+		sealed class GbRxFilter : BR_ST25RU3993_Gb29768_RxFilter
+		{
+			public int Set (sbyte value) => _Set_Gb29768_RxFilter (new Fields (this, 320, 2, value));
+			public sbyte Get () { var f = new Fields (this); Assert.Equal (0, _Get_Gb29768_RxFilter (f)); return f.Value; }
+		}
+
+		sealed class Gen2Inventory : BR_ST25RU3993_Gen2_InventoryCfg
+		{
+			public int ReadTid () { var f = new Fields (this); Assert.Equal (0, _Get_Gen2_InventoryCfg (f)); f.OptionReadTID = true; return _Set_Gen2_InventoryCfg (f); }
+		}
+
+		sealed class Timings : BR_ST25RU3993_Gen2_Timings
+		{
+			public int Set (int t4Min) => _Set_Gen2_Timings (new Fields (this, t4Min));
+			public int Get () { var f = new Fields (this); Assert.Equal (0, _Get_Gen2_Timings (f)); return f.T4Min; }
+		}
+
+		sealed class PowerAmplifier : BR_ST25RU3993_PowerAmplifierCfg
+		{
+			public int Set (bool external) => _Set_PowerAmplifierCfg (new Fields (this, external));
+			public bool Get () { var f = new Fields (this); Assert.Equal (0, _Get_PowerAmplifierCfg (f)); return f.External; }
+		}
+
+		sealed class TxRx : BR_ST25RU3993_TxRxCfg
+		{
+			public int Set (sbyte txOutputLevel, sbyte rxSensitivity) => _Set_TxRxCfg (new Fields (this, txOutputLevel, rxSensitivity, 1, 1, 0));
+		}
+
+		sealed class Rssi : BR_ST25RU3993_FreqRssi
+		{
+			public short At (long frequency) { var f = new Fields (this, frequency, 0, 0); Assert.Equal (0, _Get_FreqRSSI (f)); return f.RssiLogI; }
+		}
+
+		sealed class Reflected : BR_ST25RU3993_FreqReflectedPowerInfo
+		{
+			public short At (long frequency) { var f = new Fields (this, frequency, true, 0, 0); Assert.Equal (0, _Get_FreqReflectedPower (f)); return f.ReflectedI; }
+		}
+
+		[Fact]
+		public void RfConfigurationIsKeptByTheModuleAndActsOnTheField ()
+		{
+			Connect ();
+			var list = new STUHFL_T_ST25RU3993_ChannelList (STUHFL_E.PROFILE.Japan);
+			list.Add (921600);
+			list.Remove (916800);
+			Assert.Equal (Ok, list.Commit ());
+			var channels = new STUHFL_T_ST25RU3993_ChannelList ();
+			Assert.Equal (Ok, channels.Fetch ());
+			Assert.Equal (new long [] { 918000, 919200, 920400, 921600 }, channels.ItemList.Cast<BR_ST25RU3993_ChannelList.STUHFL_T_ST25RU3993_ChannelItem> ().Select (i => i.Frequency));
+			Assert.True (new Reflected ().At (918000) > 0);
+			Assert.Equal (Ok, channels.Tune (false, false, STUHFL_E.TUNING_ALGO.ValueOf ("FAST")));
+			Assert.Equal (0, new Reflected ().At (918000));
+			Assert.Equal (0, new PowerAmplifier ().Set (true));
+			Assert.True (new PowerAmplifier ().Get ());
+			Assert.Equal (0, new Gen2Protocol ().Set (STUHFL_E.GEN2_TARI.T1250.ToInt (), STUHFL_E.GEN2_BLF.Blf320.ToInt (), STUHFL_E.GEN2_CODING.Miller8.ToInt ()));
+			Assert.Equal ((STUHFL_E.GEN2_TARI.T1250.ToInt (), 320, STUHFL_E.GEN2_CODING.Miller8.ToInt ()), new Gen2Protocol ().Get ());
+			Assert.Equal (0, new GbProtocol ().Set (STUHFL_E.GB29768_TC.Tc625.ToInt (), STUHFL_E.GB29768_BLF.Blf640.ToInt ()));
+			Assert.Equal ((STUHFL_E.GB29768_TC.Tc625.ToInt (), 640), new GbProtocol ().Get ());
+			Assert.Equal (0, new Gen2RxFilter ().Set (0x13));
+			Assert.Equal (0x13, new Gen2RxFilter ().Get ());
+			Assert.Equal (0, new GbRxFilter ().Set (0x31));
+			Assert.Equal (0x31, new GbRxFilter ().Get ());
+			Assert.Equal (0, new Timings ().Set (5));
+			Assert.Equal (5, new Timings ().Get ());
+			Assert.Equal (0, new Gen2Inventory ().ReadTid ());
+			Assert.Equal (Device.Field [0].TidHex, Convert.ToHexString (new STUHFL_T_Gen2_Inventory ().Execute () [0].Tid!.ToArray ()));
+			Assert.Equal (100 + Device.Field [0].Rssi, new Rssi ().At (918000));
+			Assert.Equal (0, new TxRx ().Set (-5, -40));
+			Assert.Empty (new STUHFL_T_Gen2_Inventory ().Execute ());
+		}
+
+		[Fact]
+		public void ProtocolSettingsOutsideTheirCodesAreRefused ()
+		{
+			Connect ();
+			Assert.Equal (STUHFL_E.RET_CODE.Param.ToInt (), new Gen2Protocol ().Set (STUHFL_E.GEN2_TARI.T1250.ToInt (), 999, STUHFL_E.GEN2_CODING.Fm0.ToInt ()));
+			Assert.Equal ((STUHFL_E.GEN2_TARI.T2500.ToInt (), 256, STUHFL_E.GEN2_CODING.Miller4.ToInt ()), new Gen2Protocol ().Get ());
+			Assert.Equal (STUHFL_E.RET_CODE.Param, new STUHFL_T_ST25RU3993_ChannelList ().Tune (false, false, STUHFL_E.TUNING_ALGO.ValueOf ("SLOW"), 9));
+		}
+
 		sealed class Listener : Java.Lang.Object, IRunnerListener
 		{
 			public readonly List<long> Rounds = new List<long> ();
