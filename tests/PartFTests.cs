@@ -229,6 +229,68 @@ namespace Tests
 			Assert.Equal (STUHFL_E.RET_CODE.Param, new STUHFL_T_ST25RU3993_ChannelList ().Tune (false, false, STUHFL_E.TUNING_ALGO.ValueOf ("SLOW"), 9));
 		}
 
+		sealed class Vibrator : BR_Vibrator
+		{
+			public int Set (byte state) => _Set_Vibrator (new [] { state });
+			public byte Get () { var b = new byte [1]; Assert.Equal (0, _Get_Vibrator (b)); return b [0]; }
+		}
+
+		sealed class ScreenOff : BR_ScreenOffTime
+		{
+			public int Set (int seconds) => _Set_ScreenOffTime (new [] { (byte) (seconds >> 8), (byte) seconds });
+			public int Get () { var b = new byte [2]; Assert.Equal (0, _Get_ScreenOffTime (b)); return b [0] << 8 | b [1]; }
+		}
+
+		[Fact]
+		public void ReaderAccessoriesAreSetAndReadThroughTheModule ()
+		{
+			Connect ();
+			Device.Readings ["battery.level"] = 55;
+			Device.Readings ["uhf.temperature"] = 41.5;
+			Device.Readings ["uhf.btMac"] = "AA:BB:CC:DD:EE:0F";
+			var beeper = new STUHFL_T_Beeper { BeeperInfo = Com.Brinotia.Lib.Reader.Types.BeeperState.High };
+			Assert.Equal (Ok, beeper.Commit ());
+			Assert.Equal (Ok, (beeper = new STUHFL_T_Beeper ()).Fetch ());
+			Assert.Equal (Com.Brinotia.Lib.Reader.Types.BeeperState.High, beeper.BeeperInfo);
+			Assert.Equal (0, new Vibrator ().Set (0));
+			Assert.Equal (0, new Vibrator ().Get ());
+			var battery = new STUHFL_T_BatteryInfo ();
+			Assert.Equal (Ok, battery.Fetch ());
+			Assert.Equal (55, battery.BatteryPercent);
+			var temperature = new STUHFL_T_Temperature ();
+			Assert.Equal (Ok, temperature.Fetch ());
+			Assert.Equal (41.5, temperature.Temperature);
+			Assert.Equal (Ok, new STUHFL_T_Time { Time = "2030-01-02 03:04:05" }.Commit ());
+			var time = new STUHFL_T_Time ();
+			Assert.Equal (Ok, time.Fetch ());
+			Assert.StartsWith ("2030-01-02 03:0", time.Time);
+			Assert.Equal (0, new ScreenOff ().Set (300));
+			Assert.Equal (300, new ScreenOff ().Get ());
+			Assert.Equal (Ok, new STUHFL_T_AutoOffTime { AutoOffTime = 15 }.Commit ());
+			var autoOff = new STUHFL_T_AutoOffTime ();
+			Assert.Equal (Ok, autoOff.Fetch ());
+			Assert.Equal (15, autoOff.AutoOffTime);
+			var mac = new STUHFL_T_BTMAC ();
+			Assert.Equal (Ok, mac.Fetch ());
+			Assert.Equal (new byte [] { 0xAA, 0xBB, 0xCC, 0xDD, 0xEE, 0x0F }, mac.BtMAC!.ToArray ());
+			Assert.Equal (Ok, new STUHFL_T_DataFormat { Format = Com.Brinotia.Lib.Types.DataFormat.Ascii }.Commit ());
+			var format = new STUHFL_T_DataFormat ();
+			Assert.Equal (Ok, format.Fetch ());
+			Assert.Equal (Com.Brinotia.Lib.Types.DataFormat.Ascii, format.Format);
+		}
+
+		[Fact]
+		public void ASecondRunnerIsRefusedWhileOneRuns ()
+		{
+			Connect ();
+			var listener = new Listener ();
+			var inventory = new STUHFL_T_Gen2_Inventory (0);
+			Assert.Equal (Ok, inventory.Start (listener));
+			Assert.Equal (STUHFL_E.RET_CODE.Busy, new STUHFL_T_Gb29768_Inventory (0).Start (new Listener ()));
+			Assert.Equal (Ok, inventory.Stop ());
+			Assert.True (listener.Done.Wait (5000));
+		}
+
 		sealed class Listener : Java.Lang.Object, IRunnerListener
 		{
 			public readonly List<long> Rounds = new List<long> ();
