@@ -291,6 +291,19 @@ namespace Tests
 			Assert.True (listener.Done.Wait (5000));
 		}
 
+		[Fact]
+		public void ConnectFailsWhereTheModuleDoesNotAnswer ()
+		{
+			var stuhfl = STUHFL.Instance;
+			Device.Uhf.Powered = false;
+			Assert.False (stuhfl.Connect (new ModulePort ()));
+			Assert.False (stuhfl.Connect (Device.Uhf.PortName));
+			Device.Uhf.Powered = true;
+			Assert.False (stuhfl.Connect ("/dev/null"));
+			Assert.False (stuhfl.IsConnected);
+			Assert.True (stuhfl.Connect (Device.Uhf.PortName));
+		}
+
 		sealed class Listener : Java.Lang.Object, IRunnerListener
 		{
 			public readonly List<long> Rounds = new List<long> ();

@@ -270,6 +270,12 @@ namespace StandIn.Device.Stuhfl
 		public static readonly REPORT_OPTION HEARTBEAT = new REPORT_OPTION ("HEARTBEAT", 2, 2);
 		static REPORT_OPTION [] Constants => new [] { NONE, EACHROUND, HEARTBEAT };
 		public static JObject? int2Enum (int code) => ByCode (Constants, code);
+		/// <summary>The option whose code is all the given codes together; none such is an error.</summary>
+		public static JObject combine (JObject? options)
+		{
+			int code = ((options?.Impl as object? []) ?? new object? [0]).Aggregate (0, (c, o) => c | CodeOf (o as JObject));
+			return int2Enum (code) ?? throw Jvm.Throw ("java/lang/IllegalArgumentException", "No REPORT_OPTION with code " + code);
+		}
 	}
 
 	[JavaClass ("com/brinotia/stuhfl/STUHFL_E$USED_ANTENNA")]
