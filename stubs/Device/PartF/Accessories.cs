@@ -1,8 +1,8 @@
 // Stand-in for the reader's accessories as the ST UHF library and bridge reach them: beeper,
 // vibrator, battery, temperature, time, screen-off and auto-off time, BT MAC and data format
 // (com/brinotia/stuhfl/STUHFL_T_*, com/brinotia/stuhflBridge/BR_*), over the UHF module's state and
-// the device's readings; and the reader library's BeeperState enum they carry. Written from the
-// bindings' calls; not the vendor's code.
+// the device's readings. The BeeperState and DataFormat enums they carry are Part G's stand-ins.
+// Written from the bindings' calls; not the vendor's code.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -10,20 +10,6 @@ using StandIn.Java;
 
 namespace StandIn.Device.Stuhfl
 {
-	/// <summary>com/brinotia/lib/reader/types/BeeperState: the beeper's volume.</summary>
-	[JavaClass ("com/brinotia/lib/reader/types/BeeperState")]
-	public sealed class BeeperState : JavaEnum
-	{
-		BeeperState (string name, int ordinal) : base (name, ordinal, ordinal) { }
-		public static readonly BeeperState Off = new BeeperState ("Off", 0);
-		public static readonly BeeperState Low = new BeeperState ("Low", 1);
-		public static readonly BeeperState Medium = new BeeperState ("Medium", 2);
-		public static readonly BeeperState High = new BeeperState ("High", 3);
-		static BeeperState [] Constants => new [] { Off, Low, Medium, High };
-		public static JObject? valueOf (int code) => Constants.FirstOrDefault (e => e.Code == code)?.Self;
-		public static string [] names () => Constants.Select (e => e.Name).ToArray ();
-	}
-
 	/// <summary>Accessory commands: they need the connected module.</summary>
 	public static class Accessory
 	{
