@@ -16,8 +16,8 @@ namespace Tests
 		/// <summary>The app's serial stream over the device's UART to the UHF module.</summary>
 		sealed class ModulePort : Java.Lang.Object, ISerialStream
 		{
-			public int Read (byte []? buff, int length) => Device.Uhf.Serial.Read (buff!, length);
-			public int Write (byte []? buff, int length) => Device.Uhf.Serial.Write (buff!, length);
+			public int Read (byte []? buff, int length) => Device.StUhf.Serial.Read (buff!, length);
+			public int Write (byte []? buff, int length) => Device.StUhf.Serial.Write (buff!, length);
 		}
 
 		static STUHFL Connect ()
@@ -295,13 +295,13 @@ namespace Tests
 		public void ConnectFailsWhereTheModuleDoesNotAnswer ()
 		{
 			var stuhfl = STUHFL.Instance;
-			Device.Uhf.Powered = false;
+			Device.StUhf.Powered = false;
 			Assert.False (stuhfl.Connect (new ModulePort ()));
-			Assert.False (stuhfl.Connect (Device.Uhf.PortName));
-			Device.Uhf.Powered = true;
+			Assert.False (stuhfl.Connect (Device.StUhf.PortName));
+			Device.StUhf.Powered = true;
 			Assert.False (stuhfl.Connect ("/dev/null"));
 			Assert.False (stuhfl.IsConnected);
-			Assert.True (stuhfl.Connect (Device.Uhf.PortName));
+			Assert.True (stuhfl.Connect (Device.StUhf.PortName));
 		}
 
 		sealed class Listener : Java.Lang.Object, IRunnerListener

@@ -12,7 +12,7 @@ namespace StandIn.Device.Stuhfl
 	/// <summary>Helpers of the Java side: arrays, passwords and return codes.</summary>
 	public static class J
 	{
-		public static UhfModule Uhf => Device.Uhf;
+		public static UhfModule Uhf => Device.StUhf;
 
 		/// <summary>A copy of a Java byte[] (empty for null).</summary>
 		public static byte [] Bytes (object? array)

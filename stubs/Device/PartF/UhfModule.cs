@@ -16,7 +16,7 @@ namespace StandIn.Device
 		static readonly object uhfGate = new object ();
 
 		/// <summary>The UHF reader module; a new one (off line, default configuration) at each Reset.</summary>
-		public static UhfModule Uhf {
+		public static UhfModule StUhf {
 			get {
 				lock (uhfGate) {
 					if (uhf == null) {
