@@ -15,13 +15,13 @@ namespace Com.Brinotia.Lib.Tagcoder.Sgtin {
 		public int Sgtin198 {
 			// Each get or set crosses JNI with the key "name.JNI type", here an int field. Nothing
 			// is cached on the managed side, so every read sees the current Java value.
-			[global::Android.Runtime.Register ("SGTIN198.I", GetFieldsOnly=true)]
+			[global::Android.Runtime.Register ("SGTIN198.I")]
 			get {
 				// The key must keep the ".I" suffix. A key without the type, or with a different
 				// type, does not resolve to the int field.
 				return _members.InstanceFields.GetInt32Value ("SGTIN198.I", this);
 			}
-			[global::Android.Runtime.Register ("SGTIN198.I", GetFieldsOnly=true)]
+			[global::Android.Runtime.Register ("SGTIN198.I")]
 			set {
 				_members.InstanceFields.SetValue ("SGTIN198.I", this, value);
 			}
@@ -30,11 +30,11 @@ namespace Com.Brinotia.Lib.Tagcoder.Sgtin {
 		/// <java-name>SGTIN198_TOTAL_LENGTH</java-name>
 		[global::Android.Runtime.RegisterAttribute ("SGTIN198_TOTAL_LENGTH")]
 		public int Sgtin198TotalLength {
-			[global::Android.Runtime.Register ("SGTIN198_TOTAL_LENGTH.I", GetFieldsOnly=true)]
+			[global::Android.Runtime.Register ("SGTIN198_TOTAL_LENGTH.I")]
 			get {
 				return _members.InstanceFields.GetInt32Value ("SGTIN198_TOTAL_LENGTH.I", this);
 			}
-			[global::Android.Runtime.Register ("SGTIN198_TOTAL_LENGTH.I", GetFieldsOnly=true)]
+			[global::Android.Runtime.Register ("SGTIN198_TOTAL_LENGTH.I")]
 			set {
 				_members.InstanceFields.SetValue ("SGTIN198_TOTAL_LENGTH.I", this, value);
 			}
@@ -43,11 +43,11 @@ namespace Com.Brinotia.Lib.Tagcoder.Sgtin {
 		/// <java-name>SGTIN96_TOTAL_LENGTH</java-name>
 		[global::Android.Runtime.RegisterAttribute ("SGTIN96_TOTAL_LENGTH")]
 		public int Sgtin96TotalLength {
-			[global::Android.Runtime.Register ("SGTIN96_TOTAL_LENGTH.I", GetFieldsOnly=true)]
+			[global::Android.Runtime.Register ("SGTIN96_TOTAL_LENGTH.I")]
 			get {
 				return _members.InstanceFields.GetInt32Value ("SGTIN96_TOTAL_LENGTH.I", this);
 			}
-			[global::Android.Runtime.Register ("SGTIN96_TOTAL_LENGTH.I", GetFieldsOnly=true)]
+			[global::Android.Runtime.Register ("SGTIN96_TOTAL_LENGTH.I")]
 			set {
 				_members.InstanceFields.SetValue ("SGTIN96_TOTAL_LENGTH.I", this, value);
 			}
@@ -56,11 +56,11 @@ namespace Com.Brinotia.Lib.Tagcoder.Sgtin {
 		/// <java-name>SGTIN96</java-name>
 		[global::Android.Runtime.RegisterAttribute ("SGTIN96")]
 		public int Sgtin96 {
-			[global::Android.Runtime.Register ("SGTIN96.I", GetFieldsOnly=true)]
+			[global::Android.Runtime.Register ("SGTIN96.I")]
 			get {
 				return _members.InstanceFields.GetInt32Value ("SGTIN96.I", this);
 			}
-			[global::Android.Runtime.Register ("SGTIN96.I", GetFieldsOnly=true)]
+			[global::Android.Runtime.Register ("SGTIN96.I")]
 			set {
 				_members.InstanceFields.SetValue ("SGTIN96.I", this, value);
 			}
@@ -69,11 +69,11 @@ namespace Com.Brinotia.Lib.Tagcoder.Sgtin {
 		/// <java-name>AI01_MAX_TAG_LEN</java-name>
 		[global::Android.Runtime.RegisterAttribute ("AI01_MAX_TAG_LEN")]
 		public int Ai01MaxTagLen {
-			[global::Android.Runtime.Register ("AI01_MAX_TAG_LEN.I", GetFieldsOnly=true)]
+			[global::Android.Runtime.Register ("AI01_MAX_TAG_LEN.I")]
 			get {
 				return _members.InstanceFields.GetInt32Value ("AI01_MAX_TAG_LEN.I", this);
 			}
-			[global::Android.Runtime.Register ("AI01_MAX_TAG_LEN.I", GetFieldsOnly=true)]
+			[global::Android.Runtime.Register ("AI01_MAX_TAG_LEN.I")]
 			set {
 				_members.InstanceFields.SetValue ("AI01_MAX_TAG_LEN.I", this, value);
 			}
@@ -82,11 +82,11 @@ namespace Com.Brinotia.Lib.Tagcoder.Sgtin {
 		/// <java-name>SSCC_AI01_LEN</java-name>
 		[global::Android.Runtime.RegisterAttribute ("SSCC_AI01_LEN")]
 		public int SsccAi01Len {
-			[global::Android.Runtime.Register ("SSCC_AI01_LEN.I", GetFieldsOnly=true)]
+			[global::Android.Runtime.Register ("SSCC_AI01_LEN.I")]
 			get {
 				return _members.InstanceFields.GetInt32Value ("SSCC_AI01_LEN.I", this);
 			}
-			[global::Android.Runtime.Register ("SSCC_AI01_LEN.I", GetFieldsOnly=true)]
+			[global::Android.Runtime.Register ("SSCC_AI01_LEN.I")]
 			set {
 				_members.InstanceFields.SetValue ("SSCC_AI01_LEN.I", this, value);
 			}
@@ -95,14 +95,14 @@ namespace Com.Brinotia.Lib.Tagcoder.Sgtin {
 		/// <java-name>TAG</java-name>
 		[global::Android.Runtime.RegisterAttribute ("TAG")]
 		protected string? Tag {
-			[global::Android.Runtime.Register ("TAG.Ljava/lang/String;", GetFieldsOnly=true)]
+			[global::Android.Runtime.Register ("TAG.Ljava/lang/String;")]
 			get {
 				// GetObjectValue yields a local reference, and TransferLocalRef makes GetString
 				// release it. When the Java field holds null, the handle is zero and the property
 				// returns null.
 				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("TAG.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
-			[global::Android.Runtime.Register ("TAG.Ljava/lang/String;", GetFieldsOnly=true)]
+			[global::Android.Runtime.Register ("TAG.Ljava/lang/String;")]
 			set {
 				// NewString creates a local reference that only lives for this call. SetValue
 				// stores the string in the Java field, and the field keeps its own reference.
