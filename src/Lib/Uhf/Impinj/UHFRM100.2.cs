@@ -3,7 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Brinotia.Lib.Uhf.Impinj {
-	public partial class UHFRM100 : global::Com.Brinotia.Lib.Uhf.Impinj.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
+	public partial class UHFRM100 : global::Com.Brinotia.Lib.Uhf.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
 #pragma warning disable 0169
 		/// <summary>
 		/// Returns the delegate bound to Java's setCfgStorageMode. The Register attribute on the

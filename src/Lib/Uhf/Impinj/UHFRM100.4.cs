@@ -9,7 +9,7 @@ namespace Com.Brinotia.Lib.Uhf.Impinj {
 	/// <remarks>
 	///   <para>Implementation for accessing functions of Brinotia UHFRM100 (Impinj). </para>
 	/// </remarks>
-	public partial class UHFRM100 : global::Com.Brinotia.Lib.Uhf.Impinj.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
+	public partial class UHFRM100 : global::Com.Brinotia.Lib.Uhf.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
 #pragma warning disable 0169
 		/// <summary>
 		/// The third argument of the Register attribute on SdkVersion names this method. A rename

@@ -3,7 +3,7 @@ using Java.Interop;
 using System;
 namespace Com.Brinotia.Lib.Uhf.Impinj
 {
-    public partial class UHFRM100 : global::Com.Brinotia.Lib.Uhf.Impinj.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener
+    public partial class UHFRM100 : global::Com.Brinotia.Lib.Uhf.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener
     {
         public override unsafe string Version
         {

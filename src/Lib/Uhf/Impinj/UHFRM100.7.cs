@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Com.Brinotia.Lib.Uhf.Impinj
 {
-	public partial class UHFRM100 : global::Com.Brinotia.Lib.Uhf.Impinj.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
+	public partial class UHFRM100 : global::Com.Brinotia.Lib.Uhf.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.uhf.impinj']/class[@name='UHFRM100']/method[@name='setSelectMask6c' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='com.brinotia.lib.uhf.params.SelectMask6cParam']]"
 		[Register ("setSelectMask6c", "(ILcom/brinotia/lib/uhf/params/SelectMask6cParam;)V", "GetSetSelectMask6c_ILcom_brinotia_lib_uhf_params_SelectMask6cParam_Handler")]
 		public override unsafe void SetSelectMask6c (int index, global::Com.Brinotia.Lib.Uhf.Params.SelectMask6cParam? param)

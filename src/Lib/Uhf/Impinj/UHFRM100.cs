@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Brinotia.Lib.Uhf.Impinj {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brinotia.lib.uhf.impinj']/class[@name='UHFRM100']"
 	[global::Android.Runtime.Register ("com/brinotia/lib/uhf/impinj/UHFRM100", DoNotGenerateAcw=true)]
-	public partial class UHFRM100 : global::Com.Brinotia.Lib.Uhf.Impinj.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
+	public partial class UHFRM100 : global::Com.Brinotia.Lib.Uhf.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.uhf.impinj']/class[@name='UHFRM100']/method[@name='getAlgorithmType' and count(parameter)=0]"
 		static Delegate cb_getAlgorithmType;

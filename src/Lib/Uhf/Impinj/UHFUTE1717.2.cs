@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Com.Brinotia.Lib.Uhf.Impinj
 {
-	public partial class UHFUTE1717 : global::Com.Brinotia.Lib.Uhf.Impinj.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener
+	public partial class UHFUTE1717 : global::Com.Brinotia.Lib.Uhf.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener
 	{
 		/// <summary>
 		/// Each override binds a getter and setter on the Java base type. Every access is a JNI

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Brinotia.Lib.Uhf.Impinj {
 
-	public partial class UHFUTE1717 : global::Com.Brinotia.Lib.Uhf.Impinj.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
+	public partial class UHFUTE1717 : global::Com.Brinotia.Lib.Uhf.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
 
 		public override unsafe int InventoryTime {
 			// The Register attribute links this getter to Java's getInventoryTime with JNI

@@ -11,7 +11,7 @@ using Java.Lang;
 
 namespace Com.Brinotia.Lib.Uhf.Impinj
 {
-	public partial class UHFUTE1717 : global::Com.Brinotia.Lib.Uhf.Impinj.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener
+	public partial class UHFUTE1717 : global::Com.Brinotia.Lib.Uhf.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener
 	{
 		/// <summary>
 		/// Each property getter calls into the Java object through the cached member table. When

@@ -9,7 +9,7 @@ using Com.Brinotia.Lib.Uhf.Types;
 
 namespace Com.Brinotia.Lib.Uhf.Impinj
 {
-    public partial class UHFUTE1717 : Com.Brinotia.Lib.Uhf.Impinj.BaseUHF, Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener
+    public partial class UHFUTE1717 : Com.Brinotia.Lib.Uhf.BaseUHF, Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener
     {
         /// <summary>
         /// The JNI signature "()V" must match the Java method exactly. The lookup string below has

@@ -6,7 +6,7 @@ namespace Com.Brinotia.Lib.Uhf.Impinj
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brinotia.lib.uhf.impinj']/class[@name='UHFUTE1717']"
 	[global::Android.Runtime.Register ("com/brinotia/lib/uhf/impinj/UHFUTE1717", DoNotGenerateAcw=true)]
-	public partial class UHFUTE1717 : global::Com.Brinotia.Lib.Uhf.Impinj.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
+	public partial class UHFUTE1717 : global::Com.Brinotia.Lib.Uhf.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
 
 		/// <summary>
 		/// These handler caches are static and created lazily, so each Java-to-managed callback

@@ -3,7 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Brinotia.Lib.Uhf.Stseries {
-	public partial class UHFST25RU3993 : global::Com.Brinotia.Lib.Uhf.Stseries.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
+	public partial class UHFST25RU3993 : global::Com.Brinotia.Lib.Uhf.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
 
 
 

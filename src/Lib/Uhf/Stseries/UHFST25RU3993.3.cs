@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Brinotia.Lib.Uhf.Stseries
 {
-	public partial class UHFST25RU3993 : global::Com.Brinotia.Lib.Uhf.Stseries.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
+	public partial class UHFST25RU3993 : global::Com.Brinotia.Lib.Uhf.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
 #pragma warning disable 0169
 		/// <summary>
 		/// Builds the JNI callback once and caches it, so every registration of supportedRegionType

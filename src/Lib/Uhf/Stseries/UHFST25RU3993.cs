@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Com.Brinotia.Lib.Uhf.Stseries {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brinotia.lib.uhf.stseries']/class[@name='UHFST25RU3993']"
 	[global::Android.Runtime.Register ("com/brinotia/lib/uhf/stseries/UHFST25RU3993", DoNotGenerateAcw=true)]
-	public partial class UHFST25RU3993 : global::Com.Brinotia.Lib.Uhf.Stseries.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
+	public partial class UHFST25RU3993 : global::Com.Brinotia.Lib.Uhf.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
 
 		/// <summary>
 		/// This is the JNI handle of the Java class, taken from the shared _members cache; it is

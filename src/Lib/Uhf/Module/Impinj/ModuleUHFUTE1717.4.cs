@@ -4,7 +4,7 @@ using Java.Interop;
 
 
 namespace Com.Brinotia.Lib.Uhf.Module.Impinj {
-	public partial class ModuleUHFUTE1717 : global::Com.Brinotia.Lib.Uhf.Module.Impinj.BaseModuleUHF {
+	public partial class ModuleUHFUTE1717 : global::Com.Brinotia.Lib.Uhf.Module.BaseModuleUHF {
 
 		/// <summary>
 		/// Module's overheat protection mode, stored on the Java side. Each get and set crosses

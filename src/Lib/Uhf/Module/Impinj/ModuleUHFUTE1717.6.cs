@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Com.Brinotia.Lib.Uhf.Module.Impinj;
 
-public partial class ModuleUHFUTE1717 : global::Com.Brinotia.Lib.Uhf.Module.Impinj.BaseModuleUHF
+public partial class ModuleUHFUTE1717 : global::Com.Brinotia.Lib.Uhf.Module.BaseModuleUHF
 {
 
 	[global::Android.Runtime.Register ("setMaskUTEBank", "(ILcom/brinotia/lib/pax/PA768eEnums$BankType;)V", "GetSetMaskUTEBank_ILcom_brinotia_lib_pax_PA768eEnums_BankType_Handler")]

@@ -6,7 +6,7 @@ namespace Com.Brinotia.Lib.Uhf.Module.Impinj
 {
     /// <java-name>com/brinotia/lib/uhf/module/impinj/ModuleUHFUTE1717</java-name>
     [global::Android.Runtime.Register("com/brinotia/lib/uhf/module/impinj/ModuleUHFUTE1717", DoNotGenerateAcw = true)]
-    public partial class ModuleUHFUTE1717 : global::Com.Brinotia.Lib.Uhf.Module.Impinj.BaseModuleUHF
+    public partial class ModuleUHFUTE1717 : global::Com.Brinotia.Lib.Uhf.Module.BaseModuleUHF
     {
         static Delegate cb_getAlgorithmType;
         static Delegate cb_setAlgorithmType_Lcom_brinotia_lib_pax_PA768eEnums_AlgorithmType_;
