@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Com.Brinotia.Lib.Device;
+using Com.Brinotia.Lib.Diagnositics;
 using Com.Brinotia.Lib.Pax;
 using Com.Brinotia.Lib.Protocol;
 using Com.Brinotia.Lib.Tagcoder;
@@ -179,8 +180,8 @@ namespace Tests
 			Assert.Equal (("PowerSave", "On"), (uhf.PowerMode.Name (), uhf.PowerSaveMode.Name ()));
 			Assert.Equal (new long [] { 902750, 927250 }, uhf.FixedFreqParams!.Frequencies!.ToArray ());
 			Assert.Equal ("High", uhf.GetGpioPinsState (2).Name ());
-			Assert.Throws<Java.Lang.IllegalArgumentException> (() => uhf.Power = 34);
-			Assert.Throws<Java.Lang.IllegalArgumentException> (() => uhf.MinQ = 7);
+			Assert.Equal ("InvalidParameter", Assert.Throws<ReaderException> (() => uhf.Power = 34).Code!.Name ());
+			Assert.Equal ("InvalidParameter", Assert.Throws<ReaderException> (() => uhf.MinQ = 7).Code!.Name ());
 
 			// Temperatures and their protection: a hot PA stops the inventory.
 			Device.Readings ["uhf.paTemperature"] = 70;
@@ -194,7 +195,7 @@ namespace Tests
 			// Firmware file transfer: the complete file becomes the module's version.
 			uhf.StartFwFileTransfer ("/sdcard/UTE1717_2.4.1.bin", 6);
 			uhf.SendFwFileData (new byte [] { 1, 2, 3 });
-			Assert.Throws<Java.Lang.IllegalStateException> (() => uhf.StartFwUpdate (PA768eEnums.FWUpdateMode.Application));
+			Assert.Equal ("OperationFailed", Assert.Throws<ReaderException> (() => uhf.StartFwUpdate (PA768eEnums.FWUpdateMode.Application)).Code!.Name ());
 			uhf.SendFwFileData (new byte [] { 4, 5, 6 });
 			uhf.StartFwUpdate (PA768eEnums.FWUpdateMode.Application);
 			Assert.Equal ("UTE1717_2.4.1", uhf.Version);

@@ -58,7 +58,9 @@ namespace StandIn.Device.Uhf
 		T S<T> (string k, T dflt) => st.TryGetValue (k, out var v) && v is T t ? t : dflt;
 		JObject E (string k, string cls, string dflt) => st.TryGetValue (k, out var v) && v is JObject o ? o : Const (cls, dflt);
 		void Put (string k, object? v) => st [k] = v;
-		static Exception Bad (string what) => Jvm.Throw ("java/lang/IllegalArgumentException", what);
+		/// <summary>The reader library's own error: a ReaderException with its ResultCode.</summary>
+		protected static Exception Fail (string code) => new JavaThrow (Jvm.New ("com/brinotia/lib/diagnositics/ReaderException", "(Lcom/brinotia/lib/types/ResultCode;)V", Code (code)));
+		static Exception Bad (string what) => Fail ("InvalidParameter");
 		int Ranged (string what, int v, int min, int max) => v < min || v > max ? throw Bad (what + " out of range " + min + ".." + max + ": " + v) : v;
 
 		// ---- settings ----
@@ -219,7 +221,7 @@ namespace StandIn.Device.Uhf
 		public void setGpioPinsState (int id, JObject state)
 		{
 			if (NameOf (getGpioPinsConfig (id)) != "Output")
-				throw Jvm.Throw ("java/lang/IllegalStateException", "GPIO pin " + id + " is not an output");
+				throw Fail ("OperationFailed");
 			Put ("gpio.out." + id, state);
 		}
 		public void cwOnOff (JObject p, bool enable)
@@ -245,7 +247,7 @@ namespace StandIn.Device.Uhf
 		public void sendFwFileData (byte[]? bytes)
 		{
 			if (fw == null)
-				throw Jvm.Throw ("java/lang/IllegalStateException", "no firmware transfer started");
+				throw Fail ("OperationFailed");
 			if (fw.Length + (bytes?.Length ?? 0) > fwSize)
 				throw Bad ("firmware data past the announced size");
 			fw.Write (bytes ?? Array.Empty<byte> ());
@@ -254,7 +256,7 @@ namespace StandIn.Device.Uhf
 		public void startFwUpdate (JObject mode)
 		{
 			if (fw == null || fw.Length != fwSize)
-				throw Jvm.Throw ("java/lang/IllegalStateException", "firmware transfer incomplete: " + (fw?.Length ?? 0) + " of " + fwSize);
+				throw Fail ("OperationFailed");
 			var path = Device.PathOf ("uhf/firmware/" + NameOf (mode) + "/" + fwName);
 			Directory.CreateDirectory (Path.GetDirectoryName (path)!);
 			File.WriteAllBytes (path, fw.ToArray ());
@@ -600,7 +602,7 @@ namespace StandIn.Device.Uhf
 		{
 			var e = error;
 			error = null;
-			return e?.Get ("code") as JObject ?? Code ("NoError");
+			return e == null ? Code ("NoError") : Call (e, "getCode", "()Lcom/brinotia/lib/types/ResultCode;") as JObject ?? Code ("NoError");
 		}
 	}
 
