@@ -109,6 +109,21 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ContinuousInventoryGoesOnUntilStopped ()
+		{
+			var app = new UhfApp ();
+			var uhf = new UHFRM100 (app, 1) { ContinuousMode = true };
+			uhf.Inventory6c ();
+			for (int i = 0; i < 200 && app.Tags.Count < 9; i++)
+				System.Threading.Thread.Sleep (10);
+			uhf.Stop ();
+			int seen = app.Tags.Count;
+			Assert.True (seen >= 9);
+			System.Threading.Thread.Sleep (50);
+			Assert.Equal (seen, app.Tags.Count);
+		}
+
+		[Fact]
 		public void TagMemoryAccessGoesToTheSelectedTagAndNeedsItsPassword ()
 		{
 			var app = new UhfApp ();

@@ -406,7 +406,9 @@ namespace StandIn.Device.Uhf
 				return "InvalidPassword";
 			if (write && t.PermaLocked.Contains (bank))
 				return "MemoryLocked";
-			if ((write || bank == 0) && t.Locked.Contains (bank) && (pw == 0 || t.AccessPassword == 0))
+			// Locked memory (and a locked reserved bank, also for reads) opens only in the secured
+			// state: the tag's access password given, or a tag whose password is zero.
+			if ((write || bank == 0) && t.Locked.Contains (bank) && t.AccessPassword != 0 && pw == 0)
 				return "MemoryLocked";
 			return "NoError";
 		}
