@@ -6,6 +6,302 @@ namespace Com.Brinotia.Lib.Uhf.Stseries {
 	public partial class UHFST25RU3993 : global::Com.Brinotia.Lib.Uhf.BaseUHF, global::Com.Brinotia.Lib.Uhf.Event.IModuleRfidUhfEventListener {
 
 #pragma warning disable 0169
+        /// <summary>
+        /// The handler name must equal the third argument of the Register attribute on CwOnOff. The
+        /// runtime finds this method by that name when it binds the native method.
+        /// </summary>
+        static Delegate GetCwOnOff_Lcom_brinotia_rfidsdk_RfidUtils_CW_PARMS_ZHandler()
+        {
+            if (cb_cwOnOff_Lcom_brinotia_rfidsdk_RfidUtils_CW_PARMS_Z is null)
+                cb_cwOnOff_Lcom_brinotia_rfidsdk_RfidUtils_CW_PARMS_Z = JNINativeWrapper.CreateDelegate((_JniMarshal_PPLZ_V)n_CwOnOff_Lcom_brinotia_rfidsdk_RfidUtils_CW_PARMS_Z);
+            return cb_cwOnOff_Lcom_brinotia_rfidsdk_RfidUtils_CW_PARMS_Z;
+        }
+
+        /// <summary>
+        /// The arguments follow the _JniMarshal_PPLZ_V layout: env, this, one object reference,
+        /// then one boolean, in the same order as the Java descriptor.
+        /// </summary>
+        static void n_CwOnOff_Lcom_brinotia_rfidsdk_RfidUtils_CW_PARMS_Z(IntPtr jnienv, IntPtr native__this, IntPtr native_param, bool enable)
+        {
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            // The null-forgiving operator only silences the compiler. If Java passes null, param
+            // is null, and the override receives it.
+            var param = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Rfidsdk.RfidUtils.CW_PARMS>(native_param, JniHandleOwnership.DoNotTransfer)!;
+            __this.CwOnOff(param, enable);
+        }
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+        static Delegate GetEventNotify_Lcom_brinotia_lib_pax_PA768eEnums_EventNotify_ZHandler()
+        {
+            if (cb_eventNotify_Lcom_brinotia_lib_pax_PA768eEnums_EventNotify_Z is null)
+                cb_eventNotify_Lcom_brinotia_lib_pax_PA768eEnums_EventNotify_Z = JNINativeWrapper.CreateDelegate((_JniMarshal_PPLZ_V)n_EventNotify_Lcom_brinotia_lib_pax_PA768eEnums_EventNotify_Z);
+            return cb_eventNotify_Lcom_brinotia_lib_pax_PA768eEnums_EventNotify_Z;
+        }
+
+        static void n_EventNotify_Lcom_brinotia_lib_pax_PA768eEnums_EventNotify_Z(IntPtr jnienv, IntPtr native__this, IntPtr native_e, bool enable)
+        {
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            // The event reference is borrowed from the calling frame, hence DoNotTransfer. A null
+            // from Java arrives as null despite the "!".
+            var e = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Pax.PA768eEnums.EventNotify>(native_e, JniHandleOwnership.DoNotTransfer)!;
+            __this.EventNotify(e, enable);
+        }
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+        static Delegate GetGetAntennaState_IHandler()
+        {
+            if (cb_getAntennaState_I is null)
+                cb_getAntennaState_I = JNINativeWrapper.CreateDelegate((_JniMarshal_PPI_L)n_GetAntennaState_I);
+            return cb_getAntennaState_I;
+        }
+
+        static IntPtr n_GetAntennaState_I(IntPtr jnienv, IntPtr native__this, int id)
+        {
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            // GetAntennaState is virtual, so a managed subclass override is what Java reaches
+            // through this callback.
+            return JNIEnv.ToLocalJniHandle(__this.GetAntennaState(id));
+        }
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+        static Delegate GetGetGpioPinsConfig_IHandler()
+        {
+            if (cb_getGpioPinsConfig_I is null)
+                cb_getGpioPinsConfig_I = JNINativeWrapper.CreateDelegate((_JniMarshal_PPI_L)n_GetGpioPinsConfig_I);
+            return cb_getGpioPinsConfig_I;
+        }
+
+        static IntPtr n_GetGpioPinsConfig_I(IntPtr jnienv, IntPtr native__this, int id)
+        {
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.ToLocalJniHandle(__this.GetGpioPinsConfig(id));
+        }
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+        static Delegate GetGetGpioPinsState_IHandler()
+        {
+            if (cb_getGpioPinsState_I is null)
+                cb_getGpioPinsState_I = JNINativeWrapper.CreateDelegate((_JniMarshal_PPI_L)n_GetGpioPinsState_I);
+            return cb_getGpioPinsState_I;
+        }
+
+        static IntPtr n_GetGpioPinsState_I(IntPtr jnienv, IntPtr native__this, int id)
+        {
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.ToLocalJniHandle(__this.GetGpioPinsState(id));
+        }
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+        static Delegate GetGetSelectMask6c_IHandler()
+        {
+            if (cb_getSelectMask6c_I is null)
+                cb_getSelectMask6c_I = JNINativeWrapper.CreateDelegate((_JniMarshal_PPI_L)n_GetSelectMask6c_I);
+            return cb_getSelectMask6c_I;
+        }
+
+        static IntPtr n_GetSelectMask6c_I(IntPtr jnienv, IntPtr native__this, int index)
+        {
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.ToLocalJniHandle(__this.GetSelectMask6c(index));
+        }
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+        static Delegate GetGetSelectMask6cAction_IHandler()
+        {
+            if (cb_getSelectMask6cAction_I is null)
+                cb_getSelectMask6cAction_I = JNINativeWrapper.CreateDelegate((_JniMarshal_PPI_L)n_GetSelectMask6cAction_I);
+            return cb_getSelectMask6cAction_I;
+        }
+
+        static IntPtr n_GetSelectMask6cAction_I(IntPtr jnienv, IntPtr native__this, int index)
+        {
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.ToLocalJniHandle(__this.GetSelectMask6cAction(index));
+        }
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+        static Delegate GetGetSelectMask6cBank_IHandler()
+        {
+            if (cb_getSelectMask6cBank_I is null)
+                cb_getSelectMask6cBank_I = JNINativeWrapper.CreateDelegate((_JniMarshal_PPI_L)n_GetSelectMask6cBank_I);
+            return cb_getSelectMask6cBank_I;
+        }
+
+        static IntPtr n_GetSelectMask6cBank_I(IntPtr jnienv, IntPtr native__this, int index)
+        {
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.ToLocalJniHandle(__this.GetSelectMask6cBank(index));
+        }
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+        static Delegate GetGetSelectMask6cEnabled_IHandler()
+        {
+            if (cb_getSelectMask6cEnabled_I is null)
+                cb_getSelectMask6cEnabled_I = JNINativeWrapper.CreateDelegate((_JniMarshal_PPI_Z)n_GetSelectMask6cEnabled_I);
+            return cb_getSelectMask6cEnabled_I;
+        }
+
+        static bool n_GetSelectMask6cEnabled_I(IntPtr jnienv, IntPtr native__this, int index)
+        {
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            // Primitive results such as bool need no handle conversion and are returned directly
+            // to Java.
+            return __this.GetSelectMask6cEnabled(index);
+        }
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+        static Delegate GetGetSelectMask6cOffset_IHandler()
+        {
+            if (cb_getSelectMask6cOffset_I is null)
+                cb_getSelectMask6cOffset_I = JNINativeWrapper.CreateDelegate((_JniMarshal_PPI_I)n_GetSelectMask6cOffset_I);
+            return cb_getSelectMask6cOffset_I;
+        }
+
+        static int n_GetSelectMask6cOffset_I(IntPtr jnienv, IntPtr native__this, int index)
+        {
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.GetSelectMask6cOffset(index);
+        }
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+        static Delegate GetGetSelectMask6cPattern_IHandler()
+        {
+            if (cb_getSelectMask6cPattern_I is null)
+                cb_getSelectMask6cPattern_I = JNINativeWrapper.CreateDelegate((_JniMarshal_PPI_L)n_GetSelectMask6cPattern_I);
+            return cb_getSelectMask6cPattern_I;
+        }
+
+        static IntPtr n_GetSelectMask6cPattern_I(IntPtr jnienv, IntPtr native__this, int index)
+        {
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.ToLocalJniHandle(__this.GetSelectMask6cPattern(index));
+        }
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+        static Delegate GetGetSelectMask6cTarget_IHandler()
+        {
+            if (cb_getSelectMask6cTarget_I is null)
+                cb_getSelectMask6cTarget_I = JNINativeWrapper.CreateDelegate((_JniMarshal_PPI_L)n_GetSelectMask6cTarget_I);
+            return cb_getSelectMask6cTarget_I;
+        }
+
+        static IntPtr n_GetSelectMask6cTarget_I(IntPtr jnienv, IntPtr native__this, int index)
+        {
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.ToLocalJniHandle(__this.GetSelectMask6cTarget(index));
+        }
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+        static Delegate GetGetSelectMaskUTE_IHandler()
+        {
+            if (cb_getSelectMaskUTE_I is null)
+                cb_getSelectMaskUTE_I = JNINativeWrapper.CreateDelegate((_JniMarshal_PPI_L)n_GetSelectMaskUTE_I);
+            return cb_getSelectMaskUTE_I;
+        }
+
+        static IntPtr n_GetSelectMaskUTE_I(IntPtr jnienv, IntPtr native__this, int index)
+        {
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.ToLocalJniHandle(__this.GetSelectMaskUTE(index));
+        }
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+        static Delegate GetGetSelectMaskUTETruncate_IHandler()
+        {
+            if (cb_getSelectMaskUTETruncate_I is null)
+                cb_getSelectMaskUTETruncate_I = JNINativeWrapper.CreateDelegate((_JniMarshal_PPI_L)n_GetSelectMaskUTETruncate_I);
+            return cb_getSelectMaskUTETruncate_I;
+        }
+
+        static IntPtr n_GetSelectMaskUTETruncate_I(IntPtr jnienv, IntPtr native__this, int index)
+        {
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.ToLocalJniHandle(__this.GetSelectMaskUTETruncate(index));
+        }
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+        static Delegate GetGetTxOnOffTimeHandler()
+        {
+            if (cb_getTxOnOffTime is null)
+                cb_getTxOnOffTime = JNINativeWrapper.CreateDelegate((_JniMarshal_PP_L)n_GetTxOnOffTime);
+            return cb_getTxOnOffTime;
+        }
+
+        static IntPtr n_GetTxOnOffTime(IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            // The managed array is copied into a new Java int[] that is returned to the caller.
+            return JNIEnv.NewArray(__this.GetTxOnOffTime());
+        }
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+        static Delegate GetInitModuleHandler()
+        {
+            if (cb_initModule is null)
+                cb_initModule = JNINativeWrapper.CreateDelegate((_JniMarshal_PP_Z)n_InitModule);
+            return cb_initModule;
+        }
+
+        static bool n_InitModule(IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return __this.InitModule();
+        }
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+        static Delegate GetInventory6cHandler()
+        {
+            if (cb_inventory6c is null)
+                cb_inventory6c = JNINativeWrapper.CreateDelegate((_JniMarshal_PP_L)n_Inventory6c);
+            return cb_inventory6c;
+        }
+
+        static IntPtr n_Inventory6c(IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.ToLocalJniHandle(__this.Inventory6c());
+        }
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+		static Delegate GetKill6c_Ljava_lang_String_Handler ()
+		{
+			// The delegate is built once and kept in a static field. Java holds a native pointer
+			// to it, so it must stay reachable for as long as the method is registered.
+			if (cb_kill6c_Ljava_lang_String_ == null)
+				cb_kill6c_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Kill6c_Ljava_lang_String_);
+			return cb_kill6c_Ljava_lang_String_;
+		}
+
+		static IntPtr n_Kill6c_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_password)
+		{
+			// DoNotTransfer is used because the JVM owns these argument handles for the length of
+			// the callback. The managed wrappers must not delete them.
+			global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993 __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? password = global::Android.Runtime.JNIEnv.GetString (native_password, JniHandleOwnership.DoNotTransfer);
+			// ToLocalJniHandle hands Java a new local reference to the result. Once returned, the
+			// JVM owns it, so it is not deleted here.
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Kill6c (password));
+		}
+#pragma warning restore 0169
+
+#pragma warning disable 0169
 		static Delegate GetGetLbtHandler ()
 		{
 			// The delegate is created once and kept in a static field, so it stays reachable for
@@ -81,6 +377,27 @@ namespace Com.Brinotia.Lib.Uhf.Stseries {
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.LbtCfgSetting = value;
+		}
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+		static Delegate GetLock6c_Lcom_brinotia_lib_uhf_params_Lock6cParam_Ljava_lang_String_Handler ()
+		{
+			if (cb_lock6c_Lcom_brinotia_lib_uhf_params_Lock6cParam_Ljava_lang_String_ == null)
+				cb_lock6c_Lcom_brinotia_lib_uhf_params_Lock6cParam_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_Lock6c_Lcom_brinotia_lib_uhf_params_Lock6cParam_Ljava_lang_String_);
+			return cb_lock6c_Lcom_brinotia_lib_uhf_params_Lock6cParam_Ljava_lang_String_;
+		}
+
+		/// <summary>
+		/// param may be a null handle, and GetObject is called without the null-forgiving operator,
+		/// so a null reaches the override as null.
+		/// </summary>
+		static IntPtr n_Lock6c_Lcom_brinotia_lib_uhf_params_Lock6cParam_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_param, IntPtr native_password)
+		{
+			global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993 __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Brinotia.Lib.Uhf.Params.Lock6cParam? param = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Params.Lock6cParam> (native_param, JniHandleOwnership.DoNotTransfer);
+			string? password = global::Android.Runtime.JNIEnv.GetString (native_password, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Lock6c (param, password));
 		}
 #pragma warning restore 0169
 
@@ -250,6 +567,27 @@ namespace Com.Brinotia.Lib.Uhf.Stseries {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate GetPermaLock6c_Lcom_brinotia_lib_uhf_params_PermaLock6cParam_Ljava_lang_String_Handler ()
+		{
+			if (cb_permaLock6c_Lcom_brinotia_lib_uhf_params_PermaLock6cParam_Ljava_lang_String_ == null)
+				cb_permaLock6c_Lcom_brinotia_lib_uhf_params_PermaLock6cParam_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_PermaLock6c_Lcom_brinotia_lib_uhf_params_PermaLock6cParam_Ljava_lang_String_);
+			return cb_permaLock6c_Lcom_brinotia_lib_uhf_params_PermaLock6cParam_Ljava_lang_String_;
+		}
+
+		/// <summary>
+		/// This is the entry point when Java calls permaLock6c. The ResultCode returned by the
+		/// managed method goes back to Java as a new local reference.
+		/// </summary>
+		static IntPtr n_PermaLock6c_Lcom_brinotia_lib_uhf_params_PermaLock6cParam_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_param, IntPtr native_password)
+		{
+			global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993 __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Brinotia.Lib.Uhf.Params.PermaLock6cParam? param = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Params.PermaLock6cParam> (native_param, JniHandleOwnership.DoNotTransfer);
+			string? password = global::Android.Runtime.JNIEnv.GetString (native_password, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.PermaLock6c (param, password));
+		}
+#pragma warning restore 0169
+
+#pragma warning disable 0169
 		static Delegate GetGetPowerHandler ()
 		{
 			if (cb_getPower is null)
@@ -400,6 +738,27 @@ namespace Com.Brinotia.Lib.Uhf.Stseries {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate GetReadMemory6c_Lcom_brinotia_lib_uhf_types_BankType_IILjava_lang_String_Handler ()
+		{
+			if (cb_readMemory6c_Lcom_brinotia_lib_uhf_types_BankType_IILjava_lang_String_ == null)
+				cb_readMemory6c_Lcom_brinotia_lib_uhf_types_BankType_IILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLIIL_L) n_ReadMemory6c_Lcom_brinotia_lib_uhf_types_BankType_IILjava_lang_String_);
+			return cb_readMemory6c_Lcom_brinotia_lib_uhf_types_BankType_IILjava_lang_String_;
+		}
+
+		/// <summary>
+		/// offset and length arrive as plain ints from Java and need no conversion before reaching
+		/// the managed override.
+		/// </summary>
+		static IntPtr n_ReadMemory6c_Lcom_brinotia_lib_uhf_types_BankType_IILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_bank, int offset, int length, IntPtr native_password)
+		{
+			global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993 __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Brinotia.Lib.Uhf.Types.BankType? bank = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Types.BankType> (native_bank, JniHandleOwnership.DoNotTransfer);
+			string? password = global::Android.Runtime.JNIEnv.GetString (native_password, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.ReadMemory6c (bank, offset, length, password));
+		}
+#pragma warning restore 0169
+
+#pragma warning disable 0169
 		static Delegate GetGetRegionHandler ()
 		{
 			if (cb_getRegion is null)
@@ -516,6 +875,28 @@ namespace Com.Brinotia.Lib.Uhf.Stseries {
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+		static Delegate GetSendFwFileData_arrayBHandler ()
+		{
+			if (cb_sendFwFileData_arrayB == null)
+				cb_sendFwFileData_arrayB = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SendFwFileData_arrayB);
+			return cb_sendFwFileData_arrayB;
+		}
+
+		static void n_SendFwFileData_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_bytes)
+		{
+			global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993 __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// The Java array is copied into a new managed byte[] here. The managed override never
+			// writes straight into JVM memory.
+			byte[]? bytes = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_bytes, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			__this.SendFwFileData (bytes);
+			// GetArray above gave the managed override its own copy. This copies that copy back
+			// into the Java array so the Java caller sees any changes the override made.
+			if (bytes != null)
+				global::Android.Runtime.JNIEnv.CopyArray (bytes, native_bytes);
+		}
+#pragma warning restore 0169
+
+#pragma warning disable 0169
 		static Delegate GetGetSerialNoHandler ()
 		{
 			if (cb_getSerialNo == null)
@@ -562,6 +943,75 @@ namespace Com.Brinotia.Lib.Uhf.Stseries {
 			// setter unchanged.
 			var session = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Types.Session> (native_session, JniHandleOwnership.DoNotTransfer)!;
 			__this.Session = session!;
+		}
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+		static Delegate GetSetAntennaSetting_IIHandler ()
+		{
+			if (cb_setAntennaSetting_II == null)
+				cb_setAntennaSetting_II = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPII_V) n_SetAntennaSetting_II);
+			return cb_setAntennaSetting_II;
+		}
+
+		static void n_SetAntennaSetting_II (IntPtr jnienv, IntPtr native__this, int dwellTime, int powerLevel)
+		{
+			global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993 __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.SetAntennaSetting (dwellTime, powerLevel);
+		}
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+		static Delegate GetSetAntennaState_IZHandler ()
+		{
+			if (cb_setAntennaState_IZ == null)
+				cb_setAntennaState_IZ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIZ_V) n_SetAntennaState_IZ);
+			return cb_setAntennaState_IZ;
+		}
+
+		/// <summary>
+		/// id and enable come straight from the JNI call and are forwarded without conversion.
+		/// </summary>
+		static void n_SetAntennaState_IZ (IntPtr jnienv, IntPtr native__this, int id, bool enable)
+		{
+			global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993 __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.SetAntennaState (id, enable);
+		}
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+		static Delegate GetSetGpioPinsConfig_ILcom_brinotia_lib_pax_PA768eEnums_GpioDirection_Handler ()
+		{
+			if (cb_setGpioPinsConfig_ILcom_brinotia_lib_pax_PA768eEnums_GpioDirection_ == null)
+				cb_setGpioPinsConfig_ILcom_brinotia_lib_pax_PA768eEnums_GpioDirection_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIL_V) n_SetGpioPinsConfig_ILcom_brinotia_lib_pax_PA768eEnums_GpioDirection_);
+			return cb_setGpioPinsConfig_ILcom_brinotia_lib_pax_PA768eEnums_GpioDirection_;
+		}
+
+		static void n_SetGpioPinsConfig_ILcom_brinotia_lib_pax_PA768eEnums_GpioDirection_ (IntPtr jnienv, IntPtr native__this, int id, IntPtr native_mode)
+		{
+			global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993 __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Brinotia.Lib.Pax.PA768eEnums.GpioDirection? mode = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Pax.PA768eEnums.GpioDirection> (native_mode, JniHandleOwnership.DoNotTransfer);
+			__this.SetGpioPinsConfig (id, mode);
+		}
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+		static Delegate GetSetGpioPinsState_ILcom_brinotia_lib_pax_PA768eEnums_GpioState_Handler ()
+		{
+			if (cb_setGpioPinsState_ILcom_brinotia_lib_pax_PA768eEnums_GpioState_ == null)
+				cb_setGpioPinsState_ILcom_brinotia_lib_pax_PA768eEnums_GpioState_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIL_V) n_SetGpioPinsState_ILcom_brinotia_lib_pax_PA768eEnums_GpioState_);
+			return cb_setGpioPinsState_ILcom_brinotia_lib_pax_PA768eEnums_GpioState_;
+		}
+
+		/// <summary>
+		/// This is the entry point when Java calls setGpioPinsState. id is a plain int and mode is
+		/// wrapped without taking ownership.
+		/// </summary>
+		static void n_SetGpioPinsState_ILcom_brinotia_lib_pax_PA768eEnums_GpioState_ (IntPtr jnienv, IntPtr native__this, int id, IntPtr native_mode)
+		{
+			global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993 __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Brinotia.Lib.Pax.PA768eEnums.GpioState? mode = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Pax.PA768eEnums.GpioState> (native_mode, JniHandleOwnership.DoNotTransfer);
+			__this.SetGpioPinsState (id, mode);
 		}
 #pragma warning restore 0169
 
@@ -806,6 +1256,87 @@ namespace Com.Brinotia.Lib.Uhf.Stseries {
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.UartBaudRate = baudRate;
+		}
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+		static Delegate GetGetVersionHandler ()
+		{
+			if (cb_getVersion == null)
+				cb_getVersion = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetVersion);
+			return cb_getVersion;
+		}
+
+		static IntPtr n_GetVersion (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// Returns a new Java string built from Version; a null Version gives a null handle.
+			return JNIEnv.NewString (__this.Version);
+		}
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+		static Delegate GetOnAccessResult_Lcom_brinotia_lib_types_ResultCode_Lcom_brinotia_lib_types_ActionType_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Object_Handler ()
+		{
+			if (cb_onAccessResult_Lcom_brinotia_lib_types_ResultCode_Lcom_brinotia_lib_types_ActionType_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Object_ == null)
+				cb_onAccessResult_Lcom_brinotia_lib_types_ResultCode_Lcom_brinotia_lib_types_ActionType_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLLL_V) n_OnAccessResult_Lcom_brinotia_lib_types_ResultCode_Lcom_brinotia_lib_types_ActionType_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Object_);
+			return cb_onAccessResult_Lcom_brinotia_lib_types_ResultCode_Lcom_brinotia_lib_types_ActionType_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Object_;
+		}
+
+		static void n_OnAccessResult_Lcom_brinotia_lib_types_ResultCode_Lcom_brinotia_lib_types_ActionType_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_resultCode, IntPtr native_actionType, IntPtr native_epc, IntPtr native_data, IntPtr native__params)
+		{
+			// This is the entry point when Java calls onAccessResult. It wraps each raw handle and
+			// forwards to the managed OnAccessResult, so a managed override receives the event.
+			global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993 __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Brinotia.Lib.Types.ResultCode? resultCode = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ResultCode> (native_resultCode, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Brinotia.Lib.Types.ActionType? actionType = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Types.ActionType> (native_actionType, JniHandleOwnership.DoNotTransfer)!;
+			string? epc = global::Android.Runtime.JNIEnv.GetString (native_epc, JniHandleOwnership.DoNotTransfer);
+			string? data = global::Android.Runtime.JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object? @params = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native__params, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnAccessResult (resultCode, actionType, epc, data, @params);
+		}
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+		static Delegate GetOnReadTag_Ljava_lang_String_Ljava_lang_Object_Handler ()
+		{
+			if (cb_onReadTag_Ljava_lang_String_Ljava_lang_Object_ == null)
+				cb_onReadTag_Ljava_lang_String_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_OnReadTag_Ljava_lang_String_Ljava_lang_Object_);
+			return cb_onReadTag_Ljava_lang_String_Ljava_lang_Object_;
+		}
+
+		static void n_OnReadTag_Ljava_lang_String_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tag, IntPtr native__params)
+		{
+			// This is the entry point when Java calls onReadTag. tag and @params may arrive as
+			// null handles and are passed on unchanged.
+			global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993 __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? tag = global::Android.Runtime.JNIEnv.GetString (native_tag, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object? @params = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native__params, JniHandleOwnership.DoNotTransfer);
+			__this.OnReadTag (tag, @params);
+		}
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+		/// <summary>
+		/// Supplies the native callback for Java's setSelectMask6c(int, SelectMask6cParam). Like
+		/// the other handlers, it is cached once so the delegate stays reachable.
+		/// </summary>
+		static Delegate GetSetSelectMask6c_ILcom_brinotia_lib_uhf_params_SelectMask6cParam_Handler ()
+		{
+			if (cb_setSelectMask6c_ILcom_brinotia_lib_uhf_params_SelectMask6cParam_ == null)
+				cb_setSelectMask6c_ILcom_brinotia_lib_uhf_params_SelectMask6cParam_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIL_V) n_SetSelectMask6c_ILcom_brinotia_lib_uhf_params_SelectMask6cParam_);
+			return cb_setSelectMask6c_ILcom_brinotia_lib_uhf_params_SelectMask6cParam_;
+		}
+
+		/// <summary>
+		/// index arrives as an int and param as a handle wrapped without ownership. Both are
+		/// forwarded to the managed SetSelectMask6c.
+		/// </summary>
+		static void n_SetSelectMask6c_ILcom_brinotia_lib_uhf_params_SelectMask6cParam_ (IntPtr jnienv, IntPtr native__this, int index, IntPtr native_param)
+		{
+			global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993 __this = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Stseries.UHFST25RU3993> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Brinotia.Lib.Uhf.Params.SelectMask6cParam? param = global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Uhf.Params.SelectMask6cParam> (native_param, JniHandleOwnership.DoNotTransfer);
+			__this.SetSelectMask6c (index, param);
 		}
 #pragma warning restore 0169
 
