@@ -156,6 +156,25 @@ namespace StandIn.Device.Uhf
 		public string getSdkVersion () => typeof (BaseUHF).Assembly.GetName ().Version!.ToString ();
 		public string getSerialNo () => Device.Readings.TryGetValue ("uhf.serialNo", out var s) ? Convert.ToString (s)! : getModelName () + "-" + Handle;
 		public bool initModule () => Put2 ("initialized", true);
+		/// <summary>Back to the module's defaults (its version stays).</summary>
+		public void factoryReset ()
+		{
+			var version = getVersion ();
+			st.Clear ();
+			Put ("version", version);
+		}
+		public void assertModule () { if (!S ("initialized", false)) throw Fail ("InvalidModule"); }
+		public void assertAction () { if (inventorying) throw Fail ("InOperation"); }
+		public void updateHandle (int handle) => Handle = handle;
+		JObject? error;
+		public void setException (JObject? e) => error = e;
+		/// <summary>The code of the last exception set, then clear.</summary>
+		public JObject checkError ()
+		{
+			var e = error;
+			error = null;
+			return e == null ? Code ("NoError") : Call (e, "getCode", "()Lcom/brinotia/lib/types/ResultCode;") as JObject ?? Code ("NoError");
+		}
 		bool Put2 (string k, bool v) { Put (k, v); return v; }
 
 		public JObject getConfig ()
@@ -594,18 +613,8 @@ namespace StandIn.Device.Uhf
 	{
 		public UHFRM100 (JObject? reader, int handle) : base (reader, handle) { }
 		protected override int MaxPower => 30;
-		JObject? error;
-		public void updateHandle (int handle) => Handle = handle;
 		public double getTemperature () => getPATemperature ();
 		public JObject getSKU () => Const ("com/brinotia/lib/types/SKUType", Device.Readings.TryGetValue ("uhf.skuType", out var s) ? Convert.ToString (s)! : Jvm.EnumValues (Jvm.Class ("com/brinotia/lib/types/SKUType")).Select (e => ((JavaEnum) e.Impl!).Name).First ());
-		public void setException (JObject? e) => error = e;
-		/// <summary>The code of the last exception set, then clear.</summary>
-		public JObject checkError ()
-		{
-			var e = error;
-			error = null;
-			return e == null ? Code ("NoError") : Call (e, "getCode", "()Lcom/brinotia/lib/types/ResultCode;") as JObject ?? Code ("NoError");
-		}
 	}
 
 	[JavaClass ("com/brinotia/lib/uhf/impinj/UHFUTE1717")]
@@ -613,7 +622,6 @@ namespace StandIn.Device.Uhf
 	{
 		public UHFUTE1717 (JObject? reader, int handle) : base (reader, handle) { }
 		protected override int MaxPower => 33;
-		public void updateHandle (int handle) => Handle = handle;
 	}
 
 	[JavaClass ("com/brinotia/lib/uhf/stseries/UHFST25RU3993")]
