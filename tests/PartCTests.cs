@@ -26,6 +26,9 @@ namespace Tests
 
 		static bool Ok (Bundle? b) => b!.GetInt ("errorCode") == 0;
 
+		// The apps on the device after a reset: the built-in system apps and the demo app.
+		static readonly string [] Seeded = { "com.android.launcher3", "com.android.settings", "com.brinotia.rfiddemo" };
+
 		[Fact]
 		public void AppsAreInstalledListedSwitchedAndRemoved ()
 		{
@@ -35,8 +38,8 @@ namespace Tests
 			Assert.Equal ("com.example.scan", apps.GetAppPackageName ("apk/scan.apk"));
 			Assert.True (Ok (apps.InstallApp ("apk/scan.apk", "com.example.scan")));
 			Assert.True (Ok (apps.InstallApp ("apk/notes.apk", null, new [] { "android.permission.CAMERA" })));
-			Assert.Equal (new [] { "com.example.notes", "com.example.scan" }, apps.InstallPkgNameList!.GetStringArray (AppManagementCtrl.BundleResultPkgNameList));
-			Assert.Equal (new [] { "Notes", "Scan" }, apps.AllAppNameList!.GetStringArray (AppManagementCtrl.BundleResultAppNameList));
+			Assert.Equal (new [] { "com.brinotia.rfiddemo", "com.example.notes", "com.example.scan" }, apps.InstallPkgNameList!.GetStringArray (AppManagementCtrl.BundleResultPkgNameList));
+			Assert.Equal (new [] { "Launcher", "Settings", "RFID Demo", "Notes", "Scan" }, apps.AllAppNameList!.GetStringArray (AppManagementCtrl.BundleResultAppNameList));
 			var info = apps.GetAppInfoByAppName ("Notes")!.GetBundle (AppManagementCtrl.BundleResultAppInfo)!;
 			Assert.Equal ("com.example.notes", info.GetString ("PackageName"));
 
@@ -55,7 +58,7 @@ namespace Tests
 			Assert.Equal (new [] { "android.permission.BLUETOOTH" }, apps.GetAppInfoByPkgName ("com.example.scan")!.GetBundle (AppManagementCtrl.BundleResultAppInfo)!.GetStringArray ("Permissions"));
 
 			Assert.True (Ok (apps.RemoveApp ("com.example.notes")));
-			Assert.Equal (new [] { "com.example.scan" }, apps.AllPkgNameList!.GetStringArray (AppManagementCtrl.BundleResultPkgNameList));
+			Assert.Equal (Seeded.Append ("com.example.scan"), apps.AllPkgNameList!.GetStringArray (AppManagementCtrl.BundleResultPkgNameList));
 			var missing = apps.RemoveApp ("com.example.notes")!;
 			Assert.Equal (AppManagementCtrl.ResultCodeError, missing.GetInt (AppManagementCtrl.BundleErrorCode));
 			Assert.Contains ("com.example.notes", missing.GetString (AppManagementCtrl.BundleErrorMsg));
@@ -68,7 +71,7 @@ namespace Tests
 			var apps = new AppManagementCtrl (Application.Context);
 			Assert.False (Ok (apps.InstallApp ("apk/none.apk", null)));
 			Assert.False (Ok (apps.InstallApp ("apk/scan.apk", "com.example.other")));
-			Assert.Empty (apps.AllPkgNameList!.GetStringArray (AppManagementCtrl.BundleResultPkgNameList)!);
+			Assert.Equal (Seeded, apps.AllPkgNameList!.GetStringArray (AppManagementCtrl.BundleResultPkgNameList));
 		}
 
 		[Fact]

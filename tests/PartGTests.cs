@@ -219,6 +219,15 @@ namespace Tests
 			Assert.Equal (-1, ctrl.RemoveApp ("com.android.settings"));
 		}
 
+		[Fact]
+		public void AnAppInstalledThroughApkInstallerIsListedByAppManagementCtrl ()
+		{
+			File.WriteAllBytes (Device.PathOf ("/inventory.apk"), new byte [] { 0x50, 0x4B, 3, 4 });
+			Assert.True (ApkInstaller.InstallByPackageInstaller (Application.Context, "/inventory.apk", "com.example.inventory"));
+			var apps = new Com.Brinotia.Api.App.AppManagementCtrl (Application.Context);
+			Assert.Contains ("com.example.inventory", apps.InstallPkgNameList!.GetStringArray (Com.Brinotia.Api.App.AppManagementCtrl.BundleResultPkgNameList)!);
+		}
+
 		// Job 5: library helpers, and a reader error reaching the caller.
 		[Fact]
 		public void HelpersMapActionsCheckPasswordsAndReaderErrorsComeAsReaderException ()

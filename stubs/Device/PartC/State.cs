@@ -20,12 +20,18 @@ namespace StandIn.Device
 		/// <summary>Makes sure the clear-up is registered (the first use of the state does it).</summary>
 		public static void Ensure () { }
 
+		static void Seed (string pkg, string name, bool system) => Apps [pkg] = new InstalledApp { Package = pkg, Name = name, System = system };
+
 		static PartCState ()
 		{
 			Device.OnReset (() => {
 				lock (Apps) {
 					Apps.Clear ();
 					DefaultApps.Clear ();
+					// The built-in system apps, and the reader library's demo app.
+					Seed ("com.android.settings", "Settings", true);
+					Seed ("com.android.launcher3", "Launcher", true);
+					Seed ("com.brinotia.rfiddemo", "RFID Demo", false);
 				}
 				Usu = new UsuState ();
 				Wlan = new WlanState ();

@@ -1,7 +1,7 @@
 // Stand-in for the reader library's app control (com.brinotia.lib.appctrl.AppCtrl and
 // ApkInstaller): lists, starts, stops, enables, disables, installs and removes the device's apps
-// (Device.LibApps). An APK is a file under the device's folder. Written from the bindings' calls
-// in src/Lib/Appctrl; not the vendor's code.
+// (Device.Apps, the one list Part C's AppManagementCtrl acts on too). An APK is a file under the
+// device's folder. Written from the bindings' calls in src/Lib/Appctrl; not the vendor's code.
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -9,29 +9,11 @@ using StandIn.Java;
 
 namespace StandIn.Device.Lib
 {
-	/// <summary>One app on the device.</summary>
-	public sealed class AppEntry
-	{
-		public AppEntry (string package, string name, bool builtinSystem)
-		{
-			Package = package;
-			Name = name;
-			BuiltinSystem = builtinSystem;
-		}
-
-		public string Package { get; }
-		public string Name { get; set; }
-		public bool BuiltinSystem { get; }
-		public bool Enabled { get; set; } = true;
-		public bool Running { get; set; }
-		public bool HasData { get; set; } = true;
-		public string ClassName => Package + ".MainActivity";
-	}
-
 	static class Apps
 	{
-		public static List<AppEntry> All { get { lock (Device.LibApps) return Device.LibApps.ToList (); } }
-		public static AppEntry? Find (string? pkg) => All.FirstOrDefault (a => a.Package == pkg);
+		public static List<InstalledApp> All { get { lock (Device.Apps) return Device.Apps.Values.ToList (); } }
+		public static InstalledApp? Find (string? pkg) => All.FirstOrDefault (a => a.Package == pkg);
+		public static string? ClassName (InstalledApp? app) => app == null ? null : app.Package + ".MainActivity";
 
 		/// <summary>Installs (or replaces) the app from an APK under the device's folder; false where there is none.</summary>
 		public static bool Install (string? path, string? pkg)
@@ -39,22 +21,20 @@ namespace StandIn.Device.Lib
 			if (string.IsNullOrEmpty (pkg) || path == null || !path.EndsWith (".apk") || !File.Exists (Device.PathOf (path)))
 				return false;
 			var old = Find (pkg);
-			if (old != null && old.BuiltinSystem)
+			if (old != null && old.System)
 				return false;
-			lock (Device.LibApps) {
-				Device.LibApps.RemoveAll (a => a.Package == pkg);
-				Device.LibApps.Add (new AppEntry (pkg, Path.GetFileNameWithoutExtension (path), false));
-			}
+			lock (Device.Apps)
+				Device.Apps [pkg] = new InstalledApp { Package = pkg, Name = Path.GetFileNameWithoutExtension (path), Apk = path };
 			return true;
 		}
 
 		public static bool Remove (string? pkg)
 		{
 			var app = Find (pkg);
-			if (app == null || app.BuiltinSystem)
+			if (app == null || app.System)
 				return false;
-			lock (Device.LibApps)
-				Device.LibApps.Remove (app);
+			lock (Device.Apps)
+				Device.Apps.Remove (app.Package);
 			return true;
 		}
 	}
@@ -93,17 +73,17 @@ namespace StandIn.Device.Lib
 	{
 		public AppCtrl (JObject? contextOrService) { }
 
-		static List<string> Names (IEnumerable<AppEntry> apps) => apps.Select (a => a.Name).ToList ();
-		static List<string> Pkgs (IEnumerable<AppEntry> apps) => apps.Select (a => a.Package).ToList ();
+		static List<string> Names (IEnumerable<InstalledApp> apps) => apps.Select (a => a.Name).ToList ();
+		static List<string> Pkgs (IEnumerable<InstalledApp> apps) => apps.Select (a => a.Package).ToList ();
 
 		public List<string> GetAllAppNameList () => Names (Apps.All);
 		public List<string> GetAllPkgNameList () => Pkgs (Apps.All);
-		public List<string> GetBuiltinSystemAppNameList () => Names (Apps.All.Where (a => a.BuiltinSystem));
-		public List<string> GetBuiltinSystemPkgNameList () => Pkgs (Apps.All.Where (a => a.BuiltinSystem));
+		public List<string> GetBuiltinSystemAppNameList () => Names (Apps.All.Where (a => a.System));
+		public List<string> GetBuiltinSystemPkgNameList () => Pkgs (Apps.All.Where (a => a.System));
 		public List<string> GetDisabledAppNameList () => Names (Apps.All.Where (a => !a.Enabled));
 		public List<string> GetDisabledPkgNameList () => Pkgs (Apps.All.Where (a => !a.Enabled));
-		public List<string> GetInstallAppNameList () => Names (Apps.All.Where (a => !a.BuiltinSystem));
-		public List<string> GetInstallPkgNameList () => Pkgs (Apps.All.Where (a => !a.BuiltinSystem));
+		public List<string> GetInstallAppNameList () => Names (Apps.All.Where (a => !a.System));
+		public List<string> GetInstallPkgNameList () => Pkgs (Apps.All.Where (a => !a.System));
 		public List<string> GetRunningAppNameList () => Names (Apps.All.Where (a => a.Running));
 		public List<string> GetRunningPkgNameList () => Pkgs (Apps.All.Where (a => a.Running));
 
@@ -118,7 +98,7 @@ namespace StandIn.Device.Lib
 			return 0;
 		}
 
-		public int ActivateAppWithClassName (string? pkg, string? className) => Apps.Find (pkg)?.ClassName == className ? ActivateApp (pkg) : -1;
+		public int ActivateAppWithClassName (string? pkg, string? className) => Apps.ClassName (Apps.Find (pkg)) == className ? ActivateApp (pkg) : -1;
 
 		public int DeactivateApp (string? pkg)
 		{
@@ -162,16 +142,16 @@ namespace StandIn.Device.Lib
 		public int InstallApp (string? path, string? pkg, JObject? intent) => InstallApp (path, pkg);
 		public int RemoveApp (string? pkg) => Apps.Remove (pkg) ? 0 : -1;
 
-		static Dictionary<string, string>? Info (AppEntry? app) => app == null ? null : new Dictionary<string, string> {
+		static Dictionary<string, string>? Info (InstalledApp? app) => app == null ? null : new Dictionary<string, string> {
 			["appName"] = app.Name,
 			["pkgName"] = app.Package,
-			["className"] = app.ClassName,
+			["className"] = Apps.ClassName (app)!,
 			["enabled"] = app.Enabled ? "true" : "false",
 			["running"] = app.Running ? "true" : "false",
 		};
 
 		public Dictionary<string, string>? getAppInfoByPkgName (string? pkg) => Info (Apps.Find (pkg));
 		public Dictionary<string, string>? getAppInfoByAppName (string? name) => Info (Apps.All.FirstOrDefault (a => a.Name == name));
-		public string? getClassNameFormPkgName (string? pkg) => Apps.Find (pkg)?.ClassName;
+		public string? getClassNameFormPkgName (string? pkg) => Apps.ClassName (Apps.Find (pkg));
 	}
 }

@@ -16,7 +16,6 @@ namespace StandIn.Device
 	{
 		public static readonly Dictionary<string, Lib.ReaderUnit> Units = new Dictionary<string, Lib.ReaderUnit> ();
 		public static readonly List<Lib.ReaderEventManager> Managers = new List<Lib.ReaderEventManager> ();
-		public static readonly List<Lib.AppEntry> Apps = new List<Lib.AppEntry> ();
 
 		static PartGState ()
 		{
@@ -31,12 +30,6 @@ namespace StandIn.Device
 				}
 				lock (Managers)
 					Managers.Clear ();
-				lock (Apps) {
-					Apps.Clear ();
-					Apps.Add (new Lib.AppEntry ("com.android.settings", "Settings", true));
-					Apps.Add (new Lib.AppEntry ("com.android.launcher3", "Launcher", true));
-					Apps.Add (new Lib.AppEntry ("com.brinotia.rfiddemo", "RFID Demo", false));
-				}
 			});
 		}
 
@@ -50,9 +43,6 @@ namespace StandIn.Device
 
 		/// <summary>The live ReaderEventManagers (a destroyed one leaves).</summary>
 		internal static List<Lib.ReaderEventManager> ReaderEventManagers => PartGState.Managers;
-
-		/// <summary>The apps the reader library's AppCtrl and ApkInstaller act on.</summary>
-		public static List<Lib.AppEntry> LibApps => PartGState.Apps;
 
 		public static Lib.ReaderUnit ReaderUnit (string address)
 		{
