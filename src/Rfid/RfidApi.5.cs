@@ -88,14 +88,8 @@ namespace Com.Brinotia.Rfid
         public class Rfid18K6CCommonParms : global::Java.Lang.Object {
             /// <summary>
             /// Shared by the 18K6C operation parameter sets: the callback that receives the packets of an
-            /// operation and how many tags stop it (0: run until the field gives no more).
+            /// operation.
             /// </summary>
-            [Register ("tagStopCount")]
-            public int TagStopCount {
-                get { return _members.InstanceFields.GetInt32Value ("tagStopCount.I", this); }
-                set { _members.InstanceFields.SetValue ("tagStopCount.I", this, value); }
-            }
-
             [Register ("pCallback")]
             public global::Com.Brinotia.Rfid.RfidApi.RfidPacketCallback PCallback {
                 get {
@@ -367,19 +361,12 @@ namespace Com.Brinotia.Rfid
         [global::Android.Runtime.RegisterAttribute ("com/brinotia/rfid/RfidApi$RfidAntennaPortStatus", DoNotGenerateAcw=true)]
         public class RfidAntennaPortStatus : global::Java.Lang.Object {
             /// <summary>
-            /// State is one of the RFID_ANTENNA_PORT_STATE_ values; AntennaSenseValue is what the port
-            /// last measured.
+            /// State is one of the RFID_ANTENNA_PORT_STATE_ values.
             /// </summary>
             [Register ("state")]
             public int State {
                 get { return _members.InstanceFields.GetInt32Value ("state.I", this); }
                 set { _members.InstanceFields.SetValue ("state.I", this, value); }
-            }
-
-            [Register ("antennaSenseValue")]
-            public int AntennaSenseValue {
-                get { return _members.InstanceFields.GetInt32Value ("antennaSenseValue.I", this); }
-                set { _members.InstanceFields.SetValue ("antennaSenseValue.I", this, value); }
             }
 
             internal static new IntPtr class_ref {
@@ -631,39 +618,8 @@ namespace Com.Brinotia.Rfid
         [global::Android.Runtime.RegisterAttribute ("com/brinotia/rfid/RfidApi$RfidRegisterInfo", DoNotGenerateAcw=true)]
         public class RfidRegisterInfo : global::Java.Lang.Object {
             /// <summary>
-            /// RegisterType takes the RFID_REGISTER_ type values, AccessType the RFID_REGISTER_ACCESS_
-            /// values; the bank fields matter only for a banked register.
+            /// Filled by RFIDMacReadRegisterInfo; no caller reads its fields, so none is bound.
             /// </summary>
-            [Register ("registerType")]
-            public int RegisterType {
-                get { return _members.InstanceFields.GetInt32Value ("registerType.I", this); }
-                set { _members.InstanceFields.SetValue ("registerType.I", this, value); }
-            }
-
-            [Register ("accessType")]
-            public int AccessType {
-                get { return _members.InstanceFields.GetInt32Value ("accessType.I", this); }
-                set { _members.InstanceFields.SetValue ("accessType.I", this, value); }
-            }
-
-            [Register ("bankSize")]
-            public int BankSize {
-                get { return _members.InstanceFields.GetInt32Value ("bankSize.I", this); }
-                set { _members.InstanceFields.SetValue ("bankSize.I", this, value); }
-            }
-
-            [Register ("selectorAddress")]
-            public int SelectorAddress {
-                get { return _members.InstanceFields.GetInt32Value ("selectorAddress.I", this); }
-                set { _members.InstanceFields.SetValue ("selectorAddress.I", this, value); }
-            }
-
-            [Register ("currentSelector")]
-            public int CurrentSelector {
-                get { return _members.InstanceFields.GetInt32Value ("currentSelector.I", this); }
-                set { _members.InstanceFields.SetValue ("currentSelector.I", this, value); }
-            }
-
             internal static new IntPtr class_ref {
                 get { return _members.JniPeerType.PeerReference.Handle; }
             }
@@ -700,24 +656,12 @@ namespace Com.Brinotia.Rfid
         [global::Android.Runtime.RegisterAttribute ("com/brinotia/rfid/RfidApi$RfidVersion", DoNotGenerateAcw=true)]
         public class RfidVersion : global::Java.Lang.Object {
             /// <summary>
-            /// The four parts of a version number, each a raw int.
+            /// A version number's parts, each a raw int; only the two the callers read are bound.
             /// </summary>
             [Register ("major")]
             public int Major {
                 get { return _members.InstanceFields.GetInt32Value ("major.I", this); }
                 set { _members.InstanceFields.SetValue ("major.I", this, value); }
-            }
-
-            [Register ("minor")]
-            public int Minor {
-                get { return _members.InstanceFields.GetInt32Value ("minor.I", this); }
-                set { _members.InstanceFields.SetValue ("minor.I", this, value); }
-            }
-
-            [Register ("maintenance")]
-            public int Maintenance {
-                get { return _members.InstanceFields.GetInt32Value ("maintenance.I", this); }
-                set { _members.InstanceFields.SetValue ("maintenance.I", this, value); }
             }
 
             [Register ("release")]

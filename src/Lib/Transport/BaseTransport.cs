@@ -65,12 +65,6 @@ namespace Com.Brinotia.Lib.Transport
 			}
 		}
 
-		public virtual unsafe string? Address {
-			// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.transport']/class[@name='BaseTransport']/method[@name='getAddress' and count(parameter)=0]"
-			[Register ("getAddress", "()Ljava/lang/String;", "")]
-			get { return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getAddress.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef); }
-		}
-
 		public virtual unsafe global::Com.Brinotia.Lib.Transport.Types.ConnectType? ConnectType {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.transport']/class[@name='BaseTransport']/method[@name='getConnectType' and count(parameter)=0]"
 			[Register ("getConnectType", "()Lcom/brinotia/lib/transport/types/ConnectType;", "")]
@@ -84,7 +78,7 @@ namespace Com.Brinotia.Lib.Transport
 		}
 
 		/// <summary>
-		/// Opens the link to the device at Address; false where no device answers there. The
+		/// Opens the link to the device at the address it was made with; false where no device answers there. The
 		/// state change reaches ConnectStateEvent.
 		/// </summary>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.lib.transport']/class[@name='BaseTransport']/method[@name='connect' and count(parameter)=0]"

@@ -6,7 +6,7 @@ namespace Com.Brinotia.Lib.Uhf.Params {
 
 	/// <summary>
 	/// One select mask of the UTE modules: target, action, bank, bit offset, hex pattern and its
-	/// bit length, and truncation.
+	/// bit length. Its truncation is set through the reader's SetSelectMaskUTETruncate.
 	/// </summary>
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brinotia.lib.uhf.params']/class[@name='SelectMaskUTEParam']"
 	[global::Android.Runtime.Register ("com/brinotia/lib/uhf/params/SelectMaskUTEParam", DoNotGenerateAcw=true)]
@@ -97,22 +97,6 @@ namespace Com.Brinotia.Lib.Uhf.Params {
 			}
 			set {
 				_members.InstanceFields.SetValue ("length.I", this, value);
-			}
-		}
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.brinotia.lib.uhf.params']/class[@name='SelectMaskUTEParam']/field[@name='truncate']"
-		[global::Android.Runtime.Register ("truncate")]
-		public global::Com.Brinotia.Lib.Pax.PA768eEnums.TagSelectTruncate? Truncate {
-			get {
-				var __v = _members.InstanceFields.GetObjectValue ("truncate.Lcom/brinotia/lib/pax/PA768eEnums$TagSelectTruncate;", this);
-				return global::Java.Lang.Object.GetObject<global::Com.Brinotia.Lib.Pax.PA768eEnums.TagSelectTruncate> (__v.Handle, JniHandleOwnership.TransferLocalRef);
-			}
-			set {
-				try {
-					_members.InstanceFields.SetValue ("truncate.Lcom/brinotia/lib/pax/PA768eEnums$TagSelectTruncate;", this, new JniObjectReference ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle));
-				} finally {
-					global::System.GC.KeepAlive (value);
-				}
 			}
 		}
 

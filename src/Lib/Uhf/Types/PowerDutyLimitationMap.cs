@@ -5,37 +5,17 @@ using Java.Interop;
 namespace Com.Brinotia.Lib.Uhf.Types {
 
 	/// <summary>
-	/// The limits of a reader's RF power (dBm) and duty cycle (on and off time, ms) in its region; the reader reports it.
+	/// The limits of a reader's RF power (dBm) and duty cycle in its region; the reader reports it. Only the
+	/// maximum power, the one field callers read, is bound.
 	/// </summary>
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.brinotia.lib.uhf.types']/class[@name='PowerDutyLimitationMap']"
 	[global::Android.Runtime.Register ("com/brinotia/lib/uhf/types/PowerDutyLimitationMap", DoNotGenerateAcw=true)]
 	public class PowerDutyLimitationMap : global::Java.Lang.Object {
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.brinotia.lib.uhf.types']/class[@name='PowerDutyLimitationMap']/field[@name='minPower']"
-		[Register ("minPower")]
-		public int MinPower {
-			get { return _members.InstanceFields.GetInt32Value ("minPower.I", this); }
-			set { _members.InstanceFields.SetValue ("minPower.I", this, value); }
-		}
-
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.brinotia.lib.uhf.types']/class[@name='PowerDutyLimitationMap']/field[@name='maxPower']"
 		[Register ("maxPower")]
 		public int MaxPower {
 			get { return _members.InstanceFields.GetInt32Value ("maxPower.I", this); }
 			set { _members.InstanceFields.SetValue ("maxPower.I", this, value); }
-		}
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.brinotia.lib.uhf.types']/class[@name='PowerDutyLimitationMap']/field[@name='maxOnTime']"
-		[Register ("maxOnTime")]
-		public int MaxOnTime {
-			get { return _members.InstanceFields.GetInt32Value ("maxOnTime.I", this); }
-			set { _members.InstanceFields.SetValue ("maxOnTime.I", this, value); }
-		}
-
-		// Metadata.xml XPath field reference: path="/api/package[@name='com.brinotia.lib.uhf.types']/class[@name='PowerDutyLimitationMap']/field[@name='minOffTime']"
-		[Register ("minOffTime")]
-		public int MinOffTime {
-			get { return _members.InstanceFields.GetInt32Value ("minOffTime.I", this); }
-			set { _members.InstanceFields.SetValue ("minOffTime.I", this, value); }
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/brinotia/lib/uhf/types/PowerDutyLimitationMap", typeof (PowerDutyLimitationMap));
