@@ -157,16 +157,16 @@ namespace Tests
 			Api.RFID18K6CTagInventory (h, new Api.Rfid18K6CInventoryParms { Common = Common (after) }, 0);
 			Assert.DoesNotContain (tag.EpcHex, after.Epcs);
 		}
-			/// <summary>The module SDK's callback: keeps each reply (command id and bytes); may cancel at the first one.</summary>
+			/// <summary>The module SDK's callback: keeps each reply (command id and bytes); may cancel, on the app's handle, at the first one.</summary>
 		sealed class Replies : RfidUtils.RfidPacketCallback
 		{
 			public readonly List<(int cmd, short [] data)> All = new List<(int, short [])> ();
-			public int CancelOn = -1;
+			public int CancelOn = -1, AppHandle;
 			public override int CallbackFunc (int cmd, short []? data, long len)
 			{
 				All.Add ((cmd, data!));
 				if (All.Count == CancelOn)
-					RfidUtils.RfidCancelOperation (Device.Uhf.UtilsHandle);
+					RfidUtils.RfidCancelOperation (AppHandle);
 				return 0;
 			}
 			public List<string> Epcs => All.Where (r => r.cmd == RfidUtils.CmdidInventoryData).Select (r => {
@@ -199,7 +199,7 @@ namespace Tests
 			Assert.Throws<RfidUtils.RfidUtilsException> (() => RfidUtils.RfidSetGpioPinsState (h, 3, 1));
 
 			RfidUtils.RfidCWOn (h, new RfidUtils.CW_PARMS { AntennaId = 0, Frequency = 866300, PowerLevel = 200 });
-			Assert.True (RfidUtils.RfidReadPATemp (h) > RfidUtils.RfidReadAmbientTemp (h) + 2);
+			Assert.Contains ("rfid: CW on, antenna 0, 866300 kHz", Device.Actions);
 			RfidUtils.RfidCWOff (h);
 			Assert.Contains ("rfid: CW off", Device.Actions);
 			Assert.Throws<RfidUtils.RfidUtilsException> (() => RfidUtils.RfidCWOn (h, new RfidUtils.CW_PARMS { AntennaId = 0, Frequency = 915000, PowerLevel = 200 }));
@@ -236,7 +236,7 @@ namespace Tests
 			Assert.True (target.Killed);
 
 			RfidUtils.RfidTagSelect (h, new RfidUtils.SELECT_PARMS { Mode = 0 });
-			var cancelled = new Replies { CancelOn = 1 };
+			var cancelled = new Replies { CancelOn = 1, AppHandle = h };
 			RfidUtils.RfidTagInventory (h, new RfidUtils.INVENTORY_PARMS { PCallback = cancelled });
 			Assert.Single (cancelled.All);
 		}

@@ -126,6 +126,7 @@ namespace Tests
 			Assert.Equal ("LF", reader.DataTerminator.Name ());
 			Assert.Equal ("BTSPP", reader.OperatingMode.Name ());
 			Assert.Equal ("MultiRead", reader.ReadMode.Name ());
+			Assert.Equal (1, reader.ScreenOffTime.Minute);
 			Assert.Equal (30, reader.ScreenOffTime.Second);
 			Assert.Equal (20, reader.AutoOffTime);
 			Assert.Contains (20, reader.GetAutoOffTimeList ());
@@ -208,6 +209,8 @@ namespace Tests
 			Assert.True (ApkInstaller.InstallByPackageInstaller (Application.Context, "/sdcard/Download/inventory.apk", "com.example.inventory"));
 			Assert.Contains ("com.example.inventory", ctrl.InstallPkgNameList!);
 			Assert.Contains ("inventory", ctrl.AllAppNameList!);
+			var apps = new Com.Brinotia.Api.App.AppManagementCtrl (Application.Context);
+			Assert.Contains ("com.example.inventory", apps.InstallPkgNameList!.GetStringArray (Com.Brinotia.Api.App.AppManagementCtrl.BundleResultPkgNameList)!);
 			Assert.Equal (0, ctrl.ActivateApp ("com.example.inventory"));
 			Assert.Contains ("com.example.inventory", ctrl.RunningPkgNameList!);
 			Assert.Equal (0, ctrl.DisableApp ("com.example.inventory"));
@@ -217,15 +220,6 @@ namespace Tests
 			ApkInstaller.Uninstall (Application.Context, "com.example.inventory");
 			Assert.DoesNotContain ("com.example.inventory", ctrl.AllPkgNameList!);
 			Assert.Equal (-1, ctrl.RemoveApp ("com.android.settings"));
-		}
-
-		[Fact]
-		public void AnAppInstalledThroughApkInstallerIsListedByAppManagementCtrl ()
-		{
-			File.WriteAllBytes (Device.PathOf ("/inventory.apk"), new byte [] { 0x50, 0x4B, 3, 4 });
-			Assert.True (ApkInstaller.InstallByPackageInstaller (Application.Context, "/inventory.apk", "com.example.inventory"));
-			var apps = new Com.Brinotia.Api.App.AppManagementCtrl (Application.Context);
-			Assert.Contains ("com.example.inventory", apps.InstallPkgNameList!.GetStringArray (Com.Brinotia.Api.App.AppManagementCtrl.BundleResultPkgNameList)!);
 		}
 
 		// Job 5: library helpers, and a reader error reaching the caller.

@@ -68,6 +68,7 @@ namespace Tests
 		public readonly List<string> Tags = new List<string> ();
 		public readonly List<(string code, string action, string? epc, string? data)> Results = new List<(string, string, string?, string?)> ();
 		public readonly List<string> ModuleTags = new List<string> ();
+		public readonly List<(string code, string action, string epc, string data)> ModuleResults = new List<(string, string, string, string)> ();
 		public ActionState Action { get; set; } = null!;
 		public string Address { get; set; } = "";
 		public string DeviceName { get; set; } = "app";
@@ -80,7 +81,7 @@ namespace Tests
 		public void ResetError () { }
 		public void OnRfidUhfReadTag (BaseUHF? uhf, string? tag, Java.Lang.Object? @params) => Tags.Add (tag!);
 		public void OnRfidUhfAccessResult (BaseUHF? uhf, ResultCode? code, ActionState? action, string? epc, string? data, Java.Lang.Object? @params) => Results.Add ((code!.Name (), action!.Name (), epc, data));
-		public void OnAccessResult (ResultCode resultCode, ActionType actionType, string epc, string data, Java.Lang.Object @params) { }
+		public void OnAccessResult (ResultCode resultCode, ActionType actionType, string epc, string data, Java.Lang.Object @params) => ModuleResults.Add ((resultCode.Name (), actionType.Name (), epc, data));
 		public void OnReadTag (string tag, Java.Lang.Object @params) => ModuleTags.Add (tag);
 		public (string code, string action, string? epc, string? data) Last => Results [Results.Count - 1];
 	}
@@ -147,7 +148,13 @@ namespace Tests
 			var auth = new RfidUtils.AUTHENTICATE_PARMS { AccessPassword = 0x12345678, Csi = 0, Len = 2, ExpRepLen = 64, Msg = new short [] { 0x1234, 0x5678 } };
 			uhf.SetTagAuthenticate (auth);
 			Assert.Equal ("NoError", app.Last.code);
-			Assert.Equal (16, app.Last.data!.Length);
+			var reply = app.Last.data;
+			Assert.Equal (16, reply!.Length);
+			uhf.SetTagAuthenticate (auth);
+			Assert.Equal (reply, app.Last.data);
+			auth.Msg = new short [] { 0x1234, 0x5679 };
+			uhf.SetTagAuthenticate (auth);
+			Assert.NotEqual (reply, app.Last.data);
 			auth.AccessPassword = 0x11111111;
 			uhf.SetTagAuthenticate (auth);
 			Assert.Equal ("InvalidPassword", app.Last.code);
@@ -226,6 +233,8 @@ namespace Tests
 			Assert.Equal (33 * PowerModeLevel.Low.MaxPercent () / 100, module.Power);
 			Assert.Equal ("NoError", module.Inventory ()!.Name ());
 			Assert.Equal (3, app.ModuleTags.Count);
+			module.PumpEvent (2, new TagAccessResult (Convert.FromHexString (Tag2), new byte [] { 0xCA, 0xFE }, ResultCode.NoError, ActionType.ReadMemory, BankType.User));
+			Assert.Equal (("NoError", "ReadMemory", Tag2, "CAFE"), app.ModuleResults.Single ());
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => module.PumpEvent (1, PowerModeLevel.Low));
 		}
 	}
