@@ -9,7 +9,8 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 	/// Wraps a Java object that implements com.brinotia.appctrlapi.aidl.IAppCtrlAidl (the device's
 	/// app-control service) so C# code can call it through the managed interface. Each call looks up
 	/// its method ID on the object's own class once and caches it. Java lists and maps come back as
-	/// managed views of the Java collections.
+	/// managed views of the Java collections. Its Get...Handler connectors, named by the Register
+	/// attributes of IAppCtrlAidl, let Java call an app's own implementation of the interface.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/brinotia/appctrlapi/aidl/IAppCtrlAidl", DoNotGenerateAcw=true)]
 	internal class IAppCtrlAidlInvoker : global::Java.Lang.Object, IAppCtrlAidl {
@@ -73,6 +74,22 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_asBinder), JniHandleOwnership.TransferLocalRef);
 		}
 
+		static Delegate? cb_getInstallAppNameList;
+#pragma warning disable 0169
+		static Delegate GetGetInstallAppNameListHandler ()
+		{
+			if (cb_getInstallAppNameList == null)
+				cb_getInstallAppNameList = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetInstallAppNameList);
+			return cb_getInstallAppNameList;
+		}
+
+		static IntPtr n_GetInstallAppNameList (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__this.InstallAppNameList);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getInstallAppNameList;
 		public unsafe IList<string> InstallAppNameList {
 			get {
@@ -83,6 +100,22 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 				return __rsval;
 			}
 		}
+
+		static Delegate? cb_getAllAppNameList;
+#pragma warning disable 0169
+		static Delegate GetGetAllAppNameListHandler ()
+		{
+			if (cb_getAllAppNameList == null)
+				cb_getAllAppNameList = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetAllAppNameList);
+			return cb_getAllAppNameList;
+		}
+
+		static IntPtr n_GetAllAppNameList (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__this.AllAppNameList);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getAllAppNameList;
 		public unsafe IList<string> AllAppNameList {
@@ -95,6 +128,22 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			}
 		}
 
+		static Delegate? cb_getInstallPkgNameList;
+#pragma warning disable 0169
+		static Delegate GetGetInstallPkgNameListHandler ()
+		{
+			if (cb_getInstallPkgNameList == null)
+				cb_getInstallPkgNameList = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetInstallPkgNameList);
+			return cb_getInstallPkgNameList;
+		}
+
+		static IntPtr n_GetInstallPkgNameList (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__this.InstallPkgNameList);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getInstallPkgNameList;
 		public unsafe IList<string> InstallPkgNameList {
 			get {
@@ -105,6 +154,22 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 				return __rsval;
 			}
 		}
+
+		static Delegate? cb_getBuiltinSystemPkgNameList;
+#pragma warning disable 0169
+		static Delegate GetGetBuiltinSystemPkgNameListHandler ()
+		{
+			if (cb_getBuiltinSystemPkgNameList == null)
+				cb_getBuiltinSystemPkgNameList = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetBuiltinSystemPkgNameList);
+			return cb_getBuiltinSystemPkgNameList;
+		}
+
+		static IntPtr n_GetBuiltinSystemPkgNameList (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__this.BuiltinSystemPkgNameList);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getBuiltinSystemPkgNameList;
 		public unsafe IList<string> BuiltinSystemPkgNameList {
@@ -117,6 +182,22 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			}
 		}
 
+		static Delegate? cb_getAllPkgNameList;
+#pragma warning disable 0169
+		static Delegate GetGetAllPkgNameListHandler ()
+		{
+			if (cb_getAllPkgNameList == null)
+				cb_getAllPkgNameList = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetAllPkgNameList);
+			return cb_getAllPkgNameList;
+		}
+
+		static IntPtr n_GetAllPkgNameList (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__this.AllPkgNameList);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getAllPkgNameList;
 		public unsafe IList<string> AllPkgNameList {
 			get {
@@ -127,6 +208,22 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 				return __rsval;
 			}
 		}
+
+		static Delegate? cb_getBuiltinSystemAppNameList;
+#pragma warning disable 0169
+		static Delegate GetGetBuiltinSystemAppNameListHandler ()
+		{
+			if (cb_getBuiltinSystemAppNameList == null)
+				cb_getBuiltinSystemAppNameList = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetBuiltinSystemAppNameList);
+			return cb_getBuiltinSystemAppNameList;
+		}
+
+		static IntPtr n_GetBuiltinSystemAppNameList (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__this.BuiltinSystemAppNameList);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getBuiltinSystemAppNameList;
 		public unsafe IList<string> BuiltinSystemAppNameList {
@@ -139,6 +236,22 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			}
 		}
 
+		static Delegate? cb_getRunningPkgNameList;
+#pragma warning disable 0169
+		static Delegate GetGetRunningPkgNameListHandler ()
+		{
+			if (cb_getRunningPkgNameList == null)
+				cb_getRunningPkgNameList = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetRunningPkgNameList);
+			return cb_getRunningPkgNameList;
+		}
+
+		static IntPtr n_GetRunningPkgNameList (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__this.RunningPkgNameList);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getRunningPkgNameList;
 		public unsafe IList<string> RunningPkgNameList {
 			get {
@@ -149,6 +262,22 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 				return __rsval;
 			}
 		}
+
+		static Delegate? cb_getDisabledPkgNameList;
+#pragma warning disable 0169
+		static Delegate GetGetDisabledPkgNameListHandler ()
+		{
+			if (cb_getDisabledPkgNameList == null)
+				cb_getDisabledPkgNameList = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetDisabledPkgNameList);
+			return cb_getDisabledPkgNameList;
+		}
+
+		static IntPtr n_GetDisabledPkgNameList (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__this.DisabledPkgNameList);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getDisabledPkgNameList;
 		public unsafe IList<string> DisabledPkgNameList {
@@ -161,6 +290,22 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			}
 		}
 
+		static Delegate? cb_getDisabledAppNameList;
+#pragma warning disable 0169
+		static Delegate GetGetDisabledAppNameListHandler ()
+		{
+			if (cb_getDisabledAppNameList == null)
+				cb_getDisabledAppNameList = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetDisabledAppNameList);
+			return cb_getDisabledAppNameList;
+		}
+
+		static IntPtr n_GetDisabledAppNameList (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__this.DisabledAppNameList);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getDisabledAppNameList;
 		public unsafe IList<string> DisabledAppNameList {
 			get {
@@ -172,6 +317,22 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			}
 		}
 
+		static Delegate? cb_getRunningAppNameList;
+#pragma warning disable 0169
+		static Delegate GetGetRunningAppNameListHandler ()
+		{
+			if (cb_getRunningAppNameList == null)
+				cb_getRunningAppNameList = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetRunningAppNameList);
+			return cb_getRunningAppNameList;
+		}
+
+		static IntPtr n_GetRunningAppNameList (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__this.RunningAppNameList);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getRunningAppNameList;
 		public unsafe IList<string> RunningAppNameList {
 			get {
@@ -182,6 +343,23 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 				return __rsval;
 			}
 		}
+
+		static Delegate? cb_getAppInfoByPkgName_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetGetAppInfoByPkgName_Ljava_lang_String_Handler ()
+		{
+			if (cb_getAppInfoByPkgName_Ljava_lang_String_ == null)
+				cb_getAppInfoByPkgName_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_GetAppInfoByPkgName_Ljava_lang_String_);
+			return cb_getAppInfoByPkgName_Ljava_lang_String_;
+		}
+
+		static IntPtr n_GetAppInfoByPkgName_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (__this.GetAppInfoByPkgName (p0!) as IDictionary<string, string>);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getAppInfoByPkgName_Ljava_lang_String_;
 		public unsafe System.Collections.IDictionary GetAppInfoByPkgName (string? p0)
@@ -197,6 +375,23 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			return __rsval;
 		}
 
+		static Delegate? cb_getAppInfoByAppName_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetGetAppInfoByAppName_Ljava_lang_String_Handler ()
+		{
+			if (cb_getAppInfoByAppName_Ljava_lang_String_ == null)
+				cb_getAppInfoByAppName_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_GetAppInfoByAppName_Ljava_lang_String_);
+			return cb_getAppInfoByAppName_Ljava_lang_String_;
+		}
+
+		static IntPtr n_GetAppInfoByAppName_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (__this.GetAppInfoByAppName (p0!) as IDictionary<string, string>);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getAppInfoByAppName_Ljava_lang_String_;
 		public unsafe System.Collections.IDictionary GetAppInfoByAppName (string? p0)
 		{
@@ -210,6 +405,24 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __rsval;
 		}
+
+		static Delegate? cb_queryIntentService_Ljava_lang_String_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetQueryIntentService_Ljava_lang_String_Ljava_lang_String_Handler ()
+		{
+			if (cb_queryIntentService_Ljava_lang_String_Ljava_lang_String_ == null)
+				cb_queryIntentService_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_QueryIntentService_Ljava_lang_String_Ljava_lang_String_);
+			return cb_queryIntentService_Ljava_lang_String_Ljava_lang_String_;
+		}
+
+		static IntPtr n_QueryIntentService_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__this.QueryIntentService (p0!, p1!));
+		}
+#pragma warning restore 0169
 
 		IntPtr id_queryIntentService_Ljava_lang_String_Ljava_lang_String_;
 		public unsafe IList<string> QueryIntentService (string? p0, string? p1)
@@ -228,6 +441,23 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			return __rsval;
 		}
 
+		static Delegate? cb_getPackageArchiveInfo_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetGetPackageArchiveInfo_Ljava_lang_String_Handler ()
+		{
+			if (cb_getPackageArchiveInfo_Ljava_lang_String_ == null)
+				cb_getPackageArchiveInfo_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_GetPackageArchiveInfo_Ljava_lang_String_);
+			return cb_getPackageArchiveInfo_Ljava_lang_String_;
+		}
+
+		static IntPtr n_GetPackageArchiveInfo_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.GetPackageArchiveInfo (p0!));
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getPackageArchiveInfo_Ljava_lang_String_;
 		public unsafe global::Android.OS.Bundle GetPackageArchiveInfo (string? p0)
 		{
@@ -241,6 +471,25 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __rsval;
 		}
+
+		static Delegate? cb_installApp_Ljava_lang_String_Ljava_lang_String_Lcom_brinotia_appctrlapi_aidl_IAppCtrlAidlCallback_;
+#pragma warning disable 0169
+		static Delegate GetInstallApp_Ljava_lang_String_Ljava_lang_String_Lcom_brinotia_appctrlapi_aidl_IAppCtrlAidlCallback_Handler ()
+		{
+			if (cb_installApp_Ljava_lang_String_Ljava_lang_String_Lcom_brinotia_appctrlapi_aidl_IAppCtrlAidlCallback_ == null)
+				cb_installApp_Ljava_lang_String_Ljava_lang_String_Lcom_brinotia_appctrlapi_aidl_IAppCtrlAidlCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_V) n_InstallApp_Ljava_lang_String_Ljava_lang_String_Lcom_brinotia_appctrlapi_aidl_IAppCtrlAidlCallback_);
+			return cb_installApp_Ljava_lang_String_Ljava_lang_String_Lcom_brinotia_appctrlapi_aidl_IAppCtrlAidlCallback_;
+		}
+
+		static void n_InstallApp_Ljava_lang_String_Ljava_lang_String_Lcom_brinotia_appctrlapi_aidl_IAppCtrlAidlCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			var p2 = global::Java.Lang.Object.GetObject<IAppCtrlAidlCallback> (native_p2, JniHandleOwnership.DoNotTransfer);
+			__this.InstallApp (p0!, p1!, p2!);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_installApp_Ljava_lang_String_Ljava_lang_String_Lcom_brinotia_appctrlapi_aidl_IAppCtrlAidlCallback_;
 		public unsafe void InstallApp (string? p0, string? p1, global::Com.Brinotia.Appctrlapi.Aidl.IAppCtrlAidlCallback? p2)
@@ -258,6 +507,24 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
+		static Delegate? cb_streamApk_Landroid_os_ParcelFileDescriptor_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetStreamApk_Landroid_os_ParcelFileDescriptor_Ljava_lang_String_Handler ()
+		{
+			if (cb_streamApk_Landroid_os_ParcelFileDescriptor_Ljava_lang_String_ == null)
+				cb_streamApk_Landroid_os_ParcelFileDescriptor_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_StreamApk_Landroid_os_ParcelFileDescriptor_Ljava_lang_String_);
+			return cb_streamApk_Landroid_os_ParcelFileDescriptor_Ljava_lang_String_;
+		}
+
+		static IntPtr n_StreamApk_Landroid_os_ParcelFileDescriptor_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Android.OS.ParcelFileDescriptor> (native_p0, JniHandleOwnership.DoNotTransfer);
+			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.StreamApk (p0!, p1!));
+		}
+#pragma warning restore 0169
+
 		IntPtr id_streamApk_Landroid_os_ParcelFileDescriptor_Ljava_lang_String_;
 		public unsafe string StreamApk (global::Android.OS.ParcelFileDescriptor? p0, string? p1)
 		{
@@ -273,6 +540,23 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			return __rsval;
 		}
 
+		static Delegate? cb_removeApp_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetRemoveApp_Ljava_lang_String_Handler ()
+		{
+			if (cb_removeApp_Ljava_lang_String_ == null)
+				cb_removeApp_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_RemoveApp_Ljava_lang_String_);
+			return cb_removeApp_Ljava_lang_String_;
+		}
+
+		static int n_RemoveApp_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			return __this.RemoveApp (p0!);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_removeApp_Ljava_lang_String_;
 		public unsafe int RemoveApp (string? p0)
 		{
@@ -286,6 +570,23 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __rsval;
 		}
+
+		static Delegate? cb_clearAppData_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetClearAppData_Ljava_lang_String_Handler ()
+		{
+			if (cb_clearAppData_Ljava_lang_String_ == null)
+				cb_clearAppData_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_ClearAppData_Ljava_lang_String_);
+			return cb_clearAppData_Ljava_lang_String_;
+		}
+
+		static int n_ClearAppData_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			return __this.ClearAppData (p0!);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_clearAppData_Ljava_lang_String_;
 		public unsafe int ClearAppData (string? p0)
@@ -301,6 +602,23 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			return __rsval;
 		}
 
+		static Delegate? cb_enableApp_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetEnableApp_Ljava_lang_String_Handler ()
+		{
+			if (cb_enableApp_Ljava_lang_String_ == null)
+				cb_enableApp_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_EnableApp_Ljava_lang_String_);
+			return cb_enableApp_Ljava_lang_String_;
+		}
+
+		static int n_EnableApp_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			return __this.EnableApp (p0!);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_enableApp_Ljava_lang_String_;
 		public unsafe int EnableApp (string? p0)
 		{
@@ -314,6 +632,23 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __rsval;
 		}
+
+		static Delegate? cb_disableApp_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetDisableApp_Ljava_lang_String_Handler ()
+		{
+			if (cb_disableApp_Ljava_lang_String_ == null)
+				cb_disableApp_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_DisableApp_Ljava_lang_String_);
+			return cb_disableApp_Ljava_lang_String_;
+		}
+
+		static int n_DisableApp_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			return __this.DisableApp (p0!);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_disableApp_Ljava_lang_String_;
 		public unsafe int DisableApp (string? p0)
@@ -329,6 +664,23 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			return __rsval;
 		}
 
+		static Delegate? cb_activateApp_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetActivateApp_Ljava_lang_String_Handler ()
+		{
+			if (cb_activateApp_Ljava_lang_String_ == null)
+				cb_activateApp_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_ActivateApp_Ljava_lang_String_);
+			return cb_activateApp_Ljava_lang_String_;
+		}
+
+		static int n_ActivateApp_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			return __this.ActivateApp (p0!);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_activateApp_Ljava_lang_String_;
 		public unsafe int ActivateApp (string? p0)
 		{
@@ -343,6 +695,23 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			return __rsval;
 		}
 
+		static Delegate? cb_deactivateApp_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetDeactivateApp_Ljava_lang_String_Handler ()
+		{
+			if (cb_deactivateApp_Ljava_lang_String_ == null)
+				cb_deactivateApp_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_DeactivateApp_Ljava_lang_String_);
+			return cb_deactivateApp_Ljava_lang_String_;
+		}
+
+		static int n_DeactivateApp_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			return __this.DeactivateApp (p0!);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_deactivateApp_Ljava_lang_String_;
 		public unsafe int DeactivateApp (string? p0)
 		{
@@ -356,6 +725,24 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __rsval;
 		}
+
+		static Delegate? cb_activateAppWithClassName_Ljava_lang_String_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetActivateAppWithClassName_Ljava_lang_String_Ljava_lang_String_Handler ()
+		{
+			if (cb_activateAppWithClassName_Ljava_lang_String_Ljava_lang_String_ == null)
+				cb_activateAppWithClassName_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_I) n_ActivateAppWithClassName_Ljava_lang_String_Ljava_lang_String_);
+			return cb_activateAppWithClassName_Ljava_lang_String_Ljava_lang_String_;
+		}
+
+		static int n_ActivateAppWithClassName_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			return __this.ActivateAppWithClassName (p0!, p1!);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_activateAppWithClassName_Ljava_lang_String_Ljava_lang_String_;
 		public unsafe int ActivateAppWithClassName (string? p0, string? p1)
@@ -373,6 +760,26 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			JNIEnv.DeleteLocalRef (native_p1);
 			return __rsval;
 		}
+
+		static Delegate? cb_setDefaultApp_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetSetDefaultApp_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler ()
+		{
+			if (cb_setDefaultApp_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_lang_String_ == null)
+				cb_setDefaultApp_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_Z) n_SetDefaultApp_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_lang_String_);
+			return cb_setDefaultApp_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+		}
+
+		static bool n_SetDefaultApp_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			string[]? p1 = (string[]?) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (string));
+			string? p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
+			string? p3 = JNIEnv.GetString (native_p3, JniHandleOwnership.DoNotTransfer);
+			return __this.SetDefaultApp (p0!, p1!, p2!, p3!);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_setDefaultApp_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		public unsafe bool SetDefaultApp (string? p0, string[]? p1, string? p2, string? p3)
@@ -397,6 +804,24 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			return __rsval;
 		}
 
+		static Delegate? cb_clearDefaultApps_Ljava_lang_String_arrayLjava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetClearDefaultApps_Ljava_lang_String_arrayLjava_lang_String_Handler ()
+		{
+			if (cb_clearDefaultApps_Ljava_lang_String_arrayLjava_lang_String_ == null)
+				cb_clearDefaultApps_Ljava_lang_String_arrayLjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_Z) n_ClearDefaultApps_Ljava_lang_String_arrayLjava_lang_String_);
+			return cb_clearDefaultApps_Ljava_lang_String_arrayLjava_lang_String_;
+		}
+
+		static bool n_ClearDefaultApps_Ljava_lang_String_arrayLjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			string[]? p1 = (string[]?) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (string));
+			return __this.ClearDefaultApps (p0!, p1!);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_clearDefaultApps_Ljava_lang_String_arrayLjava_lang_String_;
 		public unsafe bool ClearDefaultApps (string? p0, string[]? p1)
 		{
@@ -414,6 +839,23 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			return __rsval;
 		}
 
+		static Delegate? cb_clearDefaultAppsByPackages_arrayLjava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetClearDefaultAppsByPackages_arrayLjava_lang_String_Handler ()
+		{
+			if (cb_clearDefaultAppsByPackages_arrayLjava_lang_String_ == null)
+				cb_clearDefaultAppsByPackages_arrayLjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_ClearDefaultAppsByPackages_arrayLjava_lang_String_);
+			return cb_clearDefaultAppsByPackages_arrayLjava_lang_String_;
+		}
+
+		static bool n_ClearDefaultAppsByPackages_arrayLjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string[]? p0 = (string[]?) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (string));
+			return __this.ClearDefaultAppsByPackages (p0!);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_clearDefaultAppsByPackages_arrayLjava_lang_String_;
 		public unsafe bool ClearDefaultAppsByPackages (string[]? p0)
 		{
@@ -427,6 +869,25 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __rsval;
 		}
+
+		static Delegate? cb_resolveActivity_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetResolveActivity_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Handler ()
+		{
+			if (cb_resolveActivity_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_ == null)
+				cb_resolveActivity_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_ResolveActivity_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_);
+			return cb_resolveActivity_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_;
+		}
+
+		static IntPtr n_ResolveActivity_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			string[]? p1 = (string[]?) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (string));
+			string? p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (__this.ResolveActivity (p0!, p1!, p2!) as IDictionary<string, string>);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_resolveActivity_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_;
 		public unsafe System.Collections.IDictionary ResolveActivity (string? p0, string[]? p1, string? p2)
@@ -448,6 +909,23 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			return __rsval;
 		}
 
+		static Delegate? cb_runSysCmd_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetRunSysCmd_Ljava_lang_String_Handler ()
+		{
+			if (cb_runSysCmd_Ljava_lang_String_ == null)
+				cb_runSysCmd_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RunSysCmd_Ljava_lang_String_);
+			return cb_runSysCmd_Ljava_lang_String_;
+		}
+
+		static IntPtr n_RunSysCmd_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.RunSysCmd (p0!));
+		}
+#pragma warning restore 0169
+
 		IntPtr id_runSysCmd_Ljava_lang_String_;
 		public unsafe string RunSysCmd (string? p0)
 		{
@@ -461,6 +939,24 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __rsval;
 		}
+
+		static Delegate? cb_grantAppPermission_Ljava_lang_String_arrayLjava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetGrantAppPermission_Ljava_lang_String_arrayLjava_lang_String_Handler ()
+		{
+			if (cb_grantAppPermission_Ljava_lang_String_arrayLjava_lang_String_ == null)
+				cb_grantAppPermission_Ljava_lang_String_arrayLjava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_Z) n_GrantAppPermission_Ljava_lang_String_arrayLjava_lang_String_);
+			return cb_grantAppPermission_Ljava_lang_String_arrayLjava_lang_String_;
+		}
+
+		static bool n_GrantAppPermission_Ljava_lang_String_arrayLjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			string[]? p1 = (string[]?) JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (string));
+			return __this.GrantAppPermission (p0!, p1!);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_grantAppPermission_Ljava_lang_String_arrayLjava_lang_String_;
 		public unsafe bool GrantAppPermission (string? p0, string[]? p1)
@@ -478,6 +974,23 @@ namespace Com.Brinotia.Appctrlapi.Aidl
 			JNIEnv.DeleteLocalRef (native_p1);
 			return __rsval;
 		}
+
+		static Delegate? cb_osUpdate_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetOsUpdate_Ljava_lang_String_Handler ()
+		{
+			if (cb_osUpdate_Ljava_lang_String_ == null)
+				cb_osUpdate_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OsUpdate_Ljava_lang_String_);
+			return cb_osUpdate_Ljava_lang_String_;
+		}
+
+		static void n_OsUpdate_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<IAppCtrlAidl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OsUpdate (p0!);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_osUpdate_Ljava_lang_String_;
 		public unsafe void OsUpdate (string? p0)
