@@ -44,6 +44,8 @@ namespace Tests
 			Assert.Equal (Ok, Code (audio.SetVibrateOnTouch (true)));
 			Assert.Equal (9, Device.Settings ["audio.volume.3"]);
 			Assert.Equal ("/Ringtones/bell.ogg", Device.Settings ["audio.ringtone"]);
+			Assert.Equal ("/Ringtones/bell.ogg", Device.Settings ["audio.notificationSound"]);
+			Assert.Equal (true, Device.Settings ["audio.dialPadTones"]);
 			Assert.Equal (false, Device.Settings ["audio.touchSound"]);
 			Assert.Equal (true, Device.Settings ["audio.vibrateOnTouch"]);
 		}
@@ -106,6 +108,8 @@ namespace Tests
 			Assert.Equal ("720x1440", display.ScreenPixels!.GetString ("ScreenPixels"));
 			Assert.Equal ("None", new SecurityCtrl (Application.Context).LockscreenGetType ()!.GetString ("LockscreenType"));
 			Assert.Equal (true, Device.Settings ["display.batteryPercentage"]);
+			Assert.Equal (1, Device.Settings ["display.autoBrightness"]);
+			Assert.Equal (false, Device.Settings ["display.lockScreenNotification"]);
 		}
 
 		[Fact]

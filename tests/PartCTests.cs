@@ -270,6 +270,7 @@ namespace Tests
 			Assert.Equal ("true", kept ["autoRun"]);
 			Assert.Equal ("false", kept ["showUI"]);
 			Assert.Equal ("true", kept ["userConfigurable"]);
+			Assert.Equal ("false", kept ["messageNotification"]);
 			Assert.False (Ok (mobo.SetServerURL ("mdm.example.com")));
 		}
 
@@ -293,10 +294,13 @@ namespace Tests
 			Assert.True (Ok (update.ImportSettings ("update.json")));
 			Assert.Equal ("1", Device.UappSettings ("softwareupdate") [SoftwareUpdateCtrl.KeyOpMode]);
 
+			Device.UappSettings ("tagaccess") ["readPower"] = "27";
 			var tags = new TagAccessCtrl (Application.Context);
 			Assert.True (Ok (tags.ExportSettings ("tags.json")));
-			Assert.True (Ok (tags.ImportSettings ("tags.json", null)));
 			Assert.True (Ok (tags.ResetSettings (null)));
+			Assert.False (Device.UappSettings ("tagaccess").ContainsKey ("readPower"));
+			Assert.True (Ok (tags.ImportSettings ("tags.json", null)));
+			Assert.Equal ("27", Device.UappSettings ("tagaccess") ["readPower"]);
 			Assert.False (Ok (tags.ImportSettings ("missing.json", null)));
 		}
 
@@ -316,6 +320,8 @@ namespace Tests
 			var kept = Device.UappSettings ("stagego");
 			Assert.Equal ("boot.sh", kept ["bootupScript"]);
 			Assert.Equal ("20", kept ["reportMaxNum"]);
+			Assert.Equal ("5150", kept ["passcode"]);
+			Assert.Equal ("barcode", kept ["scanMode"]);
 			Assert.False (Ok (stage.SetReportMaxNum (0)));
 			Assert.False (Ok (stage.SetReportPath ("none")));
 		}

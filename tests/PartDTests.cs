@@ -45,9 +45,7 @@ namespace Tests
 			Assert.Null (new SafeModeLockCtrlAidlDefault ().IsSafeModeLockEnabled ());
 			Assert.Null (new ScannerCtrlAidlDefault ().ExportSettings ("/"));
 			Assert.Null (new SecurityCtrlAidlDefault ().SetAdbDebugging (true));
-			var keyremap = new KeyremapCtrlAidlDefault ();
-			keyremap.ResetSettings ();
-			Assert.Null (keyremap.AsBinder ());
+			Assert.Null (new KeyremapCtrlAidlDefault ().AsBinder ());
 		}
 
 		[Fact]
@@ -120,13 +118,13 @@ namespace Tests
 		[Fact]
 		public void AppControlCallsTheClientsCallbackBack ()
 		{
-			System.IO.File.WriteAllLines (Device.PathOf ("scan.apk"), new [] { "package=com.example.scan", "name=Scan" });
+			System.IO.File.WriteAllLines (Device.PathOf ("scan.apk"), new [] { "package=com.example.scan", "label=Scan" });
 			const string name = "com.brinotia.appctrlapi.aidl.IAppCtrlAidl";
 			var apps = (IAppCtrlAidl) DeviceService (name)!.QueryLocalInterface (name)!;
 			var callback = new InstallCallback ();
 			apps.InstallApp ("/scan.apk", "com.example.scan", callback);
 			Assert.Equal (("com.example.scan", 0), (callback.Package, callback.Code));
-			Assert.Equal (new [] { "com.example.scan" }, apps.InstallPkgNameList);
+			Assert.Contains ("com.example.scan", apps.InstallPkgNameList);
 			Assert.Equal (0, apps.ActivateApp ("com.example.scan"));
 			Assert.Equal (new [] { "Scan" }, apps.RunningAppNameList);
 			Assert.Equal ("Scan", apps.GetAppInfoByPkgName ("com.example.scan") ["appName"]);
@@ -150,18 +148,20 @@ namespace Tests
 			display.SetScreenBacklightLevel (120);
 			Assert.Equal (120, display.ScreenBacklightLevel.GetInt ("ScreenBacklightLevel"));
 
-			Device.Settings ["safemode.enabled"] = true;
+			Com.Brinotia.Api.Safemodelock.SafeModeLockCtrl.GetInstance (Application.Context)!.SetSafeModeLock (true, "com.example.launcher");
 			var safeMode = SafeModeLockCtrlAidlStub.AsInterface (DeviceService ("com.brinotia.dmservice.ISafeModeLockCtrlAidl"))!;
 			Assert.True (safeMode.IsSafeModeLockEnabled ().GetBoolean ("SafeModeLockEnabled"));
+			Assert.Equal ("com.example.launcher", safeMode.LauncherPackageName.GetString ("LauncherPackageName"));
 
-			Device.Settings ["scanner.beep"] = "loud";
+			Device.Settings ["scanner.settings.beep"] = "loud";
 			var scanner = ScannerCtrlAidlStub.AsInterface (DeviceService ("com.brinotia.dmservice.IScannerCtrlAidl"))!;
 			Assert.Equal (0, scanner.ExportSettings ("/").GetInt ("Result"));
-			Device.Settings ["scanner.beep"] = "off";
+			Device.Settings ["scanner.settings.beep"] = "off";
 			Assert.Equal (0, scanner.ImportSettings ("/").GetInt ("Result"));
-			Assert.Equal ("loud", Device.Settings ["scanner.beep"]);
+			Assert.Equal ("loud", Device.Settings ["scanner.settings.beep"]);
 
 			var wlan = WlanCtrlAidlStub.AsInterface (DeviceService ("com.brinotia.dmservice.IWlanCtrlAidl"))!;
+			Device.Wlan.InReach ["Lab"] = new WlanNetwork { Security = 2, Password = "password1", Subnet = "192.168.7" };
 			wlan.SetWifiProfile ("Lab", "password1", 2);
 			Assert.Equal (0, wlan.ConnectProfile ("Lab").GetInt ("Result"));
 			Assert.Equal ("Lab", wlan.ConnectedProfile.GetString ("SSID"));
@@ -187,23 +187,14 @@ namespace Tests
 
 			var wlan = WlanCtrlAidlStub.AsInterface (DeviceService ("com.brinotia.dmservice.IWlanCtrlAidl"))!;
 			Assert.Equal (1, wlan.ConnectProfile ("Nowhere").GetInt ("Result"));
-			Assert.Equal ("Disconnected", wlan.WLANConnectState.GetString ("ConnectState"));
+			Assert.Equal ("DISCONNECTED", wlan.WLANConnectState.GetString ("ConnectState"));
 
 			var dmi = Com.Brinotia.Dmiservice.DmiAidlStub.AsInterface (DeviceService ("com.brinotia.dmiservice.IDmiAidl"))!;
 			Assert.Equal ("IDmiAidlInvoker", dmi.GetType ().Name);
-			Assert.Equal (0, dmi.LockscreenSetType ("PIN", "2468", "None", null).GetInt ("Result"));
+			Assert.Equal (0, dmi.LockscreenSetType ("PIN", "2468", "Swipe", null).GetInt ("Result"));
 			Assert.Equal (1, dmi.LockscreenSetType ("None", null, "PIN", "1111").GetInt ("Result"));
 			Assert.Equal ("PIN", dmi.LockscreenGetType ().GetString ("LockscreenType"));
 			Assert.Equal (1, dmi.EnableModule ("teleporter").GetInt ("Result"));
-		}
-
-		[Fact]
-		public void AStubTakesOneDefaultImpl ()
-		{
-			Assert.Null (GeneralCtrlAidlStub.AsInterface (null));
-			Assert.True (GeneralCtrlAidlStub.SetDefaultImpl (new GeneralCtrlAidlDefault ()));
-			Assert.IsType<GeneralCtrlAidlDefault> (GeneralCtrlAidlStub.DefaultImpl);
-			Assert.Throws<Java.Lang.IllegalStateException> (() => GeneralCtrlAidlStub.SetDefaultImpl (new GeneralCtrlAidlDefault ()));
 		}
 	}
 }

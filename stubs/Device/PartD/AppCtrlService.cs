@@ -1,13 +1,14 @@
 // Stand-in for the device's app-control service (com.brinotia.appctrlapi.aidl.IAppCtrlAidl): the
-// apps installed on the device from APK files in its folder, their state, default apps and
-// permissions; an install reports back through the client's IAppCtrlAidlCallback. Bound in the
-// app's process, so the binder's queryLocalInterface hands the service to the client. Written from
-// the bindings in src/; not the vendor's code.
+// apps installed on the device (Device.Apps and Device.DefaultApps, the one list Part C's
+// AppManagementCtrl acts on; the service acts through it, APKs read by Device.ReadApk), their
+// state, default apps and permissions; an install reports back through the client's
+// IAppCtrlAidlCallback. Bound in the app's process, so the binder's queryLocalInterface hands the
+// service to the client. Written from the bindings in src/; not the vendor's code.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using Android.OS;
+using StandIn.Device.Api;
 using StandIn.Java;
 
 namespace StandIn.Device.Aidl
@@ -17,141 +18,86 @@ namespace StandIn.Device.Aidl
 	{
 		public const int SUCCESS = 0, FAILED = -1, INVALID_APK = -2, PACKAGE_MISMATCH = -3;
 
-		internal sealed class App
-		{
-			public string Package = "", Name = "";
-			public bool Enabled = true, Running, System;
-			public readonly HashSet<string> Permissions = new HashSet<string> ();
-		}
+		/// <summary>The device's app management: Part C's controller over Device.Apps.</summary>
+		readonly AppManagementCtrl apps = new AppManagementCtrl (null);
 
-		internal static readonly Dictionary<string, App> Apps = new Dictionary<string, App> ();
-		/// <summary>Default apps by action and categories: the package and class that resolve them.</summary>
-		internal static readonly Dictionary<string, (string pkg, string cls)> Defaults = new Dictionary<string, (string, string)> ();
+		static int Code (Bundle answer) => answer.GetInt ("errorCode") == Results.Success ? SUCCESS : FAILED;
+		static bool Done (Bundle answer) => answer.GetInt ("errorCode") == Results.Success;
 
-		/// <summary>An APK of the device stand-in is a text file of "package=" and "name=" lines.</summary>
-		static Dictionary<string, string>? ReadApk (string? path)
-		{
-			if (path == null || !File.Exists (Device.PathOf (path)))
-				return null;
-			var fields = File.ReadAllLines (Device.PathOf (path)).Select (l => l.Split ('=', 2)).Where (kv => kv.Length == 2).ToDictionary (kv => kv [0], kv => kv [1]);
-			return fields.ContainsKey ("package") ? fields : null;
-		}
+		static JObject Names (Bundle answer, string key)
+			=> (JObject) Jvm.ToJava ((answer.GetStringArray (key) ?? Array.Empty<string> ()).ToList ())!;
 
-		static int With (string? pkg, Func<App, bool> act)
-		{
-			lock (Apps)
-				return pkg != null && Apps.TryGetValue (pkg, out var a) && act (a) ? SUCCESS : FAILED;
-		}
-
-		static JObject Names (Func<App, bool> which, bool byName)
-		{
-			lock (Apps)
-				return (JObject) Jvm.ToJava (Apps.Values.Where (which).Select (a => byName ? a.Name : a.Package).OrderBy (n => n).ToList ())!;
-		}
-
-		static JObject? Info (App? a)
-			=> a == null ? null : (JObject?) Jvm.ToJava (new Dictionary<string, string> {
-				["packageName"] = a.Package, ["appName"] = a.Name, ["enabled"] = a.Enabled ? "true" : "false", ["running"] = a.Running ? "true" : "false",
+		static JObject? Info (Bundle answer)
+			=> answer.GetBundle ("AppInfo") is not Bundle a ? null : (JObject?) Jvm.ToJava (new Dictionary<string, string> {
+				["packageName"] = a.GetString ("PackageName")!, ["appName"] = a.GetString ("AppName")!,
+				["enabled"] = a.GetBoolean ("Enabled") ? "true" : "false", ["running"] = a.GetBoolean ("Running") ? "true" : "false",
 			});
 
 		/// <summary>Installs (or updates) the APK as pkgName; the callback gets the package and the result code.</summary>
 		public void installApp (string? apkFilePath, string? pkgName, JObject? callback)
 		{
-			var apk = ReadApk (apkFilePath);
-			int code = apk == null ? INVALID_APK : pkgName != null && apk ["package"] != pkgName ? PACKAGE_MISMATCH : SUCCESS;
-			if (code == SUCCESS) {
-				lock (Apps) {
-					if (!Apps.TryGetValue (apk! ["package"], out var a))
-						Apps [apk ["package"]] = a = new App { Package = apk ["package"] };
-					a.Name = apk.TryGetValue ("name", out var n) ? n : a.Package;
-				}
-				Device.Record ("installed " + apk ["package"]);
-			}
+			var apk = Device.ReadApk (apkFilePath);
+			int code = apk == null ? INVALID_APK : pkgName != null && apk.Package != pkgName ? PACKAGE_MISMATCH : Code (apps.installApp (apkFilePath, pkgName));
 			if (callback != null)
-				Call (callback, "installAppCallback", "(Ljava/lang/String;I)V", pkgName ?? apk?["package"], code);
+				Call (callback, "installAppCallback", "(Ljava/lang/String;I)V", pkgName ?? apk?.Package, code);
 		}
 
 		public Bundle getPackageArchiveInfo (string? apkFilePath)
 		{
-			var apk = ReadApk (apkFilePath);
+			var apk = Device.ReadApk (apkFilePath);
 			if (apk == null)
 				return Dm.Error ("Not an APK: " + apkFilePath);
-			var b = Dm.Ok ("PackageName", apk ["package"]);
-			b.PutString ("AppName", apk.TryGetValue ("name", out var n) ? n : apk ["package"]);
+			var b = Dm.Ok ("PackageName", apk.Package);
+			b.PutString ("AppName", apk.Name);
 			return b;
 		}
 
-		public int removeApp (string? pkg)
-		{
-			lock (Apps)
-				return pkg != null && Apps.TryGetValue (pkg, out var a) && !a.System && Apps.Remove (pkg) ? SUCCESS : FAILED;
-		}
-		public int clearAppData (string? pkg) => With (pkg, a => { a.Running = false; Device.Record ("cleared data of " + pkg); return true; });
-		public int enableApp (string? pkg) => With (pkg, a => a.Enabled = true);
-		public int disableApp (string? pkg) => With (pkg, a => { a.Running = false; return !(a.Enabled = false); });
-		public int activateApp (string? pkg) => With (pkg, a => a.Enabled && (a.Running = true));
-		public int activateAppWithClassName (string? pkg, string? cls) => string.IsNullOrEmpty (cls) ? FAILED : activateApp (pkg);
-		public int deactivateApp (string? pkg) => With (pkg, a => { var was = a.Running; a.Running = false; return was; });
+		public int removeApp (string? pkg) => Code (apps.removeApp (pkg));
+		public int clearAppData (string? pkg) => Code (apps.clearAppData (pkg));
+		public int enableApp (string? pkg) => Code (apps.enableApp (pkg));
+		public int disableApp (string? pkg) => Code (apps.disableApp (pkg));
+		public int activateApp (string? pkg) => Code (apps.activateApp (pkg));
+		public int activateAppWithClassName (string? pkg, string? cls) => string.IsNullOrEmpty (cls) ? FAILED : Code (apps.activateAppWithClassName (pkg, cls));
+		public int deactivateApp (string? pkg) => Code (apps.deactivateApp (pkg));
 
-		public JObject getInstallPkgNameList () => Names (a => !a.System, false);
-		public JObject getInstallAppNameList () => Names (a => !a.System, true);
-		public JObject getAllPkgNameList () => Names (a => true, false);
-		public JObject getAllAppNameList () => Names (a => true, true);
-		public JObject getBuiltinSystemPkgNameList () => Names (a => a.System, false);
-		public JObject getBuiltinSystemAppNameList () => Names (a => a.System, true);
-		public JObject getRunningPkgNameList () => Names (a => a.Running, false);
-		public JObject getRunningAppNameList () => Names (a => a.Running, true);
-		public JObject getDisabledPkgNameList () => Names (a => !a.Enabled, false);
-		public JObject getDisabledAppNameList () => Names (a => !a.Enabled, true);
+		public JObject getInstallPkgNameList () => Names (apps.getInstallPkgNameList (), "PkgNameList");
+		public JObject getInstallAppNameList () => Names (apps.getInstallAppNameList (), "AppNameList");
+		public JObject getAllPkgNameList () => Names (apps.getAllPkgNameList (), "PkgNameList");
+		public JObject getAllAppNameList () => Names (apps.getAllAppNameList (), "AppNameList");
+		public JObject getBuiltinSystemPkgNameList () => Names (apps.getBuiltinSystemPkgNameList (), "PkgNameList");
+		public JObject getBuiltinSystemAppNameList () => Names (apps.getBuiltinSystemAppNameList (), "AppNameList");
+		public JObject getRunningPkgNameList () => Names (apps.getRunningPkgNameList (), "PkgNameList");
+		public JObject getRunningAppNameList () => Names (apps.getRunningAppNameList (), "AppNameList");
+		public JObject getDisabledPkgNameList () => Names (apps.getDisabledPkgNameList (), "PkgNameList");
+		public JObject getDisabledAppNameList () => Names (apps.getDisabledAppNameList (), "AppNameList");
 
-		public JObject? getAppInfoByPkgName (string? pkg) { lock (Apps) return Info (pkg != null && Apps.TryGetValue (pkg, out var a) ? a : null); }
-		public JObject? getAppInfoByAppName (string? name) { lock (Apps) return Info (Apps.Values.FirstOrDefault (a => a.Name == name)); }
+		public JObject? getAppInfoByPkgName (string? pkg) => Info (apps.getAppInfoByPkgName (pkg));
+		public JObject? getAppInfoByAppName (string? name) => Info (apps.getAppInfoByAppName (name));
 
-		public bool grantAppPermission (string? pkg, string []? permissions)
-			=> permissions != null && With (pkg, a => { a.Permissions.UnionWith (permissions); return true; }) == SUCCESS;
-
-		static string Key (string? action, string []? categories) => action + "|" + string.Join (",", (categories ?? Array.Empty<string> ()).OrderBy (c => c));
+		public bool grantAppPermission (string? pkg, string []? permissions) => Done (apps.grantAppPermission (pkg, permissions));
 
 		public bool setDefaultApp (string? action, string []? categories, string? pkg, string? cls)
-		{
-			lock (Apps) {
-				if (action == null || pkg == null || cls == null || !Apps.ContainsKey (pkg))
-					return false;
-				Defaults [Key (action, categories)] = (pkg, cls);
-				return true;
-			}
-		}
-		public bool clearDefaultApps (string? action, string []? categories) { lock (Apps) return Defaults.Remove (Key (action, categories)); }
-		public bool clearDefaultAppsByPackages (string []? packages)
-		{
-			lock (Apps) {
-				var keys = Defaults.Where (kv => packages != null && packages.Contains (kv.Value.pkg)).Select (kv => kv.Key).ToList ();
-				keys.ForEach (k => Defaults.Remove (k));
-				return keys.Count > 0;
-			}
-		}
+			=> cls != null && Done (apps.setDefaultApp (action, categories, pkg, cls));
+		public bool clearDefaultApps (string? action, string []? categories) => Done (apps.clearDefaultApps (action, categories));
+		public bool clearDefaultAppsByPackages (string []? packages) => Done (apps.clearDefaultApps (packages));
+
+		/// <summary>The package that resolves the action, and its activity that handles it.</summary>
 		public JObject? resolveActivity (string? action, string []? categories, string? pkg)
 		{
-			lock (Apps) {
-				if (!Defaults.TryGetValue (Key (action, categories), out var d) || pkg != null && d.pkg != pkg)
-					return null;
-				return (JObject?) Jvm.ToJava (new Dictionary<string, string> { ["packageName"] = d.pkg, ["className"] = d.cls });
-			}
+			var found = apps.resolveActivity (action, categories, pkg);
+			if (!Done (found))
+				return null;
+			var p = found.GetStringArray ("PkgNameList")! [0];
+			string? cls;
+			lock (Device.Apps)
+				cls = Device.Apps.TryGetValue (p, out var a) ? a.Activities.FirstOrDefault (x => x [1] == action)? [0] : null;
+			return (JObject?) Jvm.ToJava (new Dictionary<string, string?> { ["packageName"] = p, ["className"] = cls });
 		}
 
 		[Startup]
 		static class Offered
 		{
-			static Offered ()
-			{
-				Services.Offer (DESCRIPTOR, () => new DeviceAppCtrl ().Self);
-				Device.OnReset (() => {
-					lock (Apps) {
-						Apps.Clear ();
-						Defaults.Clear ();
-					}
-				});
-			}
+			static Offered () => Services.Offer (DESCRIPTOR, () => new DeviceAppCtrl ().Self);
 		}
 	}
 }

@@ -1,12 +1,11 @@
 // Stand-in for the device's own AIDL services of the device-management service (audio, display,
 // general, safe-mode lock, scanner, WLAN) and its DMI service: each extends its interface's Stub,
-// acts on the device's settings and readings, and is offered for binding under its interface name
-// as another process's binder (a client reaches it through asInterface's Proxy). Written from the
-// bindings in src/; not the vendor's code.
+// acts on the same device state as the controller of its function (Part A's and Part C's Java-side
+// classes, whose answers it gives in the services' shape) and on the device's settings and
+// readings, and is offered for binding under its interface name as another process's binder (a
+// client reaches it through asInterface's Proxy). Written from the bindings in src/; not the
+// vendor's code.
 using System;
-using System.Collections.Generic;
-using System.IO;
-using System.Linq;
 using Android.OS;
 using StandIn.Device.Api;
 using StandIn.Java;
@@ -26,55 +25,70 @@ namespace StandIn.Device.Aidl
 			return Ok (key, value);
 		}
 
-		public static Bundle Get (string setting, string key, object? dflt) => Ok (key, Device.Settings.TryGetValue (setting, out var v) ? v : dflt);
-
 		public static Bundle Reading (string reading, string key)
 			=> Device.Readings.TryGetValue (reading, out var v) ? Ok (key, v) : Error ("No " + reading + " on this device");
 
-		public static Bundle InRange (string setting, string key, int value, int min, int max)
-			=> value < min || value > max ? Error (key + " out of range: " + value) : Set (setting, key, value);
+		/// <summary>A controller's answer in the services' shape: errorCode as Result, errorMsg as Message, its values kept.</summary>
+		public static Bundle From (Bundle answer)
+		{
+			var b = new Bundle (answer);
+			bool ok = b.GetInt ("errorCode") == CtrlResult.SUCCESS;
+			b.Remove ("errorCode");
+			b.PutInt ("Result", ok ? BatteryCtrl.RESULT_CODE_SUCCESS : BatteryCtrl.RESULT_CODE_ERROR);
+			if (b.ContainsKey ("errorMsg")) {
+				b.PutString ("Message", b.GetString ("errorMsg"));
+				b.Remove ("errorMsg");
+			}
+			return b;
+		}
+
+		/// <summary>A controller's answer to a setter; on success it reports the value now set.</summary>
+		public static Bundle From (Bundle answer, string key, object? value)
+		{
+			var b = From (answer);
+			if (b.GetInt ("Result") == BatteryCtrl.RESULT_CODE_SUCCESS)
+				CtrlResult.Put (b, key, value);
+			return b;
+		}
 	}
 
 	[JavaClass ("com/brinotia/dmservice/AudioCtrlService")]
 	public class DeviceAudioCtrl : IAudioCtrlAidl_Stub
 	{
-		/// <summary>Stream types 0 to 5 (voice call to notification), volume 0 to 15.</summary>
-		public Bundle setVolume (int type, int value)
-			=> type < 0 || type > 5 ? Dm.Error ("Unknown stream type: " + type) : Dm.InRange ("audio.volume." + type, "Volume", value, 0, 15);
-		public Bundle setRingtoneSound (string? data) => Sound ("audio.ringtone", "RingtoneSound", data);
-		public Bundle setDefaultNotificationSound (string? data) => Sound ("audio.notificationSound", "NotificationSound", data);
-		public Bundle setDialPadTouchTones (bool enabled) => Dm.Set ("audio.dialPadTouchTones", "DialPadTouchTones", enabled);
-		public Bundle setTouchSound (bool enabled) => Dm.Set ("audio.touchSound", "TouchSound", enabled);
-		public Bundle setVibrateOnTouch (bool enabled) => Dm.Set ("audio.vibrateOnTouch", "VibrateOnTouch", enabled);
+		readonly AudioCtrl audio = new AudioCtrl (null);
 
-		/// <summary>A sound is a file on the device.</summary>
-		static Bundle Sound (string setting, string key, string? path)
-			=> path == null || !File.Exists (Device.PathOf (path)) ? Dm.Error ("No such sound file: " + path) : Dm.Set (setting, key, path);
+		/// <summary>The device's streams and volume limit (its readings), as AudioCtrl has them.</summary>
+		public Bundle setVolume (int type, int value) => Dm.From (audio.setVolume (type, value), "Volume", value);
+		public Bundle setRingtoneSound (string? data) => Dm.From (audio.setRingtoneSound (data), "RingtoneSound", data);
+		public Bundle setDefaultNotificationSound (string? data) => Dm.From (audio.setDefaultNotificationSound (data), "NotificationSound", data);
+		public Bundle setDialPadTouchTones (bool enabled) => Dm.From (audio.setDialPadTouchTones (enabled), "DialPadTouchTones", enabled);
+		public Bundle setTouchSound (bool enabled) => Dm.From (audio.setTouchSound (enabled), "TouchSound", enabled);
+		public Bundle setVibrateOnTouch (bool enabled) => Dm.From (audio.setVibrateOnTouch (enabled), "VibrateOnTouch", enabled);
 	}
 
 	[JavaClass ("com/brinotia/dmservice/DisplayCtrlService")]
 	public class DeviceDisplayCtrl : IDisplayCtrlAidl_Stub
 	{
-		public Bundle DisableScreenLock () => Dm.Set ("display.screenLock", "ScreenLock", false);
-		public Bundle SetAutoBrightness (int mode) => Dm.InRange ("display.autoBrightness", "AutoBrightness", mode, 0, 1);
-		public Bundle SetAutoRotation (bool enabled) => Dm.Set ("display.autoRotation", "AutoRotation", enabled);
-		public Bundle SetDisplayTimeout (string? timeout)
-			=> int.TryParse (timeout, out var ms) && ms > 0 ? Dm.Set ("display.timeout", "DisplayTimeout", timeout) : Dm.Error ("Invalid display timeout: " + timeout);
-		public Bundle SetFontSize (string? data)
-			=> double.TryParse (data, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var s) && s > 0 ? Dm.Set ("display.fontSize", "FontSize", data) : Dm.Error ("Invalid font size: " + data);
-		public Bundle SetScreenBacklightLevel (int value) => Dm.InRange ("display.backlight", "ScreenBacklightLevel", value, 0, 255);
-		public Bundle SetScreenOrientation (int orientation) => Dm.InRange ("display.orientation", "ScreenOrientation", orientation, 0, 3);
-		public Bundle SetStayAwake (int input) => Dm.InRange ("display.stayAwake", "StayAwake", input, 0, 1);
-		public Bundle ShowLockScreenNotification (bool show) => Dm.Set ("display.lockScreenNotification", "LockScreenNotification", show);
-		public Bundle setDisplayBatteryPercentage (bool enable) => Dm.Set ("display.batteryPercentage", "DisplayBatteryPercentage", enable);
-		public Bundle setGloveMode (bool enabled) => Dm.Set ("display.gloveMode", "GloveMode", enabled);
-		public Bundle GetDisplayTimeout () => Dm.Get ("display.timeout", "DisplayTimeout", null);
-		public Bundle GetFontSize () => Dm.Get ("display.fontSize", "FontSize", null);
-		public Bundle getGloveMode () => Dm.Get ("display.gloveMode", "GloveMode", false);
-		public Bundle GetScreenBacklightLevel () => Dm.Get ("display.backlight", "ScreenBacklightLevel", null);
-		public Bundle getScreenOrientation () => Dm.Get ("display.orientation", "ScreenOrientation", 0);
-		public Bundle getScreenPixels () => Dm.Reading ("display.pixels", "ScreenPixels");
-		public Bundle GetStayAwake () => Dm.Get ("display.stayAwake", "StayAwake", 0);
+		readonly DisplayCtrl display = new DisplayCtrl (null);
+
+		public Bundle DisableScreenLock () => Dm.From (display.DisableScreenLock (), "ScreenLock", false);
+		public Bundle SetAutoBrightness (int mode) => Dm.From (display.SetAutoBrightness (mode), "AutoBrightness", mode);
+		public Bundle SetAutoRotation (bool enabled) => Dm.From (display.SetAutoRotation (enabled), "AutoRotation", enabled);
+		public Bundle SetDisplayTimeout (string? timeout) => Dm.From (display.SetDisplayTimeout (timeout), "DisplayTimeout", timeout);
+		public Bundle SetFontSize (string? data) => Dm.From (display.SetFontSize (data), "FontSize", data);
+		public Bundle SetScreenBacklightLevel (int value) => Dm.From (display.SetScreenBacklightLevel (value), "ScreenBacklightLevel", value);
+		public Bundle SetScreenOrientation (int orientation) => Dm.From (display.SetScreenOrientation (orientation), "ScreenOrientation", orientation);
+		public Bundle SetStayAwake (int input) => Dm.From (display.SetStayAwake (input), "StayAwake", input);
+		public Bundle ShowLockScreenNotification (bool show) => Dm.From (display.ShowLockScreenNotification (show), "LockScreenNotification", show);
+		public Bundle setDisplayBatteryPercentage (bool enable) => Dm.From (display.setDisplayBatteryPercentage (enable), "DisplayBatteryPercentage", enable);
+		public Bundle setGloveMode (bool enabled) => Dm.From (display.setGloveMode (enabled), "GloveMode", enabled);
+		public Bundle GetDisplayTimeout () => Dm.From (display.GetDisplayTimeout ());
+		public Bundle GetFontSize () => Dm.From (display.GetFontSize ());
+		public Bundle getGloveMode () => Dm.From (display.getGloveMode ());
+		public Bundle GetScreenBacklightLevel () => Dm.From (display.GetScreenBacklightLevel ());
+		public Bundle getScreenOrientation () => Dm.From (display.getScreenOrientation ());
+		public Bundle getScreenPixels () => Dm.From (display.getScreenPixels ());
+		public Bundle GetStayAwake () => Dm.From (display.GetStayAwake ());
 	}
 
 	[JavaClass ("com/brinotia/dmservice/GeneralCtrlService")]
@@ -82,7 +96,14 @@ namespace StandIn.Device.Aidl
 	{
 		public Bundle getIMEI (int simSlot) => Dm.Reading ("general.imei." + simSlot, "IMEI");
 		public Bundle getIMSI (int simSlot) => Dm.Reading ("general.imsi." + simSlot, "IMSI");
-		public Bundle getNetworkInformation (string? iname) => Dm.Reading ("network." + iname + ".ip", "IpAddress");
+		/// <summary>An Ethernet interface's address as EthernetCtrl has it; the WLAN's (wlan0) as WlanCtrl has it.</summary>
+		public Bundle getNetworkInformation (string? iname)
+		{
+			if (iname == "wlan0")
+				return Dm.From (new WlanCtrl (null).getWLANIpAddress ());
+			var e = new EthernetCtrl (null).getProperty (iname);
+			return e.GetInt ("errorCode") == CtrlResult.SUCCESS ? Dm.Ok ("IpAddress", e.GetString ("ipAddress")) : Dm.From (e);
+		}
 		/// <summary>The device runs "getprop name" (a setting or reading); other commands are refused.</summary>
 		public string? runSysCmd (string? command)
 		{
@@ -105,187 +126,113 @@ namespace StandIn.Device.Aidl
 		public Bundle getDeviceSerialNumber () => Dm.Reading ("general.serialNumber", "DeviceSerialNumber");
 	}
 
-	/// <summary>The safe-mode lock service: reports what the device's safe-mode settings say.</summary>
+	/// <summary>The safe-mode lock service: reports what the device's safe-mode lock (SafeModeLockCtrl) says.</summary>
 	[JavaClass ("com/brinotia/dmservice/SafeModeLockCtrlService")]
 	public class DeviceSafeModeLockCtrl : ISafeModeLockCtrlAidl_Stub
 	{
-		public Bundle getLauncherPackageName () => Dm.Get ("safemode.launcher", "LauncherPackageName", null);
-		public Bundle isSafeModeLockEnabled () => Dm.Get ("safemode.enabled", "SafeModeLockEnabled", false);
+		static SafeModeLockCtrl Lock => SafeModeLockCtrl.getInstance (null);
+
+		public Bundle getLauncherPackageName () => Dm.From (Lock.getLauncherPackageName ());
+		public Bundle isSafeModeLockEnabled () => Dm.From (Lock.isSafeModeLockEnabled ());
 	}
 
+	/// <summary>The scanner service: the files and settings ScannerCtrl writes and reads.</summary>
 	[JavaClass ("com/brinotia/dmservice/ScannerCtrlService")]
 	public class DeviceScannerCtrl : IScannerCtrlAidl_Stub
 	{
-		public Bundle exportSettings (string? folderPath) => Export ("scanner.", folderPath, "scanner_settings.txt");
-		public Bundle importSettings (string? folderPath) => Import ("scanner.", folderPath, "scanner_settings.txt");
-		public Bundle exportUSSProfile (string? folderPath) => Export ("scanner.uss.", folderPath, "uss_profile.txt");
-		public Bundle importUSSProfile (string? filePath) => Import ("scanner.uss.", filePath, null);
-		public Bundle exportEaSeriesSettings (string? filePath) => Export ("scanner.ea.", filePath, null);
-		public Bundle importEaSeriesSettings (string? filePath) => Import ("scanner.ea.", filePath, null);
+		readonly ScannerCtrl scanner = new ScannerCtrl (null);
 
-		/// <summary>Writes the settings under a prefix as key=value lines to a file (or a file in a folder).</summary>
-		static Bundle Export (string prefix, string? path, string? fileInFolder)
-		{
-			if (string.IsNullOrEmpty (path))
-				return Dm.Error ("No path given");
-			var file = fileInFolder == null ? Device.PathOf (path) : Path.Combine (Device.PathOf (path), fileInFolder);
-			if (!Directory.Exists (Path.GetDirectoryName (file)))
-				return Dm.Error ("No such folder: " + path);
-			File.WriteAllLines (file, Device.Settings.Where (kv => kv.Key.StartsWith (prefix) && !kv.Key.Substring (prefix.Length).Contains ('.'))
-				.Select (kv => kv.Key.Substring (prefix.Length) + "=" + kv.Value));
-			return Dm.Ok ("Path", path);
-		}
-
-		static Bundle Import (string prefix, string? path, string? fileInFolder)
-		{
-			var file = fileInFolder == null ? Device.PathOf (path) : Path.Combine (Device.PathOf (path), fileInFolder);
-			if (string.IsNullOrEmpty (path) || !File.Exists (file))
-				return Dm.Error ("No such file: " + path);
-			foreach (var line in File.ReadAllLines (file)) {
-				int eq = line.IndexOf ('=');
-				if (eq <= 0)
-					return Dm.Error ("Not a settings file: " + path);
-				Device.Settings [prefix + line.Substring (0, eq)] = line.Substring (eq + 1);
-			}
-			return Dm.Ok ("Path", path);
-		}
+		public Bundle exportSettings (string? folderPath) => Dm.From (scanner.exportSettings (folderPath), "Path", folderPath);
+		public Bundle importSettings (string? folderPath) => Dm.From (scanner.importSettings (folderPath), "Path", folderPath);
+		public Bundle exportUSSProfile (string? folderPath) => Dm.From (scanner.exportUSSProfile (folderPath), "Path", folderPath);
+		public Bundle importUSSProfile (string? filePath) => Dm.From (scanner.importUSSProfile (filePath), "Path", filePath);
+		public Bundle exportEaSeriesSettings (string? filePath) => Dm.From (scanner.exportEaSeriesSettings (filePath), "Path", filePath);
+		public Bundle importEaSeriesSettings (string? filePath) => Dm.From (scanner.importEaSeriesSettings (filePath), "Path", filePath);
 	}
 
+	/// <summary>The WLAN service: the device's WLAN (Device.Wlan) through WlanCtrl.</summary>
 	[JavaClass ("com/brinotia/dmservice/WlanCtrlService")]
 	public class DeviceWlanCtrl : IWlanCtrlAidl_Stub
 	{
-		/// <summary>The device's saved WLAN profiles by SSID: their fields.</summary>
-		internal static readonly Dictionary<string, Dictionary<string, object?>> Profiles = new Dictionary<string, Dictionary<string, object?>> ();
+		readonly WlanCtrl wlan = new WlanCtrl (null);
 
-		static bool AdapterOn => Device.Setting ("wlan.adapter", true);
+		/// <summary>A profile's answer; on success it names the SSID.</summary>
+		static Bundle Profile (Bundle answer, string? ssid) => Dm.From (answer, "SSID", ssid);
 
-		Bundle Profile (string? ssid, Func<Dictionary<string, object?>, Bundle> act)
+		public Bundle setWifiProfile (string? ssid, string? password, int securityMode) => Profile (wlan.setWifiProfile (ssid, password, securityMode), ssid);
+		public Bundle setWifiEnterpriseProfile (string? ssid, string? certPath, string? identity, string? password)
+			=> Profile (wlan.setWifiEnterpriseProfile (ssid, certPath, identity, password), ssid);
+		public Bundle getWifiProfile (string? ssid) => Dm.From (wlan.getWifiProfile (ssid));
+		public Bundle isProfileExisted (string? ssid) => Dm.Ok ("ProfileExisted", wlan.isProfileExisted (ssid).GetBoolean ("Result"));
+		public Bundle isProfilesEmpty () => Dm.Ok ("ProfilesEmpty", wlan.isProfilesEmpty ().GetBoolean ("Result"));
+		public Bundle deleteProfile (string? ssid) => Profile (wlan.deleteProfile (ssid), ssid);
+		public Bundle removeAllProfiles () => Dm.From (wlan.removeAllProfiles (), "ProfilesEmpty", true);
+		public Bundle connectProfile (string? ssid) => Profile (wlan.connectProfile (ssid), ssid);
+		public Bundle getConnectedProfile () => Dm.From (wlan.getConnectedProfile ());
+		public Bundle getWLANConnectState () => Dm.From (wlan.getWLANConnectState ());
+		public Bundle getWLANIpAddress () => Dm.From (wlan.getWLANIpAddress ());
+		public Bundle getWLANMACAddress () => Dm.Ok ("MACAddress", wlan.getWLANMACAddress ().GetString ("MacAddress"));
+		public Bundle getWLANSignalStrength () => Dm.From (wlan.getWLANSignalStrength ());
+		public Bundle setWifiAdapter (bool enable) => Dm.From (wlan.setWifiAdapter (enable), "WifiAdapter", enable);
+		public Bundle setIpAssignmentProfile (string? ssid, int ipAssignment, string? ipAddress, int prefixLength, string? gateway, string? dns1, string? dns2)
+			=> Settled (wlan.setIpAssignmentProfile (ssid, ipAssignment, ipAddress, prefixLength, gateway, dns1, dns2), ssid, getIpAssignmentProfile);
+		public Bundle getIpAssignmentProfile (string? ssid) => Profile (wlan.getIpAssignmentProfile (ssid), ssid);
+		public Bundle setProxyProfile (string? ssid, int proxySetting, string? pacUrl, string? host, int port, string? excList)
+			=> Settled (wlan.setProxyProfile (ssid, proxySetting, pacUrl, host, port, excList), ssid, getProxyProfile);
+		/// <summary>The proxy as WlanCtrl has it, its exclusion list under ExcList.</summary>
+		public Bundle getProxyProfile (string? ssid)
 		{
-			lock (Profiles)
-				return ssid != null && Profiles.TryGetValue (ssid, out var p) ? act (p) : Dm.Error ("No such profile: " + ssid);
-		}
-
-		static Bundle Fields (Dictionary<string, object?> p, params string [] keys)
-		{
-			var b = Dm.Ok ("SSID", p ["SSID"]);
-			foreach (var k in keys) {
-				switch (p.GetValueOrDefault (k)) {
-				case int i: b.PutInt (k, i); break;
-				case bool z: b.PutBoolean (k, z); break;
-				case var v: b.PutString (k, v as string); break;
-				}
+			var b = Profile (wlan.getProxyProfile (ssid), ssid);
+			if (b.ContainsKey ("ExclusionList")) {
+				b.PutString ("ExcList", b.GetString ("ExclusionList"));
+				b.Remove ("ExclusionList");
 			}
 			return b;
 		}
-
-		public Bundle setWifiProfile (string? ssid, string? password, int securityMode)
+		public Bundle setWifiRandomizedMac (string? ssid, bool enable) => Settled (wlan.setWifiRandomizedMac (ssid, enable), ssid, getWifiRandomizedMac);
+		/// <summary>The profile's randomized-MAC status as WlanCtrl has it, under RandomizedMac.</summary>
+		public Bundle getWifiRandomizedMac (string? ssid)
 		{
-			if (string.IsNullOrEmpty (ssid))
-				return Dm.Error ("No SSID given");
-			if (securityMode < 0 || securityMode > 3 || securityMode != 0 && (password ?? "").Length < 8)
-				return Dm.Error ("Invalid security for " + ssid);
-			lock (Profiles)
-				Profiles [ssid] = new Dictionary<string, object?> { ["SSID"] = ssid, ["Password"] = password, ["SecurityMode"] = securityMode };
-			return Dm.Ok ("SSID", ssid);
-		}
-		public Bundle setWifiEnterpriseProfile (string? ssid, string? certPath, string? identity, string? password)
-		{
-			if (string.IsNullOrEmpty (ssid) || string.IsNullOrEmpty (identity))
-				return Dm.Error ("No SSID or identity given");
-			if (certPath != null && !File.Exists (Device.PathOf (certPath)))
-				return Dm.Error ("No such certificate: " + certPath);
-			lock (Profiles)
-				Profiles [ssid] = new Dictionary<string, object?> { ["SSID"] = ssid, ["Identity"] = identity, ["Password"] = password, ["CertPath"] = certPath, ["SecurityMode"] = 3 };
-			return Dm.Ok ("SSID", ssid);
-		}
-		public Bundle getWifiProfile (string? ssid) => Profile (ssid, p => Fields (p, "SecurityMode", "Identity"));
-		public Bundle isProfileExisted (string? ssid) { lock (Profiles) return Dm.Ok ("ProfileExisted", ssid != null && Profiles.ContainsKey (ssid)); }
-		public Bundle isProfilesEmpty () { lock (Profiles) return Dm.Ok ("ProfilesEmpty", Profiles.Count == 0); }
-		public Bundle deleteProfile (string? ssid)
-		{
-			lock (Profiles) {
-				if (ssid == null || !Profiles.Remove (ssid))
-					return Dm.Error ("No such profile: " + ssid);
-				if (Device.Settings.TryGetValue ("wlan.connected", out var c) && c as string == ssid)
-					Device.Settings.TryRemove ("wlan.connected", out _);
-				return Dm.Ok ("SSID", ssid);
+			var b = Profile (wlan.getWifiRandomizedMacStatus (ssid), ssid);
+			if (b.ContainsKey ("enabled")) {
+				b.PutBoolean ("RandomizedMac", b.GetBoolean ("enabled"));
+				b.Remove ("enabled");
 			}
+			return b;
 		}
-		public Bundle removeAllProfiles ()
-		{
-			lock (Profiles)
-				Profiles.Clear ();
-			Device.Settings.TryRemove ("wlan.connected", out _);
-			return Dm.Ok ("ProfilesEmpty", true);
-		}
-		public Bundle connectProfile (string? ssid) => !AdapterOn ? Dm.Error ("WLAN is off") : Profile (ssid, p => Dm.Set ("wlan.connected", "SSID", ssid));
-		public Bundle getConnectedProfile () => Device.Settings.TryGetValue ("wlan.connected", out var c) ? Dm.Ok ("SSID", c) : Dm.Error ("Not connected");
-		public Bundle getWLANConnectState () => Dm.Ok ("ConnectState", Device.Settings.ContainsKey ("wlan.connected") ? "Connected" : "Disconnected");
-		public Bundle getWLANIpAddress () => Device.Settings.ContainsKey ("wlan.connected") ? Dm.Reading ("wlan.ipAddress", "IpAddress") : Dm.Error ("Not connected");
-		public Bundle getWLANMACAddress () => Dm.Reading ("wlan.macAddress", "MACAddress");
-		public Bundle getWLANSignalStrength () => Device.Settings.ContainsKey ("wlan.connected") ? Dm.Reading ("wlan.signalStrength", "SignalStrength") : Dm.Error ("Not connected");
-		public Bundle setWifiAdapter (bool enable)
-		{
-			if (!enable)
-				Device.Settings.TryRemove ("wlan.connected", out _);
-			return Dm.Set ("wlan.adapter", "WifiAdapter", enable);
-		}
-		public Bundle setIpAssignmentProfile (string? ssid, int ipAssignment, string? ipAddress, int prefixLength, string? gateway, string? dns1, string? dns2)
-			=> Profile (ssid, p => {
-				if (ipAssignment == 1 && (!System.Net.IPAddress.TryParse (ipAddress, out _) || prefixLength < 1 || prefixLength > 32))
-					return Dm.Error ("Invalid static IP for " + ssid);
-				p ["IpAssignment"] = ipAssignment; p ["IpAddress"] = ipAddress; p ["PrefixLength"] = prefixLength; p ["Gateway"] = gateway; p ["Dns1"] = dns1; p ["Dns2"] = dns2;
-				return Fields (p, "IpAssignment", "IpAddress", "PrefixLength", "Gateway", "Dns1", "Dns2");
-			});
-		public Bundle getIpAssignmentProfile (string? ssid) => Profile (ssid, p => Fields (p, "IpAssignment", "IpAddress", "PrefixLength", "Gateway", "Dns1", "Dns2"));
-		public Bundle setProxyProfile (string? ssid, int proxySetting, string? pacUrl, string? host, int port, string? excList)
-			=> Profile (ssid, p => {
-				if (proxySetting == 1 && (string.IsNullOrEmpty (host) || port < 1 || port > 65535))
-					return Dm.Error ("Invalid proxy for " + ssid);
-				p ["ProxySetting"] = proxySetting; p ["PacUrl"] = pacUrl; p ["Host"] = host; p ["Port"] = port; p ["ExcList"] = excList;
-				return Fields (p, "ProxySetting", "PacUrl", "Host", "Port", "ExcList");
-			});
-		public Bundle getProxyProfile (string? ssid) => Profile (ssid, p => Fields (p, "ProxySetting", "PacUrl", "Host", "Port", "ExcList"));
-		public Bundle setWifiRandomizedMac (string? ssid, bool enable) => Profile (ssid, p => { p ["RandomizedMac"] = enable; return Fields (p, "RandomizedMac"); });
-		public Bundle getWifiRandomizedMac (string? ssid) => Profile (ssid, p => Fields (p, "RandomizedMac"));
-		public Bundle setCaptivePortalHttpUrl (string? url) => Url ("wlan.captivePortalHttpUrl", "CaptivePortalHttpUrl", url, "http");
-		public Bundle setCaptivePortalHttpsUrl (string? url) => Url ("wlan.captivePortalHttpsUrl", "CaptivePortalHttpsUrl", url, "https");
-		public Bundle setCaptivePortalMode (int mode) => Dm.InRange ("wlan.captivePortalMode", "CaptivePortalMode", mode, 0, 2);
-		public Bundle setCaptivePortalUseHttps (int mode) => Dm.InRange ("wlan.captivePortalUseHttps", "CaptivePortalUseHttps", mode, 0, 1);
-		public Bundle setWifiNetworkNotification (bool enable) => Dm.Set ("wlan.networkNotification", "WifiNetworkNotification", enable);
-		public Bundle setWifiTurnOnAuto (bool enable) => Dm.Set ("wlan.turnOnAuto", "WifiTurnOnAuto", enable);
+		public Bundle setCaptivePortalHttpUrl (string? url) => Dm.From (wlan.setCaptivePortalHttpUrl (url), "CaptivePortalHttpUrl", url);
+		public Bundle setCaptivePortalHttpsUrl (string? url) => Dm.From (wlan.setCaptivePortalHttpsUrl (url), "CaptivePortalHttpsUrl", url);
+		public Bundle setCaptivePortalMode (int mode) => Dm.From (wlan.setCaptivePortalMode (mode), "CaptivePortalMode", mode);
+		public Bundle setCaptivePortalUseHttps (int mode) => Dm.From (wlan.setCaptivePortalUseHttps (mode), "CaptivePortalUseHttps", mode);
+		public Bundle setWifiNetworkNotification (bool enable) => Dm.From (wlan.setWifiNetworkNotification (enable), "WifiNetworkNotification", enable);
+		public Bundle setWifiTurnOnAuto (bool enable) => Dm.From (wlan.setWifiTurnOnAuto (enable), "WifiTurnOnAuto", enable);
 
-		static Bundle Url (string setting, string key, string? url, string scheme)
-			=> Uri.TryCreate (url, UriKind.Absolute, out var u) && u.Scheme == scheme ? Dm.Set (setting, key, url) : Dm.Error ("Invalid " + scheme + " URL: " + url);
+		/// <summary>A profile setter's answer: on success, the profile's fields as now set.</summary>
+		static Bundle Settled (Bundle answer, string? ssid, Func<string?, Bundle> read)
+			=> answer.GetInt ("errorCode") == CtrlResult.SUCCESS ? read (ssid) : Dm.From (answer);
 	}
 
-	/// <summary>The DMI service: modules the device can enable and disable, and the lock-screen type.</summary>
+	/// <summary>The DMI service: the device's modules (DmiCtrl) enabled and disabled, and its lock-screen type (SecurityCtrl).</summary>
 	[JavaClass ("com/brinotia/dmiservice/DmiService")]
 	public class DeviceDmi : IDmiAidl_Stub
 	{
-		public static readonly string [] Modules = { "camera", "bluetooth", "wlan", "nfc", "usb", "gps", "scanner" };
+		readonly DmiCtrl dmi = new DmiCtrl (null);
+		readonly SecurityCtrl security = new SecurityCtrl (null);
 
-		static Bundle Module (string? module, Func<string, Bundle> act)
-			=> module != null && Modules.Contains (module) ? act (module) : Dm.Error ("Unknown module: " + module);
+		/// <summary>A module's DCMO answer as a Status of Enabled or Disabled; one not on the device is an error.</summary>
+		static Bundle Status (Bundle answer)
+			=> answer.GetInt ("Result") != DmiCtrl.RESULT_CODE_SUCCESS || answer.GetInt ("Status") == DmiCtrl.NOT_SUPPORT
+				? Dm.Error (answer.GetString ("Message") ?? "")
+				: Dm.Ok ("Status", answer.GetInt ("Status") == DmiCtrl.ENABLE ? "Enabled" : "Disabled");
 
-		public Bundle EnableModule (string? module) => Module (module, m => Dm.Set ("dmi.module." + m, "Status", "Enabled"));
-		public Bundle DisableModule (string? module) => Module (module, m => Dm.Set ("dmi.module." + m, "Status", "Disabled"));
-		public Bundle GetModuleStatus (string? module) => Module (module, m => Dm.Get ("dmi.module." + m, "Status", "Enabled"));
+		public Bundle EnableModule (string? module) => Status (dmi.DCMO_Set (module, DmiCtrl.ENABLE));
+		public Bundle DisableModule (string? module) => Status (dmi.DCMO_Set (module, DmiCtrl.DISABLE));
+		public Bundle GetModuleStatus (string? module) => Status (dmi.DCMO_Get (module));
 
-		/// <summary>Changing the lock screen needs the current type and its parameter (PIN or password).</summary>
+		/// <summary>Changing the lock screen needs the current type and its credential, as SecurityCtrl checks them.</summary>
 		public Bundle LockscreenSetType (string? newType, string? newParam, string? curType, string? curParam)
-		{
-			var type = Device.Setting ("dmi.lockscreen.type", "None");
-			if (curType != type || (type != "None" && type != "Swipe" && curParam != Device.Setting<string?> ("dmi.lockscreen.param", null)))
-				return Dm.Error ("Current lock screen does not match");
-			if (newType != "None" && newType != "Swipe" && newType != "PIN" && newType != "Password")
-				return Dm.Error ("Unknown lock screen type: " + newType);
-			if ((newType == "PIN" || newType == "Password") && (newParam ?? "").Length < 4 || newType == "PIN" && !newParam!.All (char.IsDigit))
-				return Dm.Error ("Invalid " + newType + " for the lock screen");
-			Device.Settings ["dmi.lockscreen.param"] = newParam;
-			return Dm.Set ("dmi.lockscreen.type", "LockscreenType", newType);
-		}
-		public Bundle LockscreenGetType () => Dm.Get ("dmi.lockscreen.type", "LockscreenType", "None");
+			=> Dm.From (security.LockscreenSetType (newType, newParam, curType, curParam), "LockscreenType", newType);
+		public Bundle LockscreenGetType () => Dm.From (security.LockscreenGetType ());
 	}
 
 	/// <summary>Offers the services under their interface names, as another process's binders.</summary>
@@ -301,10 +248,6 @@ namespace StandIn.Device.Aidl
 			Offer (IScannerCtrlAidl_Stub.DESCRIPTOR, () => new DeviceScannerCtrl ());
 			Offer (IWlanCtrlAidl_Stub.DESCRIPTOR, () => new DeviceWlanCtrl ());
 			Offer (IDmiAidl_Stub.DESCRIPTOR, () => new DeviceDmi ());
-			Device.OnReset (() => {
-				lock (DeviceWlanCtrl.Profiles)
-					DeviceWlanCtrl.Profiles.Clear ();
-			});
 		}
 
 		static void Offer (string descriptor, Func<JavaImpl> service) => Services.Offer (descriptor, () => new RemoteBinder (service ().Self).Self);
