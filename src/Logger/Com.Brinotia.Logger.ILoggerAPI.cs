@@ -30,7 +30,7 @@ namespace Com.Brinotia.Logger {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.brinotia.logger']/interface[@name='ILoggerAPI']/method[@name='asBinder' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler:Com.Brinotia.Logger.ILoggerAPIInvoker, libbrinotiaRFID")]
-		new global::Android.OS.IBinder? AsBinder ();
+		global::Android.OS.IBinder? AsBinder ();
 
 	}
 

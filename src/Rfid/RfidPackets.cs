@@ -6,11 +6,13 @@ using Java.Interop;
 
 namespace Com.Brinotia.Rfid
 {
+    using Android = global::Android;
+
     /// <summary>
     /// Binds the Java class of the same name. DoNotGenerateAcw means no Java wrapper is generated,
     /// so that class must already be present in the bound library at runtime.
     /// </summary>
-    [global::Android.Runtime.Register("com/brinotia/rfid/RfidPackets", DoNotGenerateAcw = true)]
+    [Android.Runtime.Register("com/brinotia/rfid/RfidPackets", DoNotGenerateAcw = true)]
     public class RfidPackets : Java.Lang.Object
     {
         /// <summary>
@@ -19,41 +21,41 @@ namespace Com.Brinotia.Rfid
         /// RfidPacketNumberMask. These are C# const values, so they are compiled into every
         /// assembly that uses them, and changing one means rebuilding those callers.
         /// </summary>
-        [global::Android.Runtime.Register("RFID_PACKET_CLASS_COMMON")]
+        [Android.Runtime.Register("RFID_PACKET_CLASS_COMMON")]
         public const int RfidPacketClassCommon = 0;
 
-        [global::Android.Runtime.Register("RFID_PACKET_CLASS_DEBUG")]
+        [Android.Runtime.Register("RFID_PACKET_CLASS_DEBUG")]
         public const int RfidPacketClassDebug = 4;
 
-        [global::Android.Runtime.Register("RFID_PACKET_CLASS_DIAGNOSTICS")]
+        [Android.Runtime.Register("RFID_PACKET_CLASS_DIAGNOSTICS")]
         public const int RfidPacketClassDiagnostics = 1;
 
         /// <summary>
         /// One greater than the largest class code declared here (debug, 4).
         /// </summary>
-        [global::Android.Runtime.Register("RFID_PACKET_CLASS_LAST")]
+        [Android.Runtime.Register("RFID_PACKET_CLASS_LAST")]
         public const int RfidPacketClassLast = 5;
 
-        [global::Android.Runtime.Register("RFID_PACKET_CLASS_MASK")]
+        [Android.Runtime.Register("RFID_PACKET_CLASS_MASK")]
         public const int RfidPacketClassMask = 15;
 
-        [global::Android.Runtime.Register("RFID_PACKET_CLASS_RESERVED")]
+        [Android.Runtime.Register("RFID_PACKET_CLASS_RESERVED")]
         public const int RfidPacketClassReserved = 3;
 
-        [global::Android.Runtime.Register("RFID_PACKET_CLASS_SHIFT")]
+        [Android.Runtime.Register("RFID_PACKET_CLASS_SHIFT")]
         public const int RfidPacketClassShift = 12;
 
-        [global::Android.Runtime.Register("RFID_PACKET_CLASS_STATUS")]
+        [Android.Runtime.Register("RFID_PACKET_CLASS_STATUS")]
         public const int RfidPacketClassStatus = 2;
 
         /// <summary>
         /// 4095 = 0xFFF, the low twelve bits; RfidPacketClassShift is 12 so the class field starts
         /// right above them.
         /// </summary>
-        [global::Android.Runtime.Register("RFID_PACKET_NUMBER_MASK")]
+        [Android.Runtime.Register("RFID_PACKET_NUMBER_MASK")]
         public const int RfidPacketNumberMask = 4095;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_18K6C_INVENTORY")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_18K6C_INVENTORY")]
         public const int RfidPacketType18k6cInventory = 5;
 
         /// <summary>
@@ -61,119 +63,119 @@ namespace Com.Brinotia.Rfid
         /// 4095 = 6. Those are the same low bits as RfidPacketType18k6cTagAccess in class 0, so
         /// match on the whole code, never on the number alone.
         /// </summary>
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_18K6C_INVENTORY_DIAGS")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_18K6C_INVENTORY_DIAGS")]
         public const int RfidPacketType18k6cInventoryDiags = 4102;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_18K6C_INVENTORY_ROUND_BEGIN")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_18K6C_INVENTORY_ROUND_BEGIN")]
         public const int RfidPacketType18k6cInventoryRoundBegin = 4;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_18K6C_INVENTORY_ROUND_BEGIN_DIAGS")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_18K6C_INVENTORY_ROUND_BEGIN_DIAGS")]
         public const int RfidPacketType18k6cInventoryRoundBeginDiags = 4100;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_18K6C_INVENTORY_ROUND_END")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_18K6C_INVENTORY_ROUND_END")]
         public const int RfidPacketType18k6cInventoryRoundEnd = 9;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_18K6C_INVENTORY_ROUND_END_DIAGS")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_18K6C_INVENTORY_ROUND_END_DIAGS")]
         public const int RfidPacketType18k6cInventoryRoundEndDiags = 4101;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_18K6C_TAG_ACCESS")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_18K6C_TAG_ACCESS")]
         public const int RfidPacketType18k6cTagAccess = 6;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_ANTENNA_BEGIN")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_ANTENNA_BEGIN")]
         public const int RfidPacketTypeAntennaBegin = 3;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_ANTENNA_CYCLE_BEGIN")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_ANTENNA_CYCLE_BEGIN")]
         public const int RfidPacketTypeAntennaCycleBegin = 2;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_ANTENNA_CYCLE_END")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_ANTENNA_CYCLE_END")]
         public const int RfidPacketTypeAntennaCycleEnd = 7;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_ANTENNA_END")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_ANTENNA_END")]
         public const int RfidPacketTypeAntennaEnd = 8;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_CARRIER_INFO")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_CARRIER_INFO")]
         public const int RfidPacketTypeCarrierInfo = 12;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_COMMAND_ACTIVE")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_COMMAND_ACTIVE")]
         public const int RfidPacketTypeCommandActive = 14;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_COMMAND_BEGIN")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_COMMAND_BEGIN")]
         public const int RfidPacketTypeCommandBegin = 0;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_COMMAND_END")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_COMMAND_END")]
         public const int RfidPacketTypeCommandEnd = 1;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_CSM_PROTSCHED_LBT_STATUS")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_CSM_PROTSCHED_LBT_STATUS")]
         public const int RfidPacketTypeCsmProtschedLbtStatus = 4108;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_CSM_PROTSCHED_SM_STATUS")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_CSM_PROTSCHED_SM_STATUS")]
         public const int RfidPacketTypeCsmProtschedSmStatus = 4107;
 
         /// <summary>
         /// 16384 = 4 &lt;&lt; 12: the debug class, number 0.
         /// </summary>
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_DEBUG")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_DEBUG")]
         public const int RfidPacketTypeDebug = 16384;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_ENGTESTPAT_BND")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_ENGTESTPAT_BND")]
         public const int RfidPacketTypeEngtestpatBnd = 12292;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_ENGTESTPAT_FFS")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_ENGTESTPAT_FFS")]
         public const int RfidPacketTypeEngtestpatFfs = 12289;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_ENGTESTPAT_W0S")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_ENGTESTPAT_W0S")]
         public const int RfidPacketTypeEngtestpatW0s = 12291;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_ENGTESTPAT_W1S")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_ENGTESTPAT_W1S")]
         public const int RfidPacketTypeEngtestpatW1s = 12290;
 
         /// <summary>
         /// 12288 = 3 &lt;&lt; 12, so the ENGTESTPAT, ENG, GPIO, MBP, OEMCFG, NVMEM and LPROF types
         /// all sit in class 3 (RfidPacketClassReserved), numbers 0-14.
         /// </summary>
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_ENGTESTPAT_ZZS")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_ENGTESTPAT_ZZS")]
         public const int RfidPacketTypeEngtestpatZzs = 12288;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_ENG_BERTSTRESULT")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_ENG_BERTSTRESULT")]
         public const int RfidPacketTypeEngBertstresult = 12298;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_ENG_INVSTATS")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_ENG_INVSTATS")]
         public const int RfidPacketTypeEngInvstats = 12297;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_ENG_RSSI")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_ENG_RSSI")]
         public const int RfidPacketTypeEngRssi = 12296;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_ENG_XY")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_ENG_XY")]
         public const int RfidPacketTypeEngXy = 12302;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_GPIO_READ")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_GPIO_READ")]
         public const int RfidPacketTypeGpioRead = 12294;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_INVENTORY_CYCLE_BEGIN")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_INVENTORY_CYCLE_BEGIN")]
         public const int RfidPacketTypeInventoryCycleBegin = 10;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_INVENTORY_CYCLE_END")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_INVENTORY_CYCLE_END")]
         public const int RfidPacketTypeInventoryCycleEnd = 11;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_INVENTORY_CYCLE_END_DIAGS")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_INVENTORY_CYCLE_END_DIAGS")]
         public const int RfidPacketTypeInventoryCycleEndDiags = 4104;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_LPROF_READ_REG")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_LPROF_READ_REG")]
         public const int RfidPacketTypeLprofReadReg = 12300;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_MBP_READ_REG")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_MBP_READ_REG")]
         public const int RfidPacketTypeMbpReadReg = 12293;
 
         /// <summary>
         /// 8192 = 2 &lt;&lt; 12: the status class, number 0.
         /// </summary>
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_NONCRITICAL_FAULT")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_NONCRITICAL_FAULT")]
         public const int RfidPacketTypeNoncriticalFault = 8192;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_NVMEMUPDCFG")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_NVMEMUPDCFG")]
         public const int RfidPacketTypeNvmemupdcfg = 12299;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_OEMCFG_READ")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_OEMCFG_READ")]
         public const int RfidPacketTypeOemcfgRead = 12295;
 
         /// <summary>
@@ -181,31 +183,31 @@ namespace Com.Brinotia.Rfid
         /// of classes 0 and 3, class 0 numbers 0-14, diagnostics numbers 0-12 and class 3 numbers
         /// 0-14 are each assigned without gaps.
         /// </summary>
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_RES0")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_RES0")]
         public const int RfidPacketTypeRes0 = 4096;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_RES1")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_RES1")]
         public const int RfidPacketTypeRes1 = 4097;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_RES2")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_RES2")]
         public const int RfidPacketTypeRes2 = 4098;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_RES3")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_RES3")]
         public const int RfidPacketTypeRes3 = 4099;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_RES4")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_RES4")]
         public const int RfidPacketTypeRes4 = 4103;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_RES5")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_RES5")]
         public const int RfidPacketTypeRes5 = 13;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_RES6")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_RES6")]
         public const int RfidPacketTypeRes6 = 12301;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_SJC_SCANRESULT")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_SJC_SCANRESULT")]
         public const int RfidPacketTypeSjcScanresult = 4105;
 
-        [global::Android.Runtime.Register("RFID_PACKET_TYPE_TX_RANDOM_DATA_STATUS")]
+        [Android.Runtime.Register("RFID_PACKET_TYPE_TX_RANDOM_DATA_STATUS")]
         public const int RfidPacketTypeTxRandomDataStatus = 4106;
 
         /// <summary>
@@ -215,7 +217,7 @@ namespace Com.Brinotia.Rfid
         /// JNI type signature: ".I" int, ".B" byte, ".S" short. It must match the Java declaration
         /// or the field lookup fails.
         /// </summary>
-        [global::Android.Runtime.Register("BACKSCATTER_INSUFFICIENT_POWER")]
+        [Android.Runtime.Register("BACKSCATTER_INSUFFICIENT_POWER")]
         public static int BackscatterInsufficientPower
         {
             get
@@ -228,7 +230,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("BACKSCATTER_MEM_LOCKED")]
+        [Android.Runtime.Register("BACKSCATTER_MEM_LOCKED")]
         public static int BackscatterMemLocked
         {
             get
@@ -241,7 +243,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("BACKSCATTER_MEM_OVERRUN")]
+        [Android.Runtime.Register("BACKSCATTER_MEM_OVERRUN")]
         public static int BackscatterMemOverrun
         {
             get
@@ -254,7 +256,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("BACKSCATTER_NONSPECIFIC_ERROR")]
+        [Android.Runtime.Register("BACKSCATTER_NONSPECIFIC_ERROR")]
         public static int BackscatterNonspecificError
         {
             get
@@ -267,7 +269,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("BACKSCATTER_OTHER_ERROR")]
+        [Android.Runtime.Register("BACKSCATTER_OTHER_ERROR")]
         public static int BackscatterOtherError
         {
             get
@@ -280,7 +282,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("PROT_ACCESS_ERROR_BAD_CRC")]
+        [Android.Runtime.Register("PROT_ACCESS_ERROR_BAD_CRC")]
         public static int ProtAccessErrorBadCrc
         {
             get
@@ -293,7 +295,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("PROT_ACCESS_ERROR_CMD_FORMAT_ERROR")]
+        [Android.Runtime.Register("PROT_ACCESS_ERROR_CMD_FORMAT_ERROR")]
         public static int ProtAccessErrorCmdFormatError
         {
             get
@@ -306,7 +308,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("PROT_ACCESS_ERROR_FAIL")]
+        [Android.Runtime.Register("PROT_ACCESS_ERROR_FAIL")]
         public static int ProtAccessErrorFail
         {
             get
@@ -319,7 +321,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("PROT_ACCESS_ERROR_HANDLE_MISMATCH")]
+        [Android.Runtime.Register("PROT_ACCESS_ERROR_HANDLE_MISMATCH")]
         public static int ProtAccessErrorHandleMismatch
         {
             get
@@ -332,7 +334,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("PROT_ACCESS_ERROR_INVALID_PASSWORD")]
+        [Android.Runtime.Register("PROT_ACCESS_ERROR_INVALID_PASSWORD")]
         public static int ProtAccessErrorInvalidPassword
         {
             get
@@ -345,7 +347,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("PROT_ACCESS_ERROR_NONE")]
+        [Android.Runtime.Register("PROT_ACCESS_ERROR_NONE")]
         public static int ProtAccessErrorNone
         {
             get
@@ -358,7 +360,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("PROT_ACCESS_ERROR_NO_REPLY")]
+        [Android.Runtime.Register("PROT_ACCESS_ERROR_NO_REPLY")]
         public static int ProtAccessErrorNoReply
         {
             get
@@ -371,7 +373,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("PROT_ACCESS_ERROR_READ_COUNT_INVALID")]
+        [Android.Runtime.Register("PROT_ACCESS_ERROR_READ_COUNT_INVALID")]
         public static int ProtAccessErrorReadCountInvalid
         {
             get
@@ -384,7 +386,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("PROT_ACCESS_ERROR_RETRY_COUNT_EXCEEDED")]
+        [Android.Runtime.Register("PROT_ACCESS_ERROR_RETRY_COUNT_EXCEEDED")]
         public static int ProtAccessErrorRetryCountExceeded
         {
             get
@@ -397,7 +399,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("PROT_ACCESS_ERROR_TAG_LOST")]
+        [Android.Runtime.Register("PROT_ACCESS_ERROR_TAG_LOST")]
         public static int ProtAccessErrorTagLost
         {
             get
@@ -410,7 +412,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("PROT_ACCESS_ERROR_ZERO_KILL_PASSWORD")]
+        [Android.Runtime.Register("PROT_ACCESS_ERROR_ZERO_KILL_PASSWORD")]
         public static int ProtAccessErrorZeroKillPassword
         {
             get
@@ -427,7 +429,7 @@ namespace Com.Brinotia.Rfid
         /// Command codes are Java bytes, which are signed. A code of 0x80 or above reads as a
         /// negative sbyte, so mask with 0xFF before comparing against a value held as byte or int.
         /// </summary>
-        [global::Android.Runtime.Register("RFID_18K6C_ACCESS")]
+        [Android.Runtime.Register("RFID_18K6C_ACCESS")]
         public static sbyte Rfid18k6cAccess
         {
             get
@@ -440,7 +442,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("RFID_18K6C_ACK")]
+        [Android.Runtime.Register("RFID_18K6C_ACK")]
         public static sbyte Rfid18k6cAck
         {
             get
@@ -453,7 +455,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("RFID_18K6C_AUTHENTICATE")]
+        [Android.Runtime.Register("RFID_18K6C_AUTHENTICATE")]
         public static sbyte Rfid18k6cAuthenticate
         {
             get
@@ -466,7 +468,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("RFID_18K6C_BLOCKERASE")]
+        [Android.Runtime.Register("RFID_18K6C_BLOCKERASE")]
         public static sbyte Rfid18k6cBlockerase
         {
             get
@@ -479,7 +481,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("RFID_18K6C_BLOCKWRITE")]
+        [Android.Runtime.Register("RFID_18K6C_BLOCKWRITE")]
         public static sbyte Rfid18k6cBlockwrite
         {
             get
@@ -492,7 +494,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("RFID_18K6C_KILL")]
+        [Android.Runtime.Register("RFID_18K6C_KILL")]
         public static sbyte Rfid18k6cKill
         {
             get
@@ -505,7 +507,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("RFID_18K6C_LOCK")]
+        [Android.Runtime.Register("RFID_18K6C_LOCK")]
         public static sbyte Rfid18k6cLock
         {
             get
@@ -518,7 +520,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("RFID_18K6C_NAK")]
+        [Android.Runtime.Register("RFID_18K6C_NAK")]
         public static sbyte Rfid18k6cNak
         {
             get
@@ -531,7 +533,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("RFID_18K6C_QT")]
+        [Android.Runtime.Register("RFID_18K6C_QT")]
         public static sbyte Rfid18k6cQt
         {
             get
@@ -544,7 +546,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("RFID_18K6C_QUERY")]
+        [Android.Runtime.Register("RFID_18K6C_QUERY")]
         public static sbyte Rfid18k6cQuery
         {
             get
@@ -557,7 +559,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("RFID_18K6C_QUERYADJ")]
+        [Android.Runtime.Register("RFID_18K6C_QUERYADJ")]
         public static sbyte Rfid18k6cQueryadj
         {
             get
@@ -570,7 +572,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("RFID_18K6C_QUERYREP")]
+        [Android.Runtime.Register("RFID_18K6C_QUERYREP")]
         public static sbyte Rfid18k6cQueryrep
         {
             get
@@ -583,7 +585,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("RFID_18K6C_READ")]
+        [Android.Runtime.Register("RFID_18K6C_READ")]
         public static sbyte Rfid18k6cRead
         {
             get
@@ -596,7 +598,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("RFID_18K6C_REQRN")]
+        [Android.Runtime.Register("RFID_18K6C_REQRN")]
         public static sbyte Rfid18k6cReqrn
         {
             get
@@ -609,7 +611,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("RFID_18K6C_SELECT")]
+        [Android.Runtime.Register("RFID_18K6C_SELECT")]
         public static sbyte Rfid18k6cSelect
         {
             get
@@ -627,7 +629,7 @@ namespace Com.Brinotia.Rfid
         /// RfidPacket18K6CTagAccessV2.Command is a short; storing this in the sbyte Command of
         /// RfidPacket18K6CTagAccess needs a narrowing cast.
         /// </summary>
-        [global::Android.Runtime.Register("RFID_18K6C_UNTRACEABLE")]
+        [Android.Runtime.Register("RFID_18K6C_UNTRACEABLE")]
         public static short Rfid18k6cUntraceable
         {
             get
@@ -640,7 +642,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        [global::Android.Runtime.Register("RFID_18K6C_WRITE")]
+        [Android.Runtime.Register("RFID_18K6C_WRITE")]
         public static sbyte Rfid18k6cWrite
         {
             get
@@ -791,10 +793,10 @@ namespace Com.Brinotia.Rfid
         /// Each property get and set goes through JNI to the Java object, so copy a value into a
         /// local when it is used repeatedly.
         /// </summary>
-        [global::Android.Runtime.Register("com/brinotia/rfid/RfidPackets$RfidPacket18K6CInventory", DoNotGenerateAcw = true)]
+        [Android.Runtime.Register("com/brinotia/rfid/RfidPackets$RfidPacket18K6CInventory", DoNotGenerateAcw = true)]
         public class RfidPacket18K6CInventory : RfidPackets.RfidPacketCommon
         {
-            [global::Android.Runtime.Register("ana_ctrl1")]
+            [Android.Runtime.Register("ana_ctrl1")]
             public short AnaCtrl1
             {
                 get
@@ -807,7 +809,7 @@ namespace Com.Brinotia.Rfid
                 }
             }
 
-            [global::Android.Runtime.Register("chidx_phyant")]
+            [Android.Runtime.Register("chidx_phyant")]
             public sbyte ChidxPhyant
             {
                 get
@@ -820,7 +822,7 @@ namespace Com.Brinotia.Rfid
                 }
             }
 
-            [global::Android.Runtime.Register("inv_data")]
+            [Android.Runtime.Register("inv_data")]
             public IList<byte>? InvData
             {
                 // GetObjectValue returns a new local reference, and FromJniHandle with
@@ -851,7 +853,7 @@ namespace Com.Brinotia.Rfid
                 }
             }
 
-            [global::Android.Runtime.Register("ms_ctr")]
+            [Android.Runtime.Register("ms_ctr")]
             public int MsCtr
             {
                 get
@@ -867,7 +869,7 @@ namespace Com.Brinotia.Rfid
             /// <summary>
             /// Java byte, so signed: stored values above 127 read as negative numbers.
             /// </summary>
-            [global::Android.Runtime.Register("nb_rssi")]
+            [Android.Runtime.Register("nb_rssi")]
             public sbyte NbRssi
             {
                 get
@@ -880,7 +882,7 @@ namespace Com.Brinotia.Rfid
                 }
             }
 
-            [global::Android.Runtime.Register("phase")]
+            [Android.Runtime.Register("phase")]
             public sbyte Phase
             {
                 get
@@ -893,7 +895,7 @@ namespace Com.Brinotia.Rfid
                 }
             }
 
-            [global::Android.Runtime.Register("rssi")]
+            [Android.Runtime.Register("rssi")]
             public short Rssi
             {
                 get
@@ -906,7 +908,7 @@ namespace Com.Brinotia.Rfid
                 }
             }
 
-            [global::Android.Runtime.Register("wb_rssi_other")]
+            [Android.Runtime.Register("wb_rssi_other")]
             public sbyte WbRssiOther
             {
                 get
@@ -973,10 +975,10 @@ namespace Com.Brinotia.Rfid
         /// Tag-access packet whose Command is an sbyte. RfidPacket18K6CTagAccessV2 has the same
         /// fields, but with a short Command.
         /// </summary>
-        [global::Android.Runtime.Register("com/brinotia/rfid/RfidPackets$RfidPacket18K6CTagAccess", DoNotGenerateAcw = true)]
+        [Android.Runtime.Register("com/brinotia/rfid/RfidPackets$RfidPacket18K6CTagAccess", DoNotGenerateAcw = true)]
         public class RfidPacket18K6CTagAccess : RfidPackets.RfidPacketCommon
         {
-            [global::Android.Runtime.Register("command")]
+            [Android.Runtime.Register("command")]
             public sbyte Command
             {
                 get
@@ -989,7 +991,7 @@ namespace Com.Brinotia.Rfid
                 }
             }
 
-            [global::Android.Runtime.Register("data")]
+            [Android.Runtime.Register("data")]
             public IList<byte>? Data
             {
                 get
@@ -1013,7 +1015,7 @@ namespace Com.Brinotia.Rfid
                 }
             }
 
-            [global::Android.Runtime.Register("ms_ctr")]
+            [Android.Runtime.Register("ms_ctr")]
             public int MsCtr
             {
                 get
@@ -1026,7 +1028,7 @@ namespace Com.Brinotia.Rfid
                 }
             }
 
-            [global::Android.Runtime.Register("prot_error_code")]
+            [Android.Runtime.Register("prot_error_code")]
             public short ProtErrorCode
             {
                 get
@@ -1044,7 +1046,7 @@ namespace Com.Brinotia.Rfid
             /// override. Through a RfidPacketCommon reference, Res0 reads the header's own res0
             /// field instead of this one.
             /// </summary>
-            [global::Android.Runtime.Register("res0")]
+            [Android.Runtime.Register("res0")]
             public short Res0
             {
                 get
@@ -1060,7 +1062,7 @@ namespace Com.Brinotia.Rfid
             /// <summary>
             /// Java byte, so signed: codes of 0x80 and above read as negative.
             /// </summary>
-            [global::Android.Runtime.Register("tag_error_code")]
+            [Android.Runtime.Register("tag_error_code")]
             public sbyte TagErrorCode
             {
                 get
@@ -1073,7 +1075,7 @@ namespace Com.Brinotia.Rfid
                 }
             }
 
-            [global::Android.Runtime.Register("write_word_count")]
+            [Android.Runtime.Register("write_word_count")]
             public short WriteWordCount
             {
                 get
@@ -1132,10 +1134,10 @@ namespace Com.Brinotia.Rfid
         /// Same field set as RfidPacket18K6CTagAccess, except that Command is a Java short (".S"),
         /// wide enough to hold Rfid18k6cUntraceable without a cast.
         /// </summary>
-        [global::Android.Runtime.Register("com/brinotia/rfid/RfidPackets$RfidPacket18K6CTagAccessV2", DoNotGenerateAcw = true)]
+        [Android.Runtime.Register("com/brinotia/rfid/RfidPackets$RfidPacket18K6CTagAccessV2", DoNotGenerateAcw = true)]
         public class RfidPacket18K6CTagAccessV2 : RfidPackets.RfidPacketCommon
         {
-            [global::Android.Runtime.Register("command")]
+            [Android.Runtime.Register("command")]
             public short Command
             {
                 get
@@ -1148,7 +1150,7 @@ namespace Com.Brinotia.Rfid
                 }
             }
 
-            [global::Android.Runtime.Register("data")]
+            [Android.Runtime.Register("data")]
             public IList<byte>? Data
             {
                 get
@@ -1172,7 +1174,7 @@ namespace Com.Brinotia.Rfid
                 }
             }
 
-            [global::Android.Runtime.Register("ms_ctr")]
+            [Android.Runtime.Register("ms_ctr")]
             public int MsCtr
             {
                 get
@@ -1185,7 +1187,7 @@ namespace Com.Brinotia.Rfid
                 }
             }
 
-            [global::Android.Runtime.Register("prot_error_code")]
+            [Android.Runtime.Register("prot_error_code")]
             public short ProtErrorCode
             {
                 get
@@ -1202,7 +1204,7 @@ namespace Com.Brinotia.Rfid
             /// Hides RfidPacketCommon.Res0 the same way; which field is read depends on the static
             /// type of the reference.
             /// </summary>
-            [global::Android.Runtime.Register("res0")]
+            [Android.Runtime.Register("res0")]
             public short Res0
             {
                 get
@@ -1215,7 +1217,7 @@ namespace Com.Brinotia.Rfid
                 }
             }
 
-            [global::Android.Runtime.Register("tag_error_code")]
+            [Android.Runtime.Register("tag_error_code")]
             public sbyte TagErrorCode
             {
                 get
@@ -1228,7 +1230,7 @@ namespace Com.Brinotia.Rfid
                 }
             }
 
-            [global::Android.Runtime.Register("write_word_count")]
+            [Android.Runtime.Register("write_word_count")]
             public short WriteWordCount
             {
                 get
@@ -1286,10 +1288,10 @@ namespace Com.Brinotia.Rfid
         /// <summary>
         /// Adds only an int antenna field to the header.
         /// </summary>
-        [global::Android.Runtime.Register("com/brinotia/rfid/RfidPackets$RfidPacketAntennaBegin", DoNotGenerateAcw = true)]
+        [Android.Runtime.Register("com/brinotia/rfid/RfidPackets$RfidPacketAntennaBegin", DoNotGenerateAcw = true)]
         public class RfidPacketAntennaBegin : RfidPackets.RfidPacketCommon
         {
-            [global::Android.Runtime.Register("antenna")]
+            [Android.Runtime.Register("antenna")]
             public int Antenna
             {
                 get
@@ -1347,7 +1349,7 @@ namespace Com.Brinotia.Rfid
         /// <summary>
         /// Declares no fields of its own; only the RfidPacketCommon header is available.
         /// </summary>
-        [global::Android.Runtime.Register("com/brinotia/rfid/RfidPackets$RfidPacketAntennaEnd", DoNotGenerateAcw = true)]
+        [Android.Runtime.Register("com/brinotia/rfid/RfidPackets$RfidPacketAntennaEnd", DoNotGenerateAcw = true)]
         public class RfidPacketAntennaEnd : RfidPackets.RfidPacketCommon
         {
             internal static new IntPtr class_ref => _members.JniPeerType.PeerReference.Handle;
@@ -1396,10 +1398,10 @@ namespace Com.Brinotia.Rfid
         /// Command is a Java int here, wider than the sbyte and short Command fields of the
         /// tag-access packets, so those values widen into it without a cast.
         /// </summary>
-        [global::Android.Runtime.Register("com/brinotia/rfid/RfidPackets$RfidPacketCommandBegin", DoNotGenerateAcw = true)]
+        [Android.Runtime.Register("com/brinotia/rfid/RfidPackets$RfidPacketCommandBegin", DoNotGenerateAcw = true)]
         public class RfidPacketCommandBegin : RfidPackets.RfidPacketCommon
         {
-            [global::Android.Runtime.Register("command")]
+            [Android.Runtime.Register("command")]
             public int Command
             {
                 get
@@ -1412,7 +1414,7 @@ namespace Com.Brinotia.Rfid
                 }
             }
 
-            [global::Android.Runtime.Register("ms_ctr")]
+            [Android.Runtime.Register("ms_ctr")]
             public int MsCtr
             {
                 get
@@ -1471,10 +1473,10 @@ namespace Com.Brinotia.Rfid
         /// Adds an int status and an int ms_ctr to the header. Both are Java ints read as signed
         /// 32-bit values.
         /// </summary>
-        [global::Android.Runtime.Register("com/brinotia/rfid/RfidPackets$RfidPacketCommandEnd", DoNotGenerateAcw = true)]
+        [Android.Runtime.Register("com/brinotia/rfid/RfidPackets$RfidPacketCommandEnd", DoNotGenerateAcw = true)]
         public class RfidPacketCommandEnd : RfidPackets.RfidPacketCommon
         {
-            [global::Android.Runtime.Register("ms_ctr")]
+            [Android.Runtime.Register("ms_ctr")]
             public int MsCtr
             {
                 get
@@ -1487,7 +1489,7 @@ namespace Com.Brinotia.Rfid
                 }
             }
 
-            [global::Android.Runtime.Register("status")]
+            [Android.Runtime.Register("status")]
             public int Status
             {
                 get
@@ -1547,14 +1549,14 @@ namespace Com.Brinotia.Rfid
         /// class's own _members, because the Java fields are declared on RfidPacketCommon. That is
         /// why they work unchanged on every subclass.
         /// </summary>
-        [global::Android.Runtime.Register("com/brinotia/rfid/RfidPackets$RfidPacketCommon", DoNotGenerateAcw = true)]
+        [Android.Runtime.Register("com/brinotia/rfid/RfidPackets$RfidPacketCommon", DoNotGenerateAcw = true)]
         public class RfidPacketCommon : Java.Lang.Object
         {
             /// <summary>
             /// Java byte, so signed: a stored 0x80 reads as -128. The static helpers on RfidPackets
             /// take an int, and (int)Flags sign-extends to -128 where (Flags &amp; 0xFF) gives 128.
             /// </summary>
-            [global::Android.Runtime.Register("flags")]
+            [Android.Runtime.Register("flags")]
             public sbyte Flags
             {
                 get
@@ -1571,7 +1573,7 @@ namespace Com.Brinotia.Rfid
             /// Java short, so signed: a stored length above 32767 reads negative, and
             /// (ushort)PktLen recovers it.
             /// </summary>
-            [global::Android.Runtime.Register("pkt_len")]
+            [Android.Runtime.Register("pkt_len")]
             public short PktLen
             {
                 get
@@ -1591,7 +1593,7 @@ namespace Com.Brinotia.Rfid
             /// code with class 8 or more would read negative, and the &amp; 15 after the shift
             /// still yields 0-15 because the sign-extended bits are masked off.
             /// </summary>
-            [global::Android.Runtime.Register("pkt_type")]
+            [Android.Runtime.Register("pkt_type")]
             public short PktType
             {
                 get
@@ -1604,7 +1606,7 @@ namespace Com.Brinotia.Rfid
                 }
             }
 
-            [global::Android.Runtime.Register("pkt_ver")]
+            [Android.Runtime.Register("pkt_ver")]
             public sbyte PktVer
             {
                 get
@@ -1617,7 +1619,7 @@ namespace Com.Brinotia.Rfid
                 }
             }
 
-            [global::Android.Runtime.Register("res0")]
+            [Android.Runtime.Register("res0")]
             public short Res0
             {
                 get

@@ -1,6 +1,7 @@
 // Stand-in for the device: one handheld with its settings, readings, files, services and RFID
 // field. The Java-side classes of the vendor SDK stand-in (the other files of this project) act on
-// it. Readings start from readings.json beside the program; a test or the example may set them.
+// it. The battery's readings start from readings.json beside the program, the others from each
+// part's reset; a test or the example may set them.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -16,7 +17,7 @@ namespace StandIn.Device
 		/// <summary>The device's settings: what set/enable/disable change and get reports.</summary>
 		public static ConcurrentDictionary<string, object?> Settings { get; } = new ConcurrentDictionary<string, object?> ();
 
-		/// <summary>The device's readings (battery, sensors, identity), from readings.json.</summary>
+		/// <summary>The device's readings (battery, sensors, identity): the battery's from readings.json, the rest from each part's reset.</summary>
 		public static ConcurrentDictionary<string, object?> Readings { get; } = new ConcurrentDictionary<string, object?> ();
 
 		/// <summary>What the device did (boots, shutdowns, ...), in order.</summary>
@@ -30,7 +31,7 @@ namespace StandIn.Device
 
 		static Device () => Reset ();
 
-		/// <summary>Back to the device as it comes: readings from the data file, no settings, an empty folder.</summary>
+		/// <summary>Back to the device as it comes: the battery's readings from the data file, no settings, an empty folder.</summary>
 		public static void Reset ()
 		{
 			Settings.Clear ();

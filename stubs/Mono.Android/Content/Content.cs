@@ -18,7 +18,6 @@ namespace StandIn.Java
 
 		/// <summary>Offers a service under "package/class" or an action; the factory gives its binder.</summary>
 		public static void Offer (string key, Func<JObject, JObject?> onBind) => services [key] = onBind;
-		public static void Withdraw (string key) => services.TryRemove (key, out _);
 
 		/// <summary>The package name of the app that runs.</summary>
 		public static string PackageName { get; set; } = "com.brinotia.app";
@@ -65,10 +64,8 @@ namespace StandIn.Java
 	[JavaClass ("android/content/Context")]
 	public class JavaContext : JavaImpl
 	{
-		readonly ConcurrentDictionary<IntPtr, JObject> connections = new ConcurrentDictionary<IntPtr, JObject> ();
 		public JavaContext () { }
 		public string getPackageName () => Host.PackageName;
-		public JObject getApplicationContext () => Self;
 		public bool bindService (JObject intent, JObject conn, int flags)
 		{
 			var f = Host.Find (intent);
@@ -77,17 +74,10 @@ namespace StandIn.Java
 			var binder = f (intent);
 			if (binder == null)
 				return false;
-			connections [conn.Handle] = intent;
 			var comp = intent.GetObject ("component") ?? Jvm.New ("android/content/ComponentName", "(Ljava/lang/String;Ljava/lang/String;)V", Host.PackageName, intent.GetString ("action"));
 			Call (conn, "onServiceConnected", "(Landroid/content/ComponentName;Landroid/os/IBinder;)V", comp, binder);
 			return true;
 		}
-		public void unbindService (JObject conn)
-		{
-			if (!connections.TryRemove (conn.Handle, out _))
-				throw Jvm.Throw ("java/lang/IllegalArgumentException", "Service not registered: " + conn);
-		}
-		public bool isBound (JObject conn) => connections.ContainsKey (conn.Handle);
 	}
 
 	[JavaClass ("android/app/Application")]
@@ -118,8 +108,6 @@ namespace StandIn.Java
 		public JavaIntent () { }
 		public JavaIntent (string? action) { Self.Set ("action", action); }
 		public string? getAction () => Self.GetString ("action");
-		public JObject? getComponent () => Self.GetObject ("component");
-		public string? getPackage () => Self.GetString ("package");
 	}
 }
 
@@ -139,9 +127,7 @@ namespace Android.Content
 			}
 		}
 		public virtual string? PackageName => (Call ("getPackageName", "()Ljava/lang/String;") as JObject)?.Impl as string;
-		public virtual Context? ApplicationContext => (Context?) Jvm.GetPeer ((JObject?) Call ("getApplicationContext", "()Landroid/content/Context;"), typeof (Context));
 		public virtual bool BindService (Intent? service, IServiceConnection conn, Bind flags) => (bool) Call ("bindService", "(Landroid/content/Intent;Landroid/content/ServiceConnection;I)Z", service, conn, (int) flags)!;
-		public virtual void UnbindService (IServiceConnection conn) => Call ("unbindService", "(Landroid/content/ServiceConnection;)V", conn);
 	}
 
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
@@ -162,11 +148,6 @@ namespace Android.Content
 		public string PackageName => Jvm.Get (Handle)!.GetString ("mPackage") ?? "";
 		public string ClassName => Jvm.Get (Handle)!.GetString ("mClass") ?? "";
 		public string FlattenToString () => PackageName + "/" + ClassName;
-		public static ComponentName? UnflattenFromString (string str)
-		{
-			int i = str.IndexOf ('/');
-			return i < 0 ? null : new ComponentName (str.Substring (0, i), str [i + 1] == '.' ? str.Substring (0, i) + str.Substring (i + 1) : str.Substring (i + 1));
-		}
 	}
 
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
@@ -179,20 +160,14 @@ namespace Android.Content
 		JObject J => Jvm.Get (Handle)!;
 		public string? Action => J.GetString ("action");
 		public string? Package => J.GetString ("package");
-		public ComponentName? Component => (ComponentName?) Jvm.GetPeer (J.GetObject ("component"), typeof (ComponentName));
-		public Intent SetAction (string? action) { J.Set ("action", action); return this; }
 		public Intent SetPackage (string? package) { J.Set ("package", package); return this; }
 		public Intent SetComponent (ComponentName? component) { J.Set ("component", component); return this; }
-		public Intent SetClassName (string packageName, string className) => SetComponent (new ComponentName (packageName, className));
 		public Android.OS.Bundle? Extras => (Android.OS.Bundle?) Jvm.GetPeer (J.GetObject ("extras"), typeof (Android.OS.Bundle));
 		Android.OS.Bundle Ensure () { var b = Extras; if (b == null) { b = new Android.OS.Bundle (); J.Set ("extras", b); } return b; }
 		public Intent PutExtra (string name, string? value) { Ensure ().PutString (name, value); return this; }
 		public Intent PutExtra (string name, int value) { Ensure ().PutInt (name, value); return this; }
 		public Intent PutExtra (string name, bool value) { Ensure ().PutBoolean (name, value); return this; }
-		public Intent PutExtras (Android.OS.Bundle extras) { Ensure ().PutAll (extras); return this; }
 		public string? GetStringExtra (string name) => Extras?.GetString (name);
-		public int GetIntExtra (string name, int defaultValue) => Extras?.GetInt (name, defaultValue) ?? defaultValue;
-		public bool GetBooleanExtra (string name, bool defaultValue) => Extras?.GetBoolean (name, defaultValue) ?? defaultValue;
 	}
 
 	[Register ("android/content/ServiceConnection", "", "Android.Content.IServiceConnectionInvoker")]
@@ -273,11 +248,6 @@ namespace Android.Util
 		protected Pair (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Java.Lang.Object? First => (Java.Lang.Object?) Jvm.GetPeer (Jvm.Get (Handle)!.GetObject ("first"), typeof (Java.Lang.Object));
 		public Java.Lang.Object? Second => (Java.Lang.Object?) Jvm.GetPeer (Jvm.Get (Handle)!.GetObject ("second"), typeof (Java.Lang.Object));
-	}
-
-	public static class Log
-	{
-		public static int Debug (string tag, string msg) { Console.Error.WriteLine ("D/" + tag + ": " + msg); return 0; }
 	}
 }
 

@@ -91,7 +91,6 @@ namespace Java.Lang
 		internal object Value => Jvm.Get (Handle)!.Impl!;
 		public int IntValue () => (int) Jvm.Prim (Value, typeof (int));
 		public long LongValue () => (long) Jvm.Prim (Value, typeof (long));
-		public double DoubleValue () => Convert.ToDouble (Value);
 		public override string ToString () => Convert.ToString (Value, System.Globalization.CultureInfo.InvariantCulture) ?? "";
 	}
 
@@ -172,8 +171,6 @@ namespace Java.Lang
 		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected virtual Type ThresholdType => typeof (Throwable);
 		public override string Message => Jvm.Get (handle)?.GetString ("detailMessage") ?? base.Message;
-		public virtual string? LocalizedMessage => Message;
-		public Throwable? Cause => null;
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{

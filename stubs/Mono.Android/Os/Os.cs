@@ -1,5 +1,5 @@
 // Stand-in for Android.OS (Mono.Android): Bundle, Parcel, Binder and the interfaces that src/ uses,
-// over the managed Java VM. Written from the calls in src/ and HOST.md; not Android's code.
+// over the managed Java VM. Written from the calls in src/ and the project's brief on the host; not Android's code.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -57,8 +57,6 @@ namespace StandIn.Java
 		}
 		public JObject? queryLocalInterface (string? descriptor) => descriptor != null && descriptor == Descriptor ? Owner : null;
 		public string? getInterfaceDescriptor () => Descriptor;
-		public bool pingBinder () => true;
-		public bool isBinderAlive () => true;
 		public bool transact (int code, JObject data, JObject? reply, int flags)
 			=> (bool) Call (Self, "onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", code, data, reply, flags)!;
 		public bool onTransact (int code, JObject data, JObject? reply, int flags) => false;
@@ -84,9 +82,7 @@ namespace Android.OS
 	public interface IBinder : IJavaObject, IJavaPeerable
 	{
 		string? InterfaceDescriptor { get; }
-		bool IsBinderAlive { get; }
 		IInterface? QueryLocalInterface (string descriptor);
-		bool PingBinder ();
 		bool Transact (int code, Parcel data, Parcel? reply, TransactionFlags flags);
 	}
 
@@ -111,9 +107,7 @@ namespace Android.OS
 	{
 		public IBinderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public string? InterfaceDescriptor => (Calls.Call (this, "getInterfaceDescriptor", "()Ljava/lang/String;") as JObject)?.Impl as string;
-		public bool IsBinderAlive => (bool) Calls.Call (this, "isBinderAlive", "()Z")!;
 		public IInterface? QueryLocalInterface (string descriptor) => Calls.Peer<IInterface> (Calls.Call (this, "queryLocalInterface", "(Ljava/lang/String;)Landroid/os/IInterface;", descriptor));
-		public bool PingBinder () => (bool) Calls.Call (this, "pingBinder", "()Z")!;
 		public bool Transact (int code, Parcel data, Parcel? reply, TransactionFlags flags) => (bool) Calls.Call (this, "transact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", code, data, reply, (int) flags)!;
 	}
 
@@ -138,14 +132,9 @@ namespace Android.OS
 		protected Binder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		JavaBinder Impl => (JavaBinder) Jvm.Get (Handle)!.Impl!;
-		public void AttachInterface (IInterface? owner, string? descriptor) => Impl.attachInterface (owner == null ? null : Jvm.Get (owner.Handle), descriptor);
 		public virtual IInterface? QueryLocalInterface (string descriptor) => Calls.Peer<IInterface> (Impl.queryLocalInterface (descriptor));
 		public virtual string? InterfaceDescriptor => Impl.Descriptor;
-		public virtual bool IsBinderAlive => true;
-		public virtual bool PingBinder () => true;
 		public bool Transact (int code, Parcel data, Parcel? reply, TransactionFlags flags) => (bool) Calls.Call (this, "transact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", code, data, reply, (int) flags)!;
-		public static int CallingUid => Environment.ProcessId;
-		public static int CallingPid => Environment.ProcessId;
 	}
 
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
@@ -166,27 +155,16 @@ namespace Android.OS
 		public bool ContainsKey (string? key) => key != null && Map.ContainsKey (key);
 		public void Remove (string? key) { if (key != null) Map.Remove (key); }
 		public void Clear () => Map.Clear ();
-		public void PutAll (Bundle bundle) { foreach (var kv in bundle.Map) Map [kv.Key] = kv.Value; }
 		public Java.Lang.Object? Get (string? key) => Calls.Peer<Java.Lang.Object> (Jvm.Box (Raw (key)));
 
 		public void PutInt (string? key, int value) => Map [key!] = value;
 		public void PutLong (string? key, long value) => Map [key!] = value;
 		public void PutBoolean (string? key, bool value) => Map [key!] = value;
 		public void PutDouble (string? key, double value) => Map [key!] = value;
-		public void PutFloat (string? key, float value) => Map [key!] = value;
-		public void PutShort (string? key, short value) => Map [key!] = value;
-		public void PutByte (string? key, sbyte value) => Map [key!] = value;
 		public void PutString (string? key, string? value) => Map [key!] = Jvm.ToJava (value);
 		public void PutStringArray (string? key, string []? value) => Map [key!] = Jvm.ToJava (value);
-		public void PutIntArray (string? key, int []? value) => Map [key!] = Jvm.ToJava (value?.Clone ());
-		public void PutLongArray (string? key, long []? value) => Map [key!] = Jvm.ToJava (value?.Clone ());
 		public void PutByteArray (string? key, byte []? value) => Map [key!] = Jvm.ToJava (value?.Clone ());
-		public void PutBooleanArray (string? key, bool []? value) => Map [key!] = Jvm.ToJava (value?.Clone ());
-		public void PutStringArrayList (string? key, IList<string>? value) => Map [key!] = value == null ? null : Jvm.ToJava (value.ToList ());
-		public void PutIntegerArrayList (string? key, IList<Java.Lang.Integer>? value) => Map [key!] = value == null ? null : Jvm.ToJava (value.ToList ());
 		public void PutBundle (string? key, Bundle? value) => Map [key!] = Jvm.ToJava (value);
-		public void PutParcelable (string? key, IParcelable? value) => Map [key!] = Jvm.ToJava (value);
-		public void PutSerializable (string? key, Java.IO.ISerializable? value) => Map [key!] = Jvm.ToJava (value);
 
 		public int GetInt (string? key) => Prim (Raw (key), 0);
 		public int GetInt (string? key, int defaultValue) => Prim (Raw (key), defaultValue);
@@ -196,21 +174,14 @@ namespace Android.OS
 		public bool GetBoolean (string? key, bool defaultValue) => Prim (Raw (key), defaultValue);
 		public double GetDouble (string? key) => Prim (Raw (key), 0d);
 		public double GetDouble (string? key, double defaultValue) => Prim (Raw (key), defaultValue);
-		public float GetFloat (string? key) => Prim (Raw (key), 0f);
-		public short GetShort (string? key) => Prim (Raw (key), (short) 0);
-		public sbyte GetByte (string? key) => Prim (Raw (key), (sbyte) 0);
 		public string? GetString (string? key) => (Raw (key) as JObject)?.Impl is object o ? Convert.ToString (o, System.Globalization.CultureInfo.InvariantCulture) : null;
 		public string? GetString (string? key, string? defaultValue) => GetString (key) ?? defaultValue;
 		public string []? GetStringArray (string? key) => (string []?) Jvm.ToClr (Raw (key), typeof (string []));
-		public int []? GetIntArray (string? key) => (int []?) Jvm.ToClr (Raw (key), typeof (int []));
-		public long []? GetLongArray (string? key) => (long []?) Jvm.ToClr (Raw (key), typeof (long []));
 		public byte []? GetByteArray (string? key) => (byte []?) Jvm.ToClr (Raw (key), typeof (byte []));
-		public bool []? GetBooleanArray (string? key) => (bool []?) Jvm.ToClr (Raw (key), typeof (bool []));
 		public IList<string>? GetStringArrayList (string? key) => (Raw (key) as JObject)?.Impl is List<object?> l ? l.Select (x => (x as JObject)?.Impl as string).ToList ()! : null;
 		public Bundle? GetBundle (string? key) => Calls.Peer<Bundle> (Raw (key));
 		public Java.Lang.Object? GetParcelable (string? key) => Calls.Peer<Java.Lang.Object> (Raw (key));
 		public System.Collections.IList? GetParcelableArrayList (string? key) => (Raw (key) as JObject)?.Impl is List<object?> l ? l.Select (x => Calls.Peer<Java.Lang.Object> (x)).ToList () : null;
-		public Java.Lang.Object? GetSerializable (string? key) => Calls.Peer<Java.Lang.Object> (Raw (key));
 	}
 
 	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
@@ -234,34 +205,9 @@ namespace Android.OS
 		public static Parcel Obtain () => new Parcel (Jvm.New ("android/os/Parcel").Handle, JniHandleOwnership.DoNotTransfer);
 
 		JavaParcel Impl => (JavaParcel) Jvm.Get (Handle)!.Impl!;
-		public int DataPosition () => Impl.Position;
 		public void SetDataPosition (int pos) => Impl.Position = pos;
-		public int DataSize () => Impl.Items.Count;
-		public void Recycle () { }
-		public void WriteInt (int val) => Impl.Write (val);
-		public void WriteLong (long val) => Impl.Write (val);
-		public void WriteDouble (double val) => Impl.Write (val);
-		public void WriteFloat (float val) => Impl.Write (val);
 		public void WriteByte (sbyte val) => Impl.Write (val);
-		public void WriteString (string? val) => Impl.Write (Jvm.ToJava (val));
-		public void WriteByteArray (byte []? b) => Impl.Write (Jvm.ToJava (b?.Clone ()));
-		public void WriteStringArray (string []? val) => Impl.Write (Jvm.ToJava (val));
-		public void WriteBundle (Bundle? val) => Impl.Write (Jvm.ToJava (val));
-		public void WriteStrongBinder (IBinder? val) => Impl.Write (Jvm.ToJava (val));
-		public void WriteInterfaceToken (string interfaceName) => Impl.Write (Jvm.ToJava (interfaceName));
-		public void EnforceInterface (string interfaceName) { if ((Impl.Read () as JObject)?.Impl as string != interfaceName) throw new Java.Lang.SecurityException ("Binder invocation to an incorrect interface"); }
-		public void WriteNoException () => Impl.Write (0);
-		public void ReadException () => Impl.Read ();
-		public int ReadInt () => (int) Jvm.Prim (Impl.Read () ?? 0, typeof (int));
-		public long ReadLong () => (long) Jvm.Prim (Impl.Read () ?? 0L, typeof (long));
-		public double ReadDouble () => Convert.ToDouble (Impl.Read () ?? 0d);
-		public float ReadFloat () => Convert.ToSingle (Impl.Read () ?? 0f);
 		public sbyte ReadByte () => (sbyte) Jvm.Prim (Impl.Read () ?? 0, typeof (sbyte));
-		public string? ReadString () => (Impl.Read () as JObject)?.Impl as string;
-		public byte []? CreateByteArray () => (byte []?) Jvm.ToClr (Impl.Read (), typeof (byte []));
-		public string []? CreateStringArray () => (string []?) Jvm.ToClr (Impl.Read (), typeof (string []));
-		public Bundle? ReadBundle () => Calls.Peer<Bundle> (Impl.Read ());
-		public IBinder? ReadStrongBinder () => Calls.Peer<IBinder> (Impl.Read ());
 	}
 
 	[Register ("android/os/ParcelFileDescriptor", DoNotGenerateAcw = true)]
@@ -271,11 +217,6 @@ namespace Android.OS
 		public Java.IO.FileDescriptor? FileDescriptor => Calls.Peer<Java.IO.FileDescriptor> (Calls.Call (this, "getFileDescriptor", "()Ljava/io/FileDescriptor;"));
 		public int Fd => (int) Calls.Call (this, "getFd", "()I")!;
 		public void Close () => Calls.Call (this, "close", "()V");
-	}
-
-	public static class Build
-	{
-		public static class VERSION { public static int SdkInt => 30; }
 	}
 }
 

@@ -18,7 +18,6 @@ namespace StandIn.Java
 		public int size () => List.Count;
 		public JObject? get (int i) => (JObject?) List [i];
 		public bool add (JObject? o) { List.Add (o); return true; }
-		public bool isEmpty () => List.Count == 0;
 		public void clear () => List.Clear ();
 		internal List<object?> List => list ??= new List<object?> ();
 		List<object?>? list;
@@ -285,7 +284,6 @@ namespace Java.Util.Concurrent
 		protected ConcurrentLinkedQueue (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		List<object?> Items => ((JavaArrayList) Jvm.Get (Handle)!.Impl!).List;
 		public bool Add (Java.Lang.Object? e) { lock (Items) Items.Add (Jvm.ToJava (e)); return true; }
-		public Java.Lang.Object? Poll () { lock (Items) { if (Items.Count == 0) return null; var v = Items [0]; Items.RemoveAt (0); return (Java.Lang.Object?) Jvm.ToClr (v, typeof (Java.Lang.Object)); } }
 		public int Size () { lock (Items) return Items.Count; }
 		public bool IsEmpty => Size () == 0;
 	}

@@ -24,9 +24,7 @@ namespace Android.Runtime
 
 		public static void DeleteLocalRef (IntPtr handle) { }
 		public static void DeleteGlobalRef (IntPtr handle) { }
-		public static void DeleteWeakGlobalRef (IntPtr handle) { }
 		public static IntPtr NewGlobalRef (IntPtr handle) => handle;
-		public static IntPtr NewLocalRef (IntPtr handle) => handle;
 
 		public static IntPtr NewString (string? text) => text == null ? IntPtr.Zero : Jvm.NewString (text).Handle;
 		public static IntPtr NewString (char []? text, int length) => text == null ? IntPtr.Zero : Jvm.NewString (new string (text, 0, length)).Handle;
@@ -38,7 +36,6 @@ namespace Android.Runtime
 		}
 
 		public static IntPtr ToLocalJniHandle (IJavaObject? value) => value?.Handle ?? IntPtr.Zero;
-		public static IntPtr ToJniHandle (IJavaObject? value) => value?.Handle ?? IntPtr.Zero;
 
 		public static IntPtr FindClass (string classname) => Jvm.Class (classname.Replace ('.', '/')).ClassObject.Handle;
 		public static IntPtr FindClass (Type type) => Jvm.ClassOf (type).ClassObject.Handle;
@@ -52,7 +49,6 @@ namespace Android.Runtime
 			return o != null && c != null && o.Class.IsAssignableTo (c);
 		}
 
-		public static bool IsSameObject (IntPtr ref1, IntPtr ref2) => ref1 == ref2;
 
 		public static string? GetJniName (Type type)
 		{
@@ -63,8 +59,6 @@ namespace Android.Runtime
 		// ---- members ----
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => Jvm.MemberId (Jvm.ClassFromHandle (kls)!, name, signature, false);
-		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => Jvm.MemberId (Jvm.ClassFromHandle (kls)!, name, signature, true);
-		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => Jvm.MemberId (Jvm.ClassFromHandle (kls)!, name, signature, false);
 		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) => Jvm.MemberId (Jvm.ClassFromHandle (kls)!, name, signature, true);
 
 		public static IntPtr GetStaticObjectField (IntPtr kls, IntPtr fieldId)
@@ -73,8 +67,6 @@ namespace Android.Runtime
 			return (Jvm.GetStatic (m.cls, m.name) as JObject)?.Handle ?? IntPtr.Zero;
 		}
 
-		public static IntPtr GetObjectField (IntPtr obj, IntPtr fieldId) => (Jvm.Get (obj)!.Get (Jvm.Member (fieldId).name) as JObject)?.Handle ?? IntPtr.Zero;
-		public static int GetIntField (IntPtr obj, IntPtr fieldId) => Jvm.Get (obj)!.GetInt (Jvm.Member (fieldId).name);
 
 		static unsafe object? Call (IntPtr jobject, IntPtr jmethod, JValue* parms, IntPtr nonvirtualClass = default)
 		{
@@ -116,16 +108,8 @@ namespace Android.Runtime
 		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (long) Call (jobject, jmethod, parms)!;
 		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => (double) Call (jobject, jmethod, null)!;
 		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (double) Call (jobject, jmethod, parms)!;
-		public static unsafe float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (float) Call (jobject, jmethod, parms)!;
-		public static unsafe short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (short) Call (jobject, jmethod, parms)!;
-		public static unsafe sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (sbyte) Call (jobject, jmethod, parms)!;
-		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => H (Call (jobject, jmethod, parms, jclass));
-		public static unsafe void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms, jclass);
 		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => H (CallStatic (jclass, jmethod, parms));
 		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => H (CallStatic (jclass, jmethod, null));
-		public static unsafe void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, parms);
-		public static unsafe int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (int) CallStatic (jclass, jmethod, parms)!;
-		public static unsafe bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (bool) CallStatic (jclass, jmethod, parms)!;
 
 		// ---- instances ----
 
@@ -198,9 +182,7 @@ namespace Android.Runtime
 			return r == o.Impl ? (Array?) r?.Clone () : r;
 		}
 
-		public static object? []? GetObjectArray (IntPtr array_ptr, Type [] element_types) => (object? []?) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (object));
 
-		public static int GetArrayLength (IntPtr array_ptr) => (Jvm.Get (array_ptr)?.Impl as Array)?.Length ?? 0;
 
 		/// <summary>Copies a Java array into a managed one.</summary>
 		public static void CopyArray<T> (IntPtr src, T []? dest)

@@ -16,7 +16,6 @@ namespace StandIn.Java
 		public JavaLangThrowable () { }
 		public JavaLangThrowable (string? message) { Self.Set ("detailMessage", message); }
 		public string? getMessage () => Self.GetString ("detailMessage");
-		public string? getLocalizedMessage () => getMessage ();
 		public override string toString () => Self.Class.Name.Replace ('/', '.') + (getMessage () is string m ? ": " + m : "");
 	}
 

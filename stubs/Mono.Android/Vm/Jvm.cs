@@ -151,7 +151,6 @@ namespace StandIn.Java
 		public int ordinal () => Ordinal;
 		public override string toString () => Name;
 		public int getCode () => Code;
-		public int compareTo (JObject? other) => Ordinal - ((other?.Impl as JavaEnum)?.Ordinal ?? 0);
 	}
 
 	public static class Jvm
@@ -575,8 +574,6 @@ namespace StandIn.Java
 
 		static object? CallDelegate (Delegate d, JObject self, string signature, object?[] args)
 		{
-			var ps = d.Method.GetParameters ();
-			int skip = d.Target == null || d.Method.IsStatic ? 0 : 0;
 			var invoke = d.GetType ().GetMethod ("Invoke")!.GetParameters ();
 			var values = new object? [invoke.Length];
 			values [0] = JNIEnv.Handle;
@@ -586,7 +583,6 @@ namespace StandIn.Java
 				var pt = invoke [i].ParameterType;
 				values [i] = pt == typeof (IntPtr) ? (a as JObject)?.Handle ?? IntPtr.Zero : a == null ? Activator.CreateInstance (pt) : Prim (a, pt);
 			}
-			_ = ps; _ = skip;
 			object? r;
 			try {
 				r = d.DynamicInvoke (values);
