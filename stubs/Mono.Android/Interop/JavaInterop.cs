@@ -212,11 +212,9 @@ namespace Java.Interop
 
 			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => Convert.ToBoolean (Get (encodedMember, self));
 			public sbyte GetSByteValue (string encodedMember, IJavaPeerable self) => Convert.ToSByte (Get (encodedMember, self));
-			public char GetCharValue (string encodedMember, IJavaPeerable self) => Convert.ToChar (Get (encodedMember, self));
 			public short GetInt16Value (string encodedMember, IJavaPeerable self) => Convert.ToInt16 (Get (encodedMember, self));
 			public int GetInt32Value (string encodedMember, IJavaPeerable self) => Convert.ToInt32 (Get (encodedMember, self));
 			public long GetInt64Value (string encodedMember, IJavaPeerable self) => Convert.ToInt64 (Get (encodedMember, self));
-			public float GetSingleValue (string encodedMember, IJavaPeerable self) => Convert.ToSingle (Get (encodedMember, self));
 			public double GetDoubleValue (string encodedMember, IJavaPeerable self) => Convert.ToDouble (Get (encodedMember, self));
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self)
 				=> new JniObjectReference ((Get (encodedMember, self) as JObject)?.Handle ?? IntPtr.Zero, JniObjectReferenceType.Local);
@@ -251,11 +249,9 @@ namespace Java.Interop
 
 			public bool GetBooleanValue (string encodedMember) => Convert.ToBoolean (Get (encodedMember));
 			public sbyte GetSByteValue (string encodedMember) => Convert.ToSByte (Get (encodedMember));
-			public char GetCharValue (string encodedMember) => Convert.ToChar (Get (encodedMember));
 			public short GetInt16Value (string encodedMember) => Convert.ToInt16 (Get (encodedMember));
 			public int GetInt32Value (string encodedMember) => Convert.ToInt32 (Get (encodedMember));
 			public long GetInt64Value (string encodedMember) => Convert.ToInt64 (Get (encodedMember));
-			public float GetSingleValue (string encodedMember) => Convert.ToSingle (Get (encodedMember));
 			public double GetDoubleValue (string encodedMember) => Convert.ToDouble (Get (encodedMember));
 			public JniObjectReference GetObjectValue (string encodedMember)
 				=> new JniObjectReference ((Get (encodedMember) as JObject)?.Handle ?? IntPtr.Zero, JniObjectReferenceType.Local);
@@ -270,21 +266,5 @@ namespace Java.Interop
 			public void SetValue (string encodedMember, double value) => Set (encodedMember, value);
 			public void SetValue (string encodedMember, JniObjectReference value) => Set (encodedMember, Jvm.Get (value.Handle));
 		}
-	}
-
-	/// <summary>Java.Interop's own peer base; only the name is used by src/.</summary>
-	[Android.Runtime.Register ("java/lang/Object", DoNotGenerateAcw = true)]
-	public class JavaObject : Java.Lang.Object
-	{
-		public JavaObject () { }
-		protected JavaObject (IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) { }
-	}
-
-	[Android.Runtime.Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
-	public class JavaException : Java.Lang.Throwable
-	{
-		public JavaException () { }
-		public JavaException (string message) : base (message) { }
-		protected JavaException (IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }

@@ -150,7 +150,6 @@ namespace Android.OS
 		static T Prim<T> (object? v, T dflt) => Unbox (v) is object o && o is ValueType ? (T) Jvm.Prim (o, typeof (T)) : dflt;
 
 		public int Size () => Map.Count;
-		public bool IsEmpty => Map.Count == 0;
 		public ICollection<string> KeySet () => Map.Keys.ToList ();
 		public bool ContainsKey (string? key) => key != null && Map.ContainsKey (key);
 		public void Remove (string? key) { if (key != null) Map.Remove (key); }

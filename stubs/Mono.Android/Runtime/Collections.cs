@@ -285,7 +285,6 @@ namespace Java.Util.Concurrent
 		List<object?> Items => ((JavaArrayList) Jvm.Get (Handle)!.Impl!).List;
 		public bool Add (Java.Lang.Object? e) { lock (Items) Items.Add (Jvm.ToJava (e)); return true; }
 		public int Size () { lock (Items) return Items.Count; }
-		public bool IsEmpty => Size () == 0;
 	}
 }
 

@@ -37,8 +37,6 @@ namespace Android.Runtime
 
 		public static IntPtr ToLocalJniHandle (IJavaObject? value) => value?.Handle ?? IntPtr.Zero;
 
-		public static IntPtr FindClass (string classname) => Jvm.Class (classname.Replace ('.', '/')).ClassObject.Handle;
-		public static IntPtr FindClass (Type type) => Jvm.ClassOf (type).ClassObject.Handle;
 		public static IntPtr GetObjectClass (IntPtr jobject) => Jvm.Get (jobject)!.Class.ClassObject.Handle;
 		public static string GetClassNameFromInstance (IntPtr jobject) => Jvm.Get (jobject)?.Class.Name.Replace ('/', '.') ?? "null";
 
@@ -104,12 +102,6 @@ namespace Android.Runtime
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Call (jobject, jmethod, null)!;
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jmethod, parms)!;
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return (int) Call (jobject, jmethod, p)!; }
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod) => (long) Call (jobject, jmethod, null)!;
-		public static unsafe long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (long) Call (jobject, jmethod, parms)!;
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => (double) Call (jobject, jmethod, null)!;
-		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (double) Call (jobject, jmethod, parms)!;
-		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => H (CallStatic (jclass, jmethod, parms));
-		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => H (CallStatic (jclass, jmethod, null));
 
 		// ---- instances ----
 
