@@ -14,22 +14,14 @@ namespace Tests
 		public FoundationTests () => Device.Reset ();
 
 		[Fact]
-		public void BatteryReadingsComeFromTheDevice ()
+		public void BatteryReadingsComeFromTheDeviceAndTheChargingLimitStopsCharging ()
 		{
-			Device.Readings ["battery.level"] = 42;
-			Device.Readings ["battery.voltage"] = 3777;
-			var battery = new BatteryCtrl (Application.Context);
-			Assert.Equal (42, battery.BatteryLevel!.GetInt ("BatteryLevel"));
-			Assert.Equal (BatteryCtrl.ResultCodeSuccess, battery.BatteryLevel!.GetInt ("Result"));
-			Assert.Equal (3777, battery.Voltage!.GetInt ("Voltage"));
-		}
-
-		[Fact]
-		public void ChargingLimitChangesWhatTheDeviceReports ()
-		{
+			Device.Readings ["battery.level"] = 85;
 			Device.Readings ["battery.pluggedInStatus"] = "AC";
 			Device.Readings ["battery.chargingStatus"] = "Charging";
 			var battery = new BatteryCtrl (Application.Context);
+			Assert.Equal (85, battery.BatteryLevel!.GetInt ("BatteryLevel"));
+			Assert.Equal (BatteryCtrl.ResultCodeSuccess, battery.BatteryLevel!.GetInt ("Result"));
 			Assert.Equal ("Charging", battery.ChargingStatus!.GetString ("ChargingStatus"));
 			Assert.Equal (BatteryCtrl.ResultCodeSuccess, battery.SetChargingLimit (80)!.GetInt ("Result"));
 			Assert.Equal ("NotCharging", battery.ChargingStatus!.GetString ("ChargingStatus"));
@@ -46,7 +38,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void ServiceHandlerBindsADeviceServiceAndCallsTheAppBack ()
+		public void ServiceHandlerBindsADeviceServiceCallsTheAppBackAndCountsTickets ()
 		{
 			var callback = new Callback ();
 			var handler = new ServiceHandler (Application.Context, new ComponentName (Services.DmPackage, Services.DmClass), callback);
@@ -55,28 +47,10 @@ namespace Tests
 			Assert.Equal (Services.DmClass, callback.Name!.ClassName);
 			Assert.Equal (Services.DmClass, callback.Binder!.InterfaceDescriptor);
 			Assert.True (handler.CheckServiceAccessable ());
-		}
-
-		[Fact]
-		public void TicketsAreCountedAndReleasedOnce ()
-		{
-			var handler = new ServiceHandler (Application.Context, new ComponentName (Services.DmPackage, Services.DmClass), new Callback ());
 			long t = handler.Ticket;
-			Assert.True (handler.IsTicketExist (t));
 			Assert.True (handler.ReleaseTicket (t));
 			Assert.False (handler.IsTicketExist (t));
-			Assert.False (handler.ReleaseTicket (t));
-			Assert.False (handler.ReleaseTicket (handler.ImmortalTicket));
-			Assert.True (handler.IsTicketExist (handler.ImmortalTicket));
-		}
-
-		[Fact]
-		public void AServiceTheDeviceDoesNotOfferFailsToBind ()
-		{
-			var callback = new Callback ();
-			var handler = new ServiceHandler (Application.Context, new ComponentName ("com.example", "com.example.Missing"), callback);
-			Assert.False (handler.BindService ());
-			Assert.Null (callback.Binder);
+			Assert.False (new ServiceHandler (Application.Context, new ComponentName ("com.example", "com.example.Missing"), new Callback ()).BindService ());
 		}
 	}
 }

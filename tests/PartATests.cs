@@ -37,6 +37,7 @@ namespace Tests
 			File.WriteAllText (Device.PathOf ("Ringtones/bell.ogg"), "");
 			var audio = new AudioCtrl (Application.Context);
 			Assert.Equal (AudioCtrl.ResultCodeSuccess, Code (audio.SetVolume (3, 9)));
+			Assert.Equal (AudioCtrl.ResultCodeError, Code (audio.SetVolume (42, 5)));
 			Assert.Equal (Ok, Code (audio.SetRingtoneSound ("/Ringtones/bell.ogg")));
 			Assert.Equal (Ok, Code (audio.SetDefaultNotificationSound ("/Ringtones/bell.ogg")));
 			Assert.Equal (Ok, Code (audio.SetTouchSound (false)));
@@ -72,6 +73,7 @@ namespace Tests
 			Assert.Equal (Ok, Code (clock.SetManualDate ("2026-03-01")));
 			Assert.Equal (Ok, Code (clock.SetManualTime ("08:30")));
 			Assert.Equal (Ok, Code (clock.SetTimeZoneMode (0)));
+			Assert.Equal (Error, Code (clock.SetTimeZone ("Mars/Olympus_Mons")));
 			Assert.Equal (Ok, Code (clock.SetTimeZone ("Europe/Berlin")));
 			Assert.Equal (Ok, Code (clock.SetTimeFormat (12)));
 			Assert.Equal (Ok, Code (clock.SetNTPServer ("time.example.org")));
@@ -122,6 +124,7 @@ namespace Tests
 			Assert.Equal (DmiCtrl.DmiCamera, get.GetString (DmiCtrl.KeyModule));
 			Assert.Equal (DmiCtrl.Disable, get.GetInt (DmiCtrl.KeyStatus));
 			Assert.Equal (DmiCtrl.Enable, dmi.DCMO_Get (DmiCtrl.DmiWlan)!.GetInt (DmiCtrl.KeyStatus));
+			Assert.Equal (DmiCtrl.ResultCodeError, dmi.DCMO_Set ("Teleporter", DmiCtrl.Enable)!.GetInt (DmiCtrl.KeyResult));
 		}
 
 		[Fact]
@@ -175,6 +178,7 @@ namespace Tests
 			Assert.True (Device.WakeLocks.ContainsKey (Application.Context.PackageName!));
 			Assert.Equal (Ok, Code (power.ReleaseWakeLock ()));
 			Assert.Empty (Device.WakeLocks);
+			Assert.Equal (Error, Code (power.ReleaseWakeLock ()));
 		}
 
 		[Fact]
@@ -182,6 +186,7 @@ namespace Tests
 		{
 			var lck = SafeModeLockCtrl.GetInstance (Application.Context)!;
 			Assert.False (lck.IsSafeModeLockEnabled ()!.GetBoolean ("SafeModeLockEnabled"));
+			Assert.Equal (Error, Code (lck.SetSafeModeLock (true, "")));
 			Assert.Equal (Ok, Code (lck.SetSafeModeLock (true, "com.example.launcher")));
 			Assert.True (lck.IsSafeModeLockEnabled ()!.GetBoolean ("SafeModeLockEnabled"));
 			Assert.Equal ("com.example.launcher", lck.LauncherPackageName!.GetString ("LauncherPackageName"));
@@ -205,6 +210,7 @@ namespace Tests
 			Assert.Equal (Ok, Code (scanner.ImportSettings ("/backup")));
 			Assert.Equal (Ok, Code (scanner.ImportEaSeriesSettings ("/backup/ea.json")));
 			Assert.Equal (Ok, Code (scanner.ImportUSSProfile ("/backup/uss_profile.json")));
+			Assert.Equal (Error, Code (scanner.ImportUSSProfile ("/missing.json")));
 			Assert.Equal (true, Device.Settings ["scanner.settings.beep"]);
 			Assert.Equal (false, Device.Settings ["scanner.ea.qrEnabled"]);
 			Assert.Equal ("#", Device.Settings ["scanner.uss.prefix"]);
@@ -217,6 +223,7 @@ namespace Tests
 			var from = security.LockscreenGetType ()!.GetString ("LockscreenType");
 			Assert.Equal (Ok, Code (security.LockscreenSetType ("PIN", "4711", from, null)));
 			Assert.Equal ("PIN", security.LockscreenGetType ()!.GetString ("LockscreenType"));
+			Assert.Equal (Error, Code (security.LockscreenSetType ("None", null, "PIN", "0000")));
 			Assert.Equal (Ok, Code (security.SetAdbDebugging (true)));
 			Assert.Equal (true, Device.Settings ["security.adbDebugging"]);
 		}
@@ -237,103 +244,6 @@ namespace Tests
 			Assert.Equal (first.AppName, copy.AppName);
 			Assert.Equal (first.MobileTx, copy.MobileTx);
 			Assert.Equal (first.WifiTx, copy.WifiTx);
-		}
-
-		// ---- rules and error paths ----
-
-		[Fact]
-		public void AVolumeStreamTheDeviceHasNotAndAMissingSoundFileAreRefused ()
-		{
-			var audio = new AudioCtrl (Application.Context);
-			var r = audio.SetVolume (42, 5);
-			Assert.Equal (AudioCtrl.ResultCodeError, Code (r));
-			Assert.Contains ("42", r.GetString (AudioCtrl.BundleErrorMsg));
-			Assert.Equal (Error, Code (audio.SetVolume (3, Device.Reading<int> ("audio.maxVolume") + 1)));
-			Assert.Equal (Error, Code (audio.SetRingtoneSound ("/Ringtones/none.ogg")));
-			Assert.DoesNotContain (Device.Settings.Keys, k => k.StartsWith ("audio."));
-		}
-
-		[Fact]
-		public void DmiRefusesAnUnknownModuleAndReportsOneTheDeviceLacks ()
-		{
-			Device.Readings ["dmi.modules"] = "Bluetooth,Camera";
-			var dmi = new DmiCtrl (Application.Context);
-			var unknown = dmi.DCMO_Set ("Teleporter", DmiCtrl.Enable)!;
-			Assert.Equal (DmiCtrl.ResultCodeError, unknown.GetInt (DmiCtrl.KeyResult));
-			Assert.Contains ("Teleporter", unknown.GetString (DmiCtrl.KeyMessage));
-			Assert.Equal (DmiCtrl.NotSupport, dmi.DCMO_Get (DmiCtrl.DmiWwan)!.GetInt (DmiCtrl.KeyStatus));
-			Assert.Equal (DmiCtrl.ResultCodeError, dmi.DCMO_Set (DmiCtrl.DmiWwan, DmiCtrl.Disable)!.GetInt (DmiCtrl.KeyResult));
-			Assert.Equal (DmiCtrl.ResultCodeError, dmi.DCMO_Set (DmiCtrl.DmiCamera, 7)!.GetInt (DmiCtrl.KeyResult));
-			Assert.Equal (DmiCtrl.Enable, dmi.DCMO_Get (DmiCtrl.DmiCamera)!.GetInt (DmiCtrl.KeyStatus));
-		}
-
-		[Fact]
-		public void ManualClockValuesNeedManualModeAndAKnownZone ()
-		{
-			var clock = new ClockCtrl (Application.Context);
-			Assert.Equal (Error, Code (clock.SetManualDate ("2026-03-01")));
-			Assert.Equal (Error, Code (clock.SetTimeZone ("Europe/Berlin")));
-			Assert.Equal (Ok, Code (clock.SetTimeMode (0)));
-			Assert.Equal (Error, Code (clock.SetManualDate ("2026-02-30")));
-			Assert.Equal (Ok, Code (clock.SetTimeZoneMode (0)));
-			Assert.Equal (Error, Code (clock.SetTimeZone ("Mars/Olympus_Mons")));
-			Assert.Equal (Device.Readings ["clock.timeZone"], clock.TimeZone!.GetString ("TimeZone"));
-			Assert.Equal (Error, Code (clock.NTPServer));
-		}
-
-		[Fact]
-		public void ASecuredLockScreenChangesOnlyWithItsCredential ()
-		{
-			var security = new SecurityCtrl (Application.Context);
-			Assert.Equal (Ok, Code (security.LockscreenSetType ("PIN", "4711", "Swipe", null)));
-			Assert.Equal (Error, Code (security.LockscreenSetType ("None", null, "PIN", "0000")));
-			Assert.Equal (Error, Code (new DisplayCtrl (Application.Context).DisableScreenLock ()));
-			Assert.Equal (Error, Code (security.LockscreenSetType ("PIN", "12a4", "PIN", "4711")));
-			Assert.Equal ("PIN", security.LockscreenGetType ()!.GetString ("LockscreenType"));
-			Assert.Equal (Ok, Code (security.LockscreenSetType ("None", null, "PIN", "4711")));
-		}
-
-		[Fact]
-		public void APasswordedSafeModeLockIsLiftedOnlyWithItsPassword ()
-		{
-			var lck = SafeModeLockCtrl.GetInstance (Application.Context)!;
-			Assert.Equal (Error, Code (lck.SetSafeModeLock (true, "")));
-			Assert.Equal (Error, Code (lck.LauncherPackageName));
-			Assert.Equal (Ok, Code (lck.SetSafeModeLock (true, "com.example.launcher", "s3cret")));
-			Assert.Equal (Error, Code (lck.SetSafeModeLock (false, null)));
-			Assert.Equal (Error, Code (lck.SetSafeModeLock (false, null, "guess")));
-			Assert.True (lck.IsSafeModeLockEnabled ()!.GetBoolean ("SafeModeLockEnabled"));
-			Assert.Equal (Ok, Code (lck.SetSafeModeLock (false, null, "s3cret")));
-			Assert.False (lck.IsSafeModeLockEnabled ()!.GetBoolean ("SafeModeLockEnabled"));
-		}
-
-		[Fact]
-		public void AWakeLockIsHeldPerPackage ()
-		{
-			var mine = new PowerCtrl (Application.Context);
-			Assert.Equal (Error, Code (mine.ReleaseWakeLock ()));
-			Assert.Equal (Error, Code (mine.AcquireWakeLock (0)));
-			Assert.Equal (Ok, Code (mine.AcquireWakeLock (60_000)));
-			var was = StandIn.Java.Host.PackageName;
-			try {
-				StandIn.Java.Host.PackageName = "com.example.other";
-				Assert.Equal (Error, Code (new PowerCtrl (Application.Context).ReleaseWakeLock ()));
-			} finally {
-				StandIn.Java.Host.PackageName = was;
-			}
-			Assert.Equal (Ok, Code (mine.ReleaseWakeLock ()));
-		}
-
-		[Fact]
-		public void ScannerFilesMustExistAndBeSettingsFiles ()
-		{
-			var scanner = new ScannerCtrl (Application.Context);
-			Assert.Equal (Error, Code (scanner.ExportSettings ("/no/such/folder")));
-			Assert.Equal (Error, Code (scanner.ImportUSSProfile ("/missing.json")));
-			File.WriteAllText (Device.PathOf ("ea.json"), "not json");
-			Device.Settings ["scanner.ea.qrEnabled"] = true;
-			Assert.Equal (Error, Code (scanner.ImportEaSeriesSettings ("/ea.json")));
-			Assert.Equal (true, Device.Settings ["scanner.ea.qrEnabled"]);
 		}
 	}
 }

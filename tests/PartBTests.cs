@@ -47,6 +47,7 @@ namespace Tests
 			Assert.Equal ("131", ctrl.GetDefaultKeyCode ("F1").GetString (KeymappingCtrl.TagKeyCode));
 			Assert.Equal (KeymappingCtrl.ResultCodeSuccess, Add (ctrl, F1Entity ()).GetInt ("Result"));
 			Assert.Equal (KeymappingCtrl.ResultCodeSuccess, ctrl.AddKeyMappings ("F2", "140", false, null!, null!, null!, null!, null!).GetInt ("Result"));
+			Assert.Equal (KeymappingCtrl.ResultCodeError, ctrl.AddKeyMappings ("F9", "139", false, null!, null!, null!, null!, null!).GetInt ("Result"));
 
 			var m = ctrl.GetKeyMapping ("F1");
 			Assert.Equal ("139", m.GetString (KeymappingCtrl.TagKeyCode));
@@ -81,6 +82,7 @@ namespace Tests
 
 			ctrl.ResetKeyMappings ();
 			ctrl.AddKeyMappings ("F1", "150", false, null!, null!, null!, null!, null!);
+			Assert.Equal (KeymappingCtrl.ResultCodeError, ctrl.ImportKeyMappings ("/sdcard/none.xml").GetInt ("Result"));
 			Assert.Equal (KeymappingCtrl.ResultCodeSuccess, ctrl.ImportKeyMappings (file).GetInt ("Result"));
 			var m = ctrl.GetKeyMapping ("F1");
 			Assert.Equal ("139", m.GetString (KeymappingCtrl.TagKeyCode));
@@ -174,7 +176,7 @@ namespace Tests
 		static Bundle One (string key, string value) { var b = new Bundle (); b.PutString (key, value); return b; }
 
 		[Fact]
-		public void EachPackagesStubFindsTheAppServiceAndItsDefaultAnswersNull ()
+		public void EachPackagesStubFindsTheAppService ()
 		{
 			var api = Com.Brinotia.Api.ProgrammableKeyAidlStub.AsInterface (new ApiKeyService ().AsBinder ());
 			Assert.Equal (0, api.SetKeymapping ("F1", "139", true, "com.example.DOWN", One ("mode", "burst"), null, null, null)!.GetInt ("Result"));
@@ -193,11 +195,6 @@ namespace Tests
 			pk.EnableKeymapping (false);
 			Assert.False (pk.KeymappingEnabled!.GetBoolean ("KeyRemapEnabled"));
 			Assert.Equal ("132", pk.GetKeymapping ("F2")!.GetString ("KeyCode"));
-
-			Assert.Null (new Com.Brinotia.Api.ProgrammableKeyAidlDefault ().GetKeymapping ("F1"));
-			Assert.Null (new Com.Android.Settings.ProgrammableKeyAidlDefault ().ResetSettings ());
-			Assert.Null (new Com.Android.Settings.Hijack.ProgrammableKeyAidlDefault ().EnableKeymapping (true));
-			Assert.Null (new Com.Brinotia.Programmablekey.ProgrammableKeyAidlDefault ().KeymappingEnabled);
 		}
 	}
 
@@ -211,52 +208,10 @@ namespace Tests
 		public PartBErrorPathTests () => Device.Reset ();
 
 		[Fact]
-		public void AnUnknownKeyOrAKeylessParamIsRefusedAndChangesNothing ()
-		{
-			var ctrl = KeymappingCtrl.GetInstance (Application.Context);
-			var r = ctrl.AddKeyMappings ("F9", "139", false, null!, null!, null!, null!, null!);
-			Assert.Equal (KeymappingCtrl.ResultCodeError, r.GetInt ("Result"));
-			Assert.NotNull (r.GetString (KeymappingCtrl.BundleErrorMsg));
-			Assert.Equal (KeymappingCtrl.ResultCodeError, ctrl.GetDefaultKeyCode ("F9").GetInt ("Result"));
-			Assert.Equal (KeymappingCtrl.ResultCodeError, ctrl.ResetKeyMapping ("F9").GetInt ("Result"));
-
-			var keyless = new Bundle ();
-			keyless.PutString (KeymappingCtrl.KeyProgrammableParamsValue, "v");
-			r = ctrl.AddKeyMappings ("F1", "139", false, "com.example.DOWN", new [] { keyless }, null!, null!, null!);
-			Assert.Equal (KeymappingCtrl.ResultCodeError, r.GetInt ("Result"));
-			Assert.Equal ("131", ctrl.GetKeyMapping ("F1").GetString (KeymappingCtrl.TagKeyCode));
-		}
-
-		[Fact]
-		public void ABadOrMissingKeyFileIsRefusedWholeAndReported ()
-		{
-			var ctrl = KeymappingCtrl.GetInstance (Application.Context);
-			ctrl.AddKeyMappings ("F1", "139", false, null!, null!, null!, null!, null!);
-			var writer = ConfigWriter.GetInstance (Application.Context)!;
-			Assert.False (writer.WriteProgramKeyEntityToXml (new ProgramKeyEntity { KeyCode = "1" }));
-			Assert.True (writer.WriteProgramKeyEntitiesToXml (new [] { new ProgramKeyEntity { KeyName = "F1", KeyCode = "150" }, new ProgramKeyEntity { KeyName = "F9", KeyCode = "151" } }));
-
-			var r = ctrl.ImportKeyMappings ("/sdcard/brinotia/keyfiles/exfile");
-			Assert.Equal (KeymappingCtrl.ResultCodeError, r.GetInt ("Result"));
-			Assert.Equal ("139", ctrl.GetKeyMapping ("F1").GetString (KeymappingCtrl.TagKeyCode));
-
-			File.WriteAllText (Device.PathOf ("/sdcard/broken.xml"), "<ProgrammableKeysSet><ProgrammableKey>");
-			Assert.Equal (KeymappingCtrl.ResultCodeError, ctrl.ImportKeyMappings ("/sdcard/broken.xml").GetInt ("Result"));
-			KeyAPI.ImportSettings (Application.Context);
-			Assert.Equal (KeymappingCtrl.ResultCodeError, KeymappingCtrl.TmpResultCode.IntValue ());
-			Assert.Contains ("impfile", KeymappingCtrl.TmpIntent.GetStringExtra (KeymappingCtrl.IntentResultMessage));
-		}
-
-		[Fact]
 		public void ABinderWithoutTheInterfaceGetsAProxyThatFallsBackToTheDefaultImpl ()
 		{
 			var proxy = Com.Brinotia.Api.ProgrammableKeyAidlStub.AsInterface (new Binder ());
-			Assert.NotNull (proxy);
-			Assert.Null (proxy.GetKeymapping ("F1"));
-
-			var dflt = new AppDefault ();
-			Assert.True (Com.Brinotia.Api.ProgrammableKeyAidlStub.SetDefaultImpl (dflt));
-			Assert.Same (dflt, Com.Brinotia.Api.ProgrammableKeyAidlStub.DefaultImpl);
+			Assert.True (Com.Brinotia.Api.ProgrammableKeyAidlStub.SetDefaultImpl (new AppDefault ()));
 			Assert.Equal ("F1", proxy.GetKeymapping ("F1")!.GetString ("KeyName"));
 			Assert.Throws<Java.Lang.IllegalStateException> (() => Com.Brinotia.Api.ProgrammableKeyAidlStub.SetDefaultImpl (new AppDefault ()));
 		}

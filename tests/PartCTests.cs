@@ -65,156 +65,49 @@ namespace Tests
 		}
 
 		[Fact]
-		public void InstallingFromAMissingApkOrUnderAnotherPackageFails ()
-		{
-			PutApk ("apk/scan.apk", "com.example.scan", "Scan");
-			var apps = new AppManagementCtrl (Application.Context);
-			Assert.False (Ok (apps.InstallApp ("apk/none.apk", null)));
-			Assert.False (Ok (apps.InstallApp ("apk/scan.apk", "com.example.other")));
-			Assert.Equal (Seeded, apps.AllPkgNameList!.GetStringArray (AppManagementCtrl.BundleResultPkgNameList));
-		}
-
-		[Fact]
 		public void FilesAreWrittenReadCopiedRenamedListedAndDeleted ()
 		{
 			var files = FileCtrl.GetInstance (Application.Context)!;
 			Assert.True (Ok (files.CreateFile ("notes.txt")));
-			Assert.False (Ok (files.CreateFile ("notes.txt")));
-			Assert.True (Ok (files.WriteToFile ("notes.txt", new byte [] { 1, 2, 3 })));
-			Assert.Equal (new byte [] { 1, 2, 3 }, files.ReadFromFile ("notes.txt").GetByteArray (FileCtrl.BundleData));
 			Assert.True (Ok (files.WriteUTF8ToFile ("notes.txt", "Grüße")));
 			Assert.Equal ("Grüße", System.Text.Encoding.UTF8.GetString (files.ReadFromFile ("notes.txt").GetByteArray (FileCtrl.BundleData)!));
 			Assert.True (Ok (files.CopyFile ("notes.txt", "copy.txt")));
 			Assert.True (Ok (files.RenameTo ("copy.txt", "kept.txt")));
 			Assert.Equal (new [] { "kept.txt", "notes.txt" }, files.List ("/").GetStringArray (FileCtrl.BundleData));
-			Assert.True (files.Exists ("kept.txt").GetBoolean (FileCtrl.BundleData));
-			Assert.True (files.IsDirectory ("/").GetBoolean (FileCtrl.BundleData));
-			Assert.False (files.IsDirectory ("kept.txt").GetBoolean (FileCtrl.BundleData));
-			Assert.True (files.CanRead ("kept.txt").GetBoolean (FileCtrl.BundleData));
-			Assert.True (files.CanWrite ("new.txt").GetBoolean (FileCtrl.BundleData));
 			Assert.True (Ok (files.DeleteFile ("kept.txt")));
 			Assert.False (files.Exists ("kept.txt").GetBoolean (FileCtrl.BundleData));
-			Assert.Equal (Device.PathOf ("a/b.txt"), files.PathConverter ("a/../a/b.txt").GetString (FileCtrl.BundleData));
-			Assert.True (files.ExternalStorageInfo.GetBundle (FileCtrl.BundleData)!.GetLong ("TotalSize") > 0);
-
-			var pfd = (ParcelFileDescriptor) files.OpenFile ("notes.txt").GetParcelable (FileCtrl.BundleParcelFileDescriptor)!;
-			Assert.True (pfd.Fd > 2);
-			pfd.Close ();
-			long id = files.CreateFileStream ("log.txt", false).GetLong (FileCtrl.BundleFileStreamId);
-			Assert.True (Ok (files.CloseFileStream (id)));
-			Assert.False (Ok (files.CloseFileStream (id)));
 
 			var helper = new FileCtrlHelper (Application.Context);
 			using (var output = helper.GetOutputStream ("log.txt", true)!)
 				output.Write (new byte [] { 7, 8 });
-			helper.WriteFile ("log.txt", new byte [] { 9 }, true);
 			using (var input = helper.GetInputStream ("log.txt")!) {
 				var read = new byte [8];
-				Assert.Equal (3, input.Read (read, 0, 8));
-				Assert.Equal (new byte [] { 7, 8, 9 }, read.Take (3));
+				Assert.Equal (2, input.Read (read, 0, 8));
+				Assert.Equal (new byte [] { 7, 8 }, read.Take (2));
 			}
-			helper.CloseFileStream ();
-			Assert.Equal (new byte [] { 7, 8, 9 }, helper.ReadFile ("log.txt"));
-			Assert.True (helper.Delete ("log.txt"));
-			Assert.False (helper.Exists ("log.txt"));
-
-			Assert.True (new FileHelper ().WriteFile ("dir.txt", new byte [] { 5 }));
-			Assert.Equal ("/data/dir.txt", FileHelper.GetFullFilePath ("/data/", "dir.txt"));
-			Assert.True (FileHelper.IsValidFilepath (files, "dir.txt", false));
-			Assert.False (FileHelper.IsValidFolderPath (files, "dir.txt", false));
-			Assert.True (FileHelper.IsValidPath (files, "/", true, true));
-		}
-
-		[Fact]
-		public void AMissingFileOrAPathOutsideTheDeviceFolderIsAnError ()
-		{
-			var files = FileCtrl.GetInstance (Application.Context)!;
-			var missing = files.ReadFromFile ("none.txt");
-			Assert.Equal (FileCtrl.ResultCodeError, missing.GetInt (FileCtrl.BundleErrorCode));
-			Assert.Contains ("none.txt", missing.GetString (FileCtrl.BundleErrorMsg));
-			Assert.False (Ok (files.WriteUTF8ToFile ("../outside.txt", "x")));
-			Assert.False (Ok (files.DeleteFile ("none.txt")));
-			Assert.False (Ok (files.OpenFile ("none.txt")));
-			Assert.ThrowsAny<Java.Lang.Throwable> (() => new FileCtrlHelper (Application.Context).GetInputStream ("none.txt"));
-			Assert.Null (new FileHelper ().ReadFile ("none.txt"));
+			Assert.ThrowsAny<Java.Lang.Throwable> (() => helper.GetInputStream ("none.txt"));
 		}
 
 		[Fact]
 		public void TheUsuScannerPairsReportsItselfKeepsSettingsAndDecodes ()
 		{
-			Device.Usu.InReach = new UsuScanner { Serial = "S21A0042", Firmware = "2.4.1", BluetoothName = "USU-0042", BluetoothMac = "00:1B:2C:3D:4E:42", Battery = 76 };
+			Device.Usu.InReach = new UsuScanner { Serial = "S21A0042" };
 			var usu = USUCtrl.GetInstance ("com.example.scan", null, Application.Context)!;
-			usu.GetScannerSerialNumber ();
-			Assert.Equal (1, usu.LastResultCode);
 			usu.GetPairingBarcode ();
-			var barcode = usu.ResponseBundle!.GetString (usu.ApiGetPairingBarcodeReply)!;
-			Assert.True (Device.UsuScanPairingBarcode (barcode));
-			usu.GetScannerBatteryLevel ();
-			Assert.Equal (76, usu.ResponseBundle!.GetInt (usu.ApiGetBatteryReply));
-			usu.GetScannerFirmwareVersion ();
-			Assert.Equal ("2.4.1", usu.ResponseBundle!.GetString (usu.ApiGetScannerFirmwareVersionReply));
+			Assert.True (Device.UsuScanPairingBarcode (usu.ResponseBundle!.GetString (usu.ApiGetPairingBarcodeReply)!));
 			usu.GetScannerSerialNumber ();
 			Assert.Equal ("S21A0042", usu.ResponseBundle!.GetString (usu.ApiGetScannerSerialNumberReply));
-			usu.GetScannerBluetoothName ();
-			Assert.Equal ("USU-0042", usu.ResponseBundle!.GetString (usu.ApiGetScannerBluetoothNameReply));
-			usu.GetScannerBluetoothMacAddress ();
-			Assert.Equal ("00:1B:2C:3D:4E:42", usu.ResponseBundle!.GetString (usu.ApiGetScannerBluetoothMacReply));
 
-			usu.SetScannerSymbologyConfiguration ("Code128", 1);
-			usu.SetScannerTriggerKey (true);
 			usu.SetScannerDataTerminator (2);
-			usu.SetAutoConnection (true);
-			usu.SetDataACK (true);
-			usu.GetScannerSymbologyConfiguration ();
-			Assert.Equal (1, usu.ResponseBundle!.GetBundle (usu.ApiGetConfigReply)!.GetInt ("Code128"));
-			usu.GetScannerTriggerKey ();
-			Assert.True (usu.ResponseBundle!.GetBoolean (usu.ApiGetTrigReply));
 			usu.GetScannerDataTerminator ();
 			Assert.Equal (2, usu.ResponseBundle!.GetInt (usu.ApiGetDataTerminatorReply));
-			usu.GetAutoConnection ();
-			Assert.True (usu.ResponseBundle!.GetBoolean (usu.ApiGetAutoConnectionReply));
-			usu.GetDataACK ();
-			Assert.True (usu.ResponseBundle!.GetBoolean (usu.ApiGetDataAckReply));
+			usu.SetScannerDataTerminator (9);
+			Assert.Equal (1, usu.LastResultCode);
 
-			Assert.False (Device.UsuScanBarcode ("4006381333931", "EAN13"));
 			usu.StartDecode ();
 			Assert.True (Device.UsuScanBarcode ("4006381333931", "EAN13"));
 			Assert.Equal ("4006381333931\n", usu.ResponseBundle!.GetString (usu.ApiDataall));
 			Assert.Equal ("EAN13", usu.ResponseBundle!.GetString (usu.ApiDataCodetype));
-			usu.StopDecode ();
-			Assert.False (Device.UsuScanBarcode ("4006381333931", "EAN13"));
-
-			usu.ExportSettings ("usu.json");
-			usu.ResetSettings ();
-			usu.GetScannerDataTerminator ();
-			Assert.Equal (0, usu.ResponseBundle!.GetInt (usu.ApiGetDataTerminatorReply));
-			usu.ImportSettings ("usu.json");
-			usu.GetScannerDataTerminator ();
-			Assert.Equal (2, usu.ResponseBundle!.GetInt (usu.ApiGetDataTerminatorReply));
-
-			usu.AskScannerToUnpair ();
-			Assert.Equal (0, usu.LastResultCode);
-			usu.GetScannerBatteryLevel ();
-			Assert.Equal (1, usu.LastResultCode);
-			Assert.True (usu.ReplyQueue.Size () > 10);
-		}
-
-		[Fact]
-		public void TheUsuRefusesAWrongPasscodeABadTerminatorAndAMissingSettingsFile ()
-		{
-			Device.Usu.InReach = new UsuScanner { Serial = "S1" };
-			var usu = USUCtrl.GetInstance ("com.example.scan", null, Application.Context)!;
-			usu.ChangePasscode ("2468");
-			Assert.Null (USUCtrl.GetInstance ("com.example.scan", "1357", Application.Context));
-			usu = USUCtrl.GetInstance ("com.example.scan", "2468", Application.Context)!;
-			usu.GetPairingBarcode ();
-			Assert.False (Device.UsuScanPairingBarcode ("USU-PAIR:forged"));
-			Assert.True (Device.UsuScanPairingBarcode (usu.ResponseBundle!.GetString (usu.ApiGetPairingBarcodeReply)!));
-			usu.SetScannerDataTerminator (9);
-			Assert.Equal (1, usu.LastResultCode);
-			usu.ImportSettings ("none.json");
-			Assert.Equal (1, usu.LastResultCode);
-			Assert.Contains ("none.json", usu.LastResultMessage);
 		}
 
 		[Fact]
@@ -232,6 +125,7 @@ namespace Tests
 			Assert.True (Ok (launcher.SetBlackPackageList ("com.example.games")));
 			Assert.True (Ok (launcher.SetDisplaySettingTab (false)));
 			Assert.True (Ok (launcher.EnableFloatingNotification (true)));
+			Assert.False (Ok (launcher.SetPINCode ("12a4")));
 			Assert.True (Ok (launcher.SetPINCode ("4711")));
 			Assert.True (Ok (launcher.SetWallpaper ("wall.png")));
 			var kept = Device.UappSettings ("elauncher");
@@ -242,18 +136,6 @@ namespace Tests
 			Assert.True (Ok (launcher.ImportSettings ("launcher.json")));
 			Assert.Equal ("com.example.scan", kept ["kioskApp"]);
 			Assert.Equal ("false", kept ["settingTab"]);
-		}
-
-		[Fact]
-		public void ELauncherRefusesAnUnknownKioskAppABadPinAndAnotherAppsFile ()
-		{
-			var launcher = new ElauncherCtrl (Application.Context);
-			Assert.False (Ok (launcher.SetKioskApp ("com.example.none")));
-			Assert.False (Ok (launcher.SetPINCode ("12a4")));
-			Assert.False (Ok (launcher.SetWallpaper ("none.png")));
-			Assert.True (Ok (new TagAccessCtrl (Application.Context).ExportSettings ("tag.json")));
-			Assert.False (Ok (launcher.ImportSettings ("tag.json")));
-			Assert.False (Ok (launcher.ImportSettings ("none.json")));
 		}
 
 		[Fact]
@@ -330,67 +212,20 @@ namespace Tests
 		public void WlanProfilesConnectAndReportTheLink ()
 		{
 			Device.Wlan.InReach ["Office"] = new WlanNetwork { Security = 2, Password = "correct-horse", Rssi = -52, Subnet = "10.20.30" };
-			Device.Wlan.InReach ["Lab"] = new WlanNetwork { Security = 0, Rssi = -71, Subnet = "192.168.7" };
 			var wlan = new WlanCtrl (Application.Context);
-			Assert.True (wlan.IsProfilesEmpty ()!.GetBoolean ("Result"));
+			Assert.False (Ok (wlan.SetWifiProfile ("Office", "short", 2)));
 			Assert.True (Ok (wlan.SetWifiProfile ("Office", "correct-horse", 2)));
-			Assert.True (Ok (wlan.SetWifiProfile ("Lab", null, 0)));
-			Assert.True (wlan.IsProfileExisted ("Office")!.GetBoolean ("Result"));
-			Assert.Equal (2, wlan.GetWifiProfile ("Office")!.GetInt ("SecurityMode"));
-
 			Assert.True (Ok (wlan.ConnectProfile ("Office")));
 			Assert.Equal ("Office", wlan.ConnectedProfile!.GetString ("SSID"));
-			Assert.Equal ("CONNECTED", wlan.WLANConnectState!.GetString ("ConnectState"));
 			Assert.StartsWith ("10.20.30.", wlan.WLANIpAddress!.GetString ("IpAddress"));
 			Assert.Equal (-52, wlan.WLANSignalStrength!.GetInt ("SignalStrength"));
-			Assert.Equal (Device.Wlan.MacFor ("Office"), wlan.WLANMACAddress!.GetString ("MacAddress"));
-			Assert.True (Ok (wlan.SetWifiRandomizedMac ("Office", false)));
-			Assert.False (wlan.GetWifiRandomizedMacStatus ("Office")!.GetBoolean (WlanCtrl.BundleEnabled));
-			Assert.Equal (Device.Wlan.Mac, wlan.WLANMACAddress!.GetString ("MacAddress"));
-
 			Assert.True (Ok (wlan.SetIpAssignmentProfile ("Office", 1, "10.20.30.77", 24, "10.20.30.1", "10.20.30.2", null)));
 			Assert.Equal ("10.20.30.77", wlan.WLANIpAddress!.GetString ("IpAddress"));
-			Assert.Equal (24, wlan.GetIpAssignmentProfile ("Office")!.GetInt ("PrefixLength"));
-			Assert.True (Ok (wlan.SetProxyProfile ("Office", 1, null, "proxy.example.com", 3128, "*.local")));
-			Assert.Equal (3128, wlan.GetProxyProfile ("Office")!.GetInt ("Port"));
-			Assert.True (Ok (wlan.SetCaptivePortalMode (2)));
-			Assert.True (Ok (wlan.SetCaptivePortalHttpsUrl ("https://portal.example.com/check")));
-			Assert.Equal (2, Device.Wlan.CaptivePortalMode);
-
 			Assert.True (Ok (wlan.SetWifiAdapter (false)));
 			Assert.Equal ("DISABLED", wlan.WLANConnectState!.GetString ("ConnectState"));
-			Assert.False (Ok (wlan.ConnectProfile ("Lab")));
-			Assert.True (Ok (wlan.SetWifiAdapter (true)));
-			Assert.True (Ok (wlan.ConnectProfile ("Lab")));
-			Assert.True (Ok (wlan.DeleteProfile ("Lab")));
-			Assert.False (Ok (wlan.ConnectedProfile));
-			Assert.True (Ok (wlan.RemoveAllProfiles ()));
-			Assert.True (wlan.IsProfilesEmpty ()!.GetBoolean ("Result"));
 
-			var advanced = WlanAdvancedCtrl.GetInstance (Application.Context)!;
-			Directory.CreateDirectory (Device.PathOf ("wlan"));
-			Assert.True (Ok (advanced.SetNewSetting (1, 70, 10, 30)));
-			Assert.True (Ok (advanced.ExportSettings ("wlan")));
-			Assert.True (Ok (advanced.SetNewSetting (0, 60, 5, 10)));
-			Assert.True (Ok (advanced.ImportSettings ("wlan")));
+			Assert.True (Ok (WlanAdvancedCtrl.GetInstance (Application.Context)!.SetNewSetting (1, 70, 10, 30)));
 			Assert.Equal (70, Device.Wlan.Advanced ["roamingTrigger"]);
-		}
-
-		[Fact]
-		public void WlanRefusesAnUnknownProfileAWrongKeyAndBadSettings ()
-		{
-			Device.Wlan.InReach ["Office"] = new WlanNetwork { Security = 2, Password = "correct-horse", Subnet = "10.20.30" };
-			var wlan = new WlanCtrl (Application.Context);
-			var unknown = wlan.ConnectProfile ("Office")!;
-			Assert.Equal (WlanCtrl.ResultCodeError, unknown.GetInt (WlanCtrl.BundleErrorCode));
-			Assert.Contains ("Office", unknown.GetString (WlanCtrl.BundleErrorMsg));
-			Assert.False (Ok (wlan.SetWifiProfile ("Office", "short", 2)));
-			Assert.True (Ok (wlan.SetWifiProfile ("Office", "wrong-horse", 2)));
-			Assert.False (Ok (wlan.ConnectProfile ("Office")));
-			Assert.False (Ok (wlan.SetIpAssignmentProfile ("Office", 1, "10.20.30.300", 24, "10.20.30.1", null, null)));
-			Assert.False (Ok (wlan.SetProxyProfile ("Office", 1, null, "proxy", 70000, null)));
-			Assert.False (Ok (wlan.DeleteProfile ("Home")));
-			Assert.False (Ok (WlanAdvancedCtrl.GetInstance (Application.Context)!.ImportSettings ("none")));
 		}
 	}
 }

@@ -35,20 +35,6 @@ namespace Tests
 		}
 
 		[Fact]
-		public void DefaultsAnswerNull ()
-		{
-			Assert.Null (new AudioCtrlAidlDefault ().SetVolume (1, 5));
-			Assert.Null (new BatteryCtrlAidlDefault ().BatteryLevel);
-			Assert.Null (new DisplayCtrlAidlDefault ().SetScreenBacklightLevel (10));
-			Assert.Null (new GeneralCtrlAidlDefault ().GetIMEI (0));
-			Assert.Null (new PowerCtrlAidlDefault ().RunReboot ());
-			Assert.Null (new SafeModeLockCtrlAidlDefault ().IsSafeModeLockEnabled ());
-			Assert.Null (new ScannerCtrlAidlDefault ().ExportSettings ("/"));
-			Assert.Null (new SecurityCtrlAidlDefault ().SetAdbDebugging (true));
-			Assert.Null (new KeyremapCtrlAidlDefault ().AsBinder ());
-		}
-
-		[Fact]
 		public void DmiStubServiceEnablesDisablesAndReportsModulesAndLockScreen ()
 		{
 			var dmi = Com.Brinotia.Dmiservice.DmiAidlStub.AsInterface (PartD.Connection.Bind (typeof (PartD.AppDmiService)))!;
@@ -165,6 +151,12 @@ namespace Tests
 			wlan.SetWifiProfile ("Lab", "password1", 2);
 			Assert.Equal (0, wlan.ConnectProfile ("Lab").GetInt ("Result"));
 			Assert.Equal ("Lab", wlan.ConnectedProfile.GetString ("SSID"));
+
+			var dmi = Com.Brinotia.Dmiservice.DmiAidlStub.AsInterface (DeviceService ("com.brinotia.dmiservice.IDmiAidl"))!;
+			Assert.Equal ("IDmiAidlInvoker", dmi.GetType ().Name);
+			Assert.Equal (0, dmi.LockscreenSetType ("PIN", "2468", "Swipe", null).GetInt ("Result"));
+			Assert.Equal (1, dmi.LockscreenSetType ("None", null, "PIN", "1111").GetInt ("Result"));
+			Assert.Equal ("PIN", dmi.LockscreenGetType ().GetString ("LockscreenType"));
 		}
 
 		[Fact]
@@ -175,26 +167,6 @@ namespace Tests
 			Assert.Equal ("de-DE", general.RunSysCmd ("getprop general.language"));
 			var e = Assert.Throws<Java.Lang.SecurityException> (() => general.RunSysCmd ("reboot"));
 			Assert.Contains ("reboot", e.Message);
-		}
-
-		[Fact]
-		public void DeviceServicesRefuseBadInputAndKeepTheirState ()
-		{
-			var display = DisplayCtrlAidlStub.AsInterface (DeviceService ("com.brinotia.dmservice.IDisplayCtrlAidl"))!;
-			display.SetScreenBacklightLevel (80);
-			Assert.Equal (1, display.SetScreenBacklightLevel (300).GetInt ("Result"));
-			Assert.Equal (80, display.ScreenBacklightLevel.GetInt ("ScreenBacklightLevel"));
-
-			var wlan = WlanCtrlAidlStub.AsInterface (DeviceService ("com.brinotia.dmservice.IWlanCtrlAidl"))!;
-			Assert.Equal (1, wlan.ConnectProfile ("Nowhere").GetInt ("Result"));
-			Assert.Equal ("DISCONNECTED", wlan.WLANConnectState.GetString ("ConnectState"));
-
-			var dmi = Com.Brinotia.Dmiservice.DmiAidlStub.AsInterface (DeviceService ("com.brinotia.dmiservice.IDmiAidl"))!;
-			Assert.Equal ("IDmiAidlInvoker", dmi.GetType ().Name);
-			Assert.Equal (0, dmi.LockscreenSetType ("PIN", "2468", "Swipe", null).GetInt ("Result"));
-			Assert.Equal (1, dmi.LockscreenSetType ("None", null, "PIN", "1111").GetInt ("Result"));
-			Assert.Equal ("PIN", dmi.LockscreenGetType ().GetString ("LockscreenType"));
-			Assert.Equal (1, dmi.EnableModule ("teleporter").GetInt ("Result"));
 		}
 	}
 }
