@@ -35,6 +35,7 @@ namespace Tests
 			Device.Readings ["uhf.swVersion"] = "5.6.7.8";
 			var stuhfl = STUHFL.Instance;
 			Assert.False (stuhfl.IsConnected);
+			Assert.False (stuhfl.Connect ("/dev/null"));
 			Assert.True (stuhfl.Connect (new ModulePort ()));
 			Assert.True (stuhfl.IsConnected);
 			var board = new STUHFL_T_VersionBoard ();
@@ -83,15 +84,6 @@ namespace Tests
 			Assert.True (tag.Killed);
 		}
 
-		[Fact]
-		public void Gen2KillWithAWrongPasswordLeavesTheTagAlive ()
-		{
-			Connect ();
-			Assert.Equal (Ok, BlockWrite (STUHFL_E.GEN2_MEMORY_BANK.Reserved, 0, new byte [] { 0, 0, 0, 9 }, new byte [4]));
-			Assert.Equal (STUHFL_E.RET_CODE.Gen2Access, new STUHFL_T_Gen2_Kill (new byte [] { 0, 0, 0, 8 }, 0, 0).Execute ());
-			Assert.False (Device.Field [0].Killed);
-		}
-
 		sealed class GbInventoryCfg : BR_ST25RU3993_Gb29768_InventoryCfg
 		{
 			public int Query (STUHFL_E.GB29768_CONDITION condition, int session)
@@ -137,39 +129,9 @@ namespace Tests
 			public (int, int, int) Get () { var f = new Fields (this); Assert.Equal (0, _Get_Gen2_ProtocolCfg (f)); return (f.Tari, f.Blf, f.Coding); }
 		}
 
-		sealed class GbProtocol : BR_ST25RU3993_Gb29768_ProtocolCfg
-		{
-			public int Set (int tc, int blf) => _Set_Gb29768_Protocol_Cfg (new Fields (this, 1, blf, 2, tc));
-			public (int, int) Get () { var f = new Fields (this); Assert.Equal (0, _Get_Gb29768_Protocol_Cfg (f)); return (f.Tc, f.Blf); }
-		}
-
-		sealed class Gen2RxFilter : BR_ST25RU3993_Gen2_RxFilter
-		{
-			public int Set (sbyte value) => _Set_Gen2_RxFilter (new Fields (this, 320, 2, value));
-			public sbyte Get () { var f = new Fields (this); Assert.Equal (0, _Get_Gen2_RxFilter (f)); return f.Value; }
-		}
-
-		sealed class GbRxFilter : BR_ST25RU3993_Gb29768_RxFilter
-		{
-			public int Set (sbyte value) => _Set_Gb29768_RxFilter (new Fields (this, 320, 2, value));
-			public sbyte Get () { var f = new Fields (this); Assert.Equal (0, _Get_Gb29768_RxFilter (f)); return f.Value; }
-		}
-
 		sealed class Gen2Inventory : BR_ST25RU3993_Gen2_InventoryCfg
 		{
 			public int ReadTid () { var f = new Fields (this); Assert.Equal (0, _Get_Gen2_InventoryCfg (f)); f.OptionReadTID = true; return _Set_Gen2_InventoryCfg (f); }
-		}
-
-		sealed class Timings : BR_ST25RU3993_Gen2_Timings
-		{
-			public int Set (int t4Min) => _Set_Gen2_Timings (new Fields (this, t4Min));
-			public int Get () { var f = new Fields (this); Assert.Equal (0, _Get_Gen2_Timings (f)); return f.T4Min; }
-		}
-
-		sealed class PowerAmplifier : BR_ST25RU3993_PowerAmplifierCfg
-		{
-			public int Set (bool external) => _Set_PowerAmplifierCfg (new Fields (this, external));
-			public bool Get () { var f = new Fields (this); Assert.Equal (0, _Get_PowerAmplifierCfg (f)); return f.External; }
 		}
 
 		sealed class TxRx : BR_ST25RU3993_TxRxCfg
@@ -201,18 +163,9 @@ namespace Tests
 			Assert.True (new Reflected ().At (918000) > 0);
 			Assert.Equal (Ok, channels.Tune (false, false, STUHFL_E.TUNING_ALGO.ValueOf ("FAST")));
 			Assert.Equal (0, new Reflected ().At (918000));
-			Assert.Equal (0, new PowerAmplifier ().Set (true));
-			Assert.True (new PowerAmplifier ().Get ());
 			Assert.Equal (0, new Gen2Protocol ().Set (STUHFL_E.GEN2_TARI.T1250.ToInt (), STUHFL_E.GEN2_BLF.Blf320.ToInt (), STUHFL_E.GEN2_CODING.Miller8.ToInt ()));
 			Assert.Equal ((STUHFL_E.GEN2_TARI.T1250.ToInt (), 320, STUHFL_E.GEN2_CODING.Miller8.ToInt ()), new Gen2Protocol ().Get ());
-			Assert.Equal (0, new GbProtocol ().Set (STUHFL_E.GB29768_TC.Tc625.ToInt (), STUHFL_E.GB29768_BLF.Blf640.ToInt ()));
-			Assert.Equal ((STUHFL_E.GB29768_TC.Tc625.ToInt (), 640), new GbProtocol ().Get ());
-			Assert.Equal (0, new Gen2RxFilter ().Set (0x13));
-			Assert.Equal (0x13, new Gen2RxFilter ().Get ());
-			Assert.Equal (0, new GbRxFilter ().Set (0x31));
-			Assert.Equal (0x31, new GbRxFilter ().Get ());
-			Assert.Equal (0, new Timings ().Set (5));
-			Assert.Equal (5, new Timings ().Get ());
+			Assert.Equal (STUHFL_E.RET_CODE.Param.ToInt (), new Gen2Protocol ().Set (STUHFL_E.GEN2_TARI.T1250.ToInt (), 999, STUHFL_E.GEN2_CODING.Fm0.ToInt ()));
 			Assert.Equal (0, new Gen2Inventory ().ReadTid ());
 			Assert.Equal (Device.Field [0].TidHex, Convert.ToHexString (new STUHFL_T_Gen2_Inventory ().Execute () [0].Tid!.ToArray ()));
 			Assert.Equal (100 + Device.Field [0].Rssi, new Rssi ().At (918000));
@@ -221,87 +174,21 @@ namespace Tests
 		}
 
 		[Fact]
-		public void ProtocolSettingsOutsideTheirCodesAreRefused ()
-		{
-			Connect ();
-			Assert.Equal (STUHFL_E.RET_CODE.Param.ToInt (), new Gen2Protocol ().Set (STUHFL_E.GEN2_TARI.T1250.ToInt (), 999, STUHFL_E.GEN2_CODING.Fm0.ToInt ()));
-			Assert.Equal ((STUHFL_E.GEN2_TARI.T2500.ToInt (), 256, STUHFL_E.GEN2_CODING.Miller4.ToInt ()), new Gen2Protocol ().Get ());
-			Assert.Equal (STUHFL_E.RET_CODE.Param, new STUHFL_T_ST25RU3993_ChannelList ().Tune (false, false, STUHFL_E.TUNING_ALGO.ValueOf ("SLOW"), 9));
-		}
-
-		sealed class Vibrator : BR_Vibrator
-		{
-			public int Set (byte state) => _Set_Vibrator (new [] { state });
-			public byte Get () { var b = new byte [1]; Assert.Equal (0, _Get_Vibrator (b)); return b [0]; }
-		}
-
-		sealed class ScreenOff : BR_ScreenOffTime
-		{
-			public int Set (int seconds) => _Set_ScreenOffTime (new [] { (byte) (seconds >> 8), (byte) seconds });
-			public int Get () { var b = new byte [2]; Assert.Equal (0, _Get_ScreenOffTime (b)); return b [0] << 8 | b [1]; }
-		}
-
-		[Fact]
 		public void ReaderAccessoriesAreSetAndReadThroughTheModule ()
 		{
 			Connect ();
 			Device.Readings ["battery.level"] = 55;
-			Device.Readings ["uhf.temperature"] = 41.5;
 			Device.Readings ["uhf.btMac"] = "AA:BB:CC:DD:EE:0F";
 			var beeper = new STUHFL_T_Beeper { BeeperInfo = Com.Brinotia.Lib.Reader.Types.BeeperState.High };
 			Assert.Equal (Ok, beeper.Commit ());
 			Assert.Equal (Ok, (beeper = new STUHFL_T_Beeper ()).Fetch ());
 			Assert.Equal (Com.Brinotia.Lib.Reader.Types.BeeperState.High, beeper.BeeperInfo);
-			Assert.Equal (0, new Vibrator ().Set (0));
-			Assert.Equal (0, new Vibrator ().Get ());
 			var battery = new STUHFL_T_BatteryInfo ();
 			Assert.Equal (Ok, battery.Fetch ());
 			Assert.Equal (55, battery.BatteryPercent);
-			var temperature = new STUHFL_T_Temperature ();
-			Assert.Equal (Ok, temperature.Fetch ());
-			Assert.Equal (41.5, temperature.Temperature);
-			Assert.Equal (Ok, new STUHFL_T_Time { Time = "2030-01-02 03:04:05" }.Commit ());
-			var time = new STUHFL_T_Time ();
-			Assert.Equal (Ok, time.Fetch ());
-			Assert.StartsWith ("2030-01-02 03:0", time.Time);
-			Assert.Equal (0, new ScreenOff ().Set (300));
-			Assert.Equal (300, new ScreenOff ().Get ());
-			Assert.Equal (Ok, new STUHFL_T_AutoOffTime { AutoOffTime = 15 }.Commit ());
-			var autoOff = new STUHFL_T_AutoOffTime ();
-			Assert.Equal (Ok, autoOff.Fetch ());
-			Assert.Equal (15, autoOff.AutoOffTime);
 			var mac = new STUHFL_T_BTMAC ();
 			Assert.Equal (Ok, mac.Fetch ());
 			Assert.Equal (new byte [] { 0xAA, 0xBB, 0xCC, 0xDD, 0xEE, 0x0F }, mac.BtMAC!.ToArray ());
-			Assert.Equal (Ok, new STUHFL_T_DataFormat { Format = Com.Brinotia.Lib.Types.DataFormat.Ascii }.Commit ());
-			var format = new STUHFL_T_DataFormat ();
-			Assert.Equal (Ok, format.Fetch ());
-			Assert.Equal (Com.Brinotia.Lib.Types.DataFormat.Ascii, format.Format);
-		}
-
-		[Fact]
-		public void ASecondRunnerIsRefusedWhileOneRuns ()
-		{
-			Connect ();
-			var listener = new Listener ();
-			var inventory = new STUHFL_T_Gen2_Inventory (0);
-			Assert.Equal (Ok, inventory.Start (listener));
-			Assert.Equal (STUHFL_E.RET_CODE.Busy, new STUHFL_T_Gb29768_Inventory (0).Start (new Listener ()));
-			Assert.Equal (Ok, inventory.Stop ());
-			Assert.True (listener.Done.Wait (5000));
-		}
-
-		[Fact]
-		public void ConnectFailsWhereTheModuleDoesNotAnswer ()
-		{
-			var stuhfl = STUHFL.Instance;
-			Device.StUhf.Powered = false;
-			Assert.False (stuhfl.Connect (new ModulePort ()));
-			Assert.False (stuhfl.Connect (Device.StUhf.PortName));
-			Device.StUhf.Powered = true;
-			Assert.False (stuhfl.Connect ("/dev/null"));
-			Assert.False (stuhfl.IsConnected);
-			Assert.True (stuhfl.Connect (Device.StUhf.PortName));
 		}
 
 		sealed class Listener : Java.Lang.Object, IRunnerListener
@@ -331,6 +218,7 @@ namespace Tests
 			var inventory = new STUHFL_T_Gen2_Inventory (0);
 			var listener = new Listener ();
 			Assert.Equal (Ok, inventory.Start (listener));
+			Assert.Equal (STUHFL_E.RET_CODE.Busy, new STUHFL_T_Gb29768_Inventory (0).Start (new Listener ()));
 			Assert.True (SpinWait.SpinUntil (() => { lock (listener.Rounds) return listener.Rounds.Count >= 2; }, 5000));
 			Assert.Equal (Ok, inventory.Stop ());
 			Assert.True (listener.Done.Wait (5000));

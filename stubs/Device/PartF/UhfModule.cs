@@ -52,8 +52,6 @@ namespace StandIn.Device
 
 		/// <summary>The module's UART, as the device exposes it to apps.</summary>
 		public UhfSerial Serial { get; }
-		/// <summary>False: the module is powered off and answers nothing.</summary>
-		public bool Powered { get; set; } = true;
 		public bool Connected { get; set; }
 		public bool InBootloader { get; set; }
 		public int Reboots { get; set; }
@@ -226,8 +224,6 @@ namespace StandIn.Device
 		/// <summary>Bytes from the host: a frame is taken and answered.</summary>
 		public int Write (byte [] data, int length)
 		{
-			if (!module.Powered)
-				return 0;
 			length = Math.Min (length, data.Length);
 			var identify = Payload (data, length, 0x01);
 			if (identify != null) {
