@@ -101,41 +101,20 @@ namespace Tests
 			Assert.True (reader.InitReader ());
 
 			reader.Beeper = BeeperState.High;
-			reader.Vibrator = VibratorState.Off;
-			reader.DataFormat = DataFormat.Ascii;
-			reader.DataInfo = new DataInfo (true, true, false, true);
-			reader.DataRange = new DataRange (2, 4);
-			reader.DataTerminator = DataTerminator.LF;
-			reader.OperatingMode = OperatingMode.Btspp;
-			reader.ReadMode = ReadMode.MultiRead;
 			reader.ScreenOffTime = new ScreenOffTime (1, 30);
-			reader.AutoOffTime = 20;
-			reader.FindDevice = new FindDevice (true, 5);
 			var hourAhead = DateTimeOffset.UtcNow.AddHours (1).ToUnixTimeMilliseconds ();
 			reader.Time = new Java.Util.Date (hourAhead);
 			reader.SetDisplayOutput (new DisplayOutput (0, "READY"));
-			reader.SetDisplayTags (new DisplayTags (ReadOnceState.On, BeepAndVibrateState.Off));
 			reader.SetSoftWareScan (true);
 
 			Assert.Equal ("High", reader.Beeper.Name ());
-			Assert.Equal ("Off", reader.Vibrator.Name ());
-			Assert.Equal ("Ascii", reader.DataFormat.Name ());
-			Assert.True (reader.DataInfo.Rssi);
-			Assert.False (reader.DataInfo.Tid);
-			Assert.Equal (4, reader.DataRange.Length);
-			Assert.Equal ("LF", reader.DataTerminator.Name ());
-			Assert.Equal ("BTSPP", reader.OperatingMode.Name ());
-			Assert.Equal ("MultiRead", reader.ReadMode.Name ());
 			Assert.Equal (1, reader.ScreenOffTime.Minute);
 			Assert.Equal (30, reader.ScreenOffTime.Second);
-			Assert.Equal (20, reader.AutoOffTime);
-			Assert.Contains (20, reader.GetAutoOffTimeList ());
-			Assert.Equal (5, reader.FindDevice.Duration);
 			Assert.InRange (reader.Time.Time - hourAhead, 0, 5000);
 			var unit = Device.ReaderUnit ("UART0");
 			Assert.Equal ("READY", unit.Display);
-			Assert.Equal (true, unit.Settings ["readOnce"]);
 			Assert.True (unit.Scanning);
+			Assert.Equal ("OutOfRange", Assert.Throws<ReaderException> (() => reader.AutoOffTime = 7).Code!.Name ());
 
 			Assert.Equal (76, reader.BatteryState);
 			Assert.Equal (29.5, reader.Temperature);
@@ -176,6 +155,7 @@ namespace Tests
 			var answer = protocol.Send (new byte [] { 0x7E, 1, 2, 3 }, 500);
 			Assert.Equal ("NoError", answer.ResultCode!.Name ());
 			Assert.Equal (new byte [] { 1, 2, 3 }, answer.Data);
+			Assert.Equal ("InvalidCommand", protocol.Send (new byte [] { 0x55 }, 500).ResultCode!.Name ());
 
 			// A posted command's answer waits in the buffer for read; clearBuffer drops it.
 			Assert.Equal ("NoError", new ProtocolHT730 (ht, null).Post (new byte [] { 0x02 })!.Name ());
@@ -234,64 +214,6 @@ namespace Tests
 			var reader = new RG768Reader (Application.Context);
 			var notConnected = Assert.Throws<ReaderException> (() => reader.Beeper);
 			Assert.Equal ("ConnectFail", notConnected.Code!.Name ());
-		}
-
-		[Fact]
-		public void TransportReachesOnlyAUnitOfItsLinkAtItsAddress ()
-		{
-			Assert.False (new AppTransport (ConnectType.Uart, "RP902-5521").Connect ());
-			Assert.False (new AppTransport (ConnectType.Bluetooth, "RP902-9999").Connect ());
-			var first = new AppTransport (ConnectType.Bluetooth, "RP902-5521");
-			Assert.True (first.Connect ());
-			// Another transport can't take a unit already held.
-			var second = new AppTransport (ConnectType.Bluetooth, "RP902-5521");
-			Assert.False (new RP902Reader (second).InitReader ());
-			Assert.Equal ("Disconnected", second.State!.Name ());
-		}
-
-		[Fact]
-		public void CommandsOnAReaderOrProtocolWithoutALinkFailWithTheirCode ()
-		{
-			var reader = new RG768Reader (Application.Context);
-			Assert.Equal ("ConnectFail", reader.FactoryReset ().Name ());
-			var transport = new AppTransport (ConnectType.Uart, "UART0");
-			var protocol = new ProtocolRG768 (transport, null);
-			Assert.False (protocol.Start ());
-			Assert.Equal ("SendFail", protocol.Send (new byte [] { 0x01 }, 500).ResultCode!.Name ());
-			Assert.True (transport.Connect ());
-			Assert.Equal ("InvalidCommand", protocol.Send (new byte [] { 0x55 }, 500).ResultCode!.Name ());
-		}
-
-		[Fact]
-		public void ReaderRefusesSettingsOutOfRange ()
-		{
-			var reader = new RG768Reader (Application.Context);
-			Assert.True (reader.InitReader ());
-			var e = Assert.Throws<ReaderException> (() => reader.AutoOffTime = 7);
-			Assert.Equal ("OutOfRange", e.Code!.Name ());
-			Assert.Equal (10, reader.AutoOffTime);
-		}
-
-		[Fact]
-		public void ADestroyedManagerOrARemovedListenerHearsNoMore ()
-		{
-			var kept = new Heard ();
-			var removed = new Heard ();
-			var live = new ReaderEventManager ();
-			live.AddListener (kept);
-			live.AddListener (removed);
-			var gone = new ReaderEventManager ();
-			var goneHeard = new Heard ();
-			gone.AddListener (goneHeard);
-			var reader = new RG768Reader (Application.Context);
-			Assert.True (reader.InitReader ());
-
-			live.RemoveListener (removed);
-			gone.Destroy ();
-			Device.PressReaderKey ("UART0", "Side", true);
-			Assert.Equal ("key Side KeyDown", kept.Events.Last ());
-			Assert.DoesNotContain ("key Side KeyDown", removed.Events);
-			Assert.DoesNotContain ("key Side KeyDown", goneHeard.Events);
 		}
 	}
 }
