@@ -203,15 +203,16 @@ namespace Tests
 		{
 			var apk = Device.PathOf ("/sdcard/Download/inventory.apk");
 			Directory.CreateDirectory (Path.GetDirectoryName (apk)!);
-			File.WriteAllBytes (apk, new byte [] { 0x50, 0x4B, 3, 4 });
+			File.WriteAllLines (apk, new [] { "package=com.example.inventory", "label=Inventory", "activity=.Scan android.intent.action.MAIN", "service=.Sync com.example.SYNC" });
 			var ctrl = new AppCtrl (Application.Context);
 
+			Assert.Equal (-1, ctrl.InstallApp ("/sdcard/Download/inventory.apk", "com.example.other"));
 			Assert.True (ApkInstaller.InstallByPackageInstaller (Application.Context, "/sdcard/Download/inventory.apk", "com.example.inventory"));
 			Assert.Contains ("com.example.inventory", ctrl.InstallPkgNameList!);
-			Assert.Contains ("inventory", ctrl.AllAppNameList!);
+			Assert.Contains ("Inventory", ctrl.AllAppNameList!);
 			var apps = new Com.Brinotia.Api.App.AppManagementCtrl (Application.Context);
 			Assert.Contains ("com.example.inventory", apps.InstallPkgNameList!.GetStringArray (Com.Brinotia.Api.App.AppManagementCtrl.BundleResultPkgNameList)!);
-			Assert.Equal (0, ctrl.ActivateApp ("com.example.inventory"));
+			Assert.Equal (0, ctrl.ActivateAppWithClassName ("com.example.inventory", ".Scan"));
 			Assert.Contains ("com.example.inventory", ctrl.RunningPkgNameList!);
 			Assert.Equal (0, ctrl.DisableApp ("com.example.inventory"));
 			Assert.Contains ("com.example.inventory", ctrl.DisabledPkgNameList!);

@@ -1,10 +1,11 @@
 // Stand-in for the reader library's app control (com.brinotia.lib.appctrl.AppCtrl and
 // ApkInstaller): lists, starts, stops, enables, disables, installs and removes the device's apps
-// (Device.Apps, the one list Part C's AppManagementCtrl acts on too). An APK is a file under the
-// device's folder. Written from the bindings' calls in src/Lib/Appctrl; not the vendor's code.
+// (Device.Apps, the one list Part C's AppManagementCtrl acts on too). Installs go through that
+// AppManagementCtrl (an APK read by Device.ReadApk).
+// Written from the bindings' calls in src/Lib/Appctrl; not the vendor's code.
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
+using StandIn.Device.Api;
 using StandIn.Java;
 
 namespace StandIn.Device.Lib
@@ -13,20 +14,14 @@ namespace StandIn.Device.Lib
 	{
 		public static List<InstalledApp> All { get { lock (Device.Apps) return Device.Apps.Values.ToList (); } }
 		public static InstalledApp? Find (string? pkg) => All.FirstOrDefault (a => a.Package == pkg);
-		public static string? ClassName (InstalledApp? app) => app == null ? null : app.Package + ".MainActivity";
+		/// <summary>The app's first declared activity.</summary>
+		public static string? ClassName (InstalledApp? app) => app?.Activities.FirstOrDefault ()? [0];
 
-		/// <summary>Installs (or replaces) the app from an APK under the device's folder; false where there is none.</summary>
-		public static bool Install (string? path, string? pkg)
-		{
-			if (string.IsNullOrEmpty (pkg) || path == null || !path.EndsWith (".apk") || !File.Exists (Device.PathOf (path)))
-				return false;
-			var old = Find (pkg);
-			if (old != null && old.System)
-				return false;
-			lock (Device.Apps)
-				Device.Apps [pkg] = new InstalledApp { Package = pkg, Name = Path.GetFileNameWithoutExtension (path), Apk = path };
-			return true;
-		}
+		/// <summary>The device's app management (Part C's), which the calls below answer through.</summary>
+		public static readonly AppManagementCtrl Manager = new AppManagementCtrl (null);
+
+		/// <summary>Installs (or replaces) the app of an APK as app management does; false where it refuses.</summary>
+		public static bool Install (string? path, string? pkg) => Manager.installApp (path, pkg).GetInt ("errorCode") == Results.Success;
 
 		public static bool Remove (string? pkg)
 		{
@@ -98,7 +93,7 @@ namespace StandIn.Device.Lib
 			return 0;
 		}
 
-		public int ActivateAppWithClassName (string? pkg, string? className) => Apps.ClassName (Apps.Find (pkg)) == className ? ActivateApp (pkg) : -1;
+		public int ActivateAppWithClassName (string? pkg, string? className) => Apps.Find (pkg)?.Activities.Any (x => x [0] == className) == true ? ActivateApp (pkg) : -1;
 
 		public int DeactivateApp (string? pkg)
 		{
