@@ -118,7 +118,9 @@ namespace Tests
 		[Fact]
 		public void AppControlCallsTheClientsCallbackBack ()
 		{
-			System.IO.File.WriteAllLines (Device.PathOf ("scan.apk"), new [] { "package=com.example.scan", "label=Scan" });
+			System.IO.File.WriteAllLines (Device.PathOf ("scan.apk"), new [] { "package=com.example.scan", "label=Scan", "service=.Sync com.example.SYNC" });
+			System.IO.File.WriteAllLines (Device.PathOf ("notes.apk"), new [] { "package=com.example.notes" });
+			System.IO.File.WriteAllText (Device.PathOf ("update.zip"), "os");
 			const string name = "com.brinotia.appctrlapi.aidl.IAppCtrlAidl";
 			var apps = (IAppCtrlAidl) DeviceService (name)!.QueryLocalInterface (name)!;
 			var callback = new InstallCallback ();
@@ -130,6 +132,13 @@ namespace Tests
 			Assert.Equal ("Scan", apps.GetAppInfoByPkgName ("com.example.scan") ["appName"]);
 			apps.InstallApp ("/scan.apk", "com.example.other", callback);
 			Assert.Equal (("com.example.other", -3), (callback.Package, callback.Code));
+			var pfd = (ParcelFileDescriptor) Com.Brinotia.Api.File.FileCtrl.GetInstance (Application.Context)!.OpenFile ("notes.apk").GetParcelable (Com.Brinotia.Api.File.FileCtrl.BundleParcelFileDescriptor)!;
+			Assert.Equal ("com.example.notes", apps.StreamApk (pfd, null));
+			Assert.Contains ("com.example.notes", apps.AllPkgNameList);
+			Assert.Equal (new [] { "com.example.scan/.Sync" }, apps.QueryIntentService ("com.example.SYNC", null));
+			Assert.Contains ("package:com.example.notes", apps.RunSysCmd ("pm list packages"));
+			apps.OsUpdate ("/update.zip");
+			Assert.Contains ("osUpdate /update.zip", Device.Actions);
 		}
 
 		[Fact]

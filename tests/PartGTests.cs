@@ -204,6 +204,7 @@ namespace Tests
 			var apk = Device.PathOf ("/sdcard/Download/inventory.apk");
 			Directory.CreateDirectory (Path.GetDirectoryName (apk)!);
 			File.WriteAllLines (apk, new [] { "package=com.example.inventory", "label=Inventory", "activity=.Scan android.intent.action.MAIN", "service=.Sync com.example.SYNC" });
+			File.WriteAllText (Device.PathOf ("update.zip"), "os");
 			var ctrl = new AppCtrl (Application.Context);
 
 			Assert.Equal (-1, ctrl.InstallApp ("/sdcard/Download/inventory.apk", "com.example.other"));
@@ -214,6 +215,11 @@ namespace Tests
 			Assert.Contains ("com.example.inventory", apps.InstallPkgNameList!.GetStringArray (Com.Brinotia.Api.App.AppManagementCtrl.BundleResultPkgNameList)!);
 			Assert.Equal (0, ctrl.ActivateAppWithClassName ("com.example.inventory", ".Scan"));
 			Assert.Contains ("com.example.inventory", ctrl.RunningPkgNameList!);
+			Assert.Equal (".Scan", ctrl.ResolveActivity ("android.intent.action.MAIN", null, null)! ["className"]);
+			Assert.Equal (new [] { "com.example.inventory/.Sync" }, ctrl.QueryIntentService ("com.example.SYNC", null));
+			Assert.Contains ("package:com.example.inventory", ctrl.RunSysCmd ("pm list packages"));
+			ctrl.OSUpdate ("/update.zip");
+			Assert.Contains ("osUpdate /update.zip", Device.Actions);
 			Assert.Equal (0, ctrl.DisableApp ("com.example.inventory"));
 			Assert.Contains ("com.example.inventory", ctrl.DisabledPkgNameList!);
 			Assert.Equal (-2, ctrl.ActivateApp ("com.example.inventory"));

@@ -227,6 +227,16 @@ namespace StandIn.Device.Api
 			return found.Length == 0 ? Results.Fail ("No activity for " + action) : Results.Ok ("PkgNameList", found);
 		}
 
+		/// <summary>The package that resolves the action and its activity that handles it; null where none does.</summary>
+		internal static (string pkg, string? cls)? Resolve (string? action, string?[]? categories, string? packageName)
+		{
+			var found = new AppManagementCtrl (null).resolveActivity (action, categories, packageName).GetStringArray ("PkgNameList");
+			if (found == null)
+				return null;
+			lock (Device.Apps)
+				return (found [0], Device.Apps.TryGetValue (found [0], out var a) ? a.Activities.FirstOrDefault (x => Handles (x, action, categories))? [0] : null);
+		}
+
 		public Bundle setDefaultApp (string? action, string?[]? categories, string? packageName, string? activityName) => With (packageName, a => {
 			if (!a.Activities.Any (x => (activityName == null || x [0] == activityName) && Handles (x, action, categories)))
 				return Results.Fail (a.Package + " has no activity for " + action);

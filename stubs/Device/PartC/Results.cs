@@ -4,6 +4,7 @@
 using System;
 using System.IO;
 using Android.OS;
+using StandIn.Java;
 
 namespace StandIn.Device.Api
 {
@@ -29,6 +30,10 @@ namespace StandIn.Device.Api
 			b.PutString ("errorMsg", message);
 			return b;
 		}
+
+		/// <summary>The answer where it succeeded; else its message thrown (for callers whose result has no status).</summary>
+		public static Bundle OrThrow (Bundle answer)
+			=> answer.GetInt ("errorCode") == Success ? answer : throw Jvm.Throw ("java/lang/IllegalArgumentException", answer.GetString ("errorMsg"));
 
 		public static Bundle Put (Bundle b, string key, object? value)
 		{

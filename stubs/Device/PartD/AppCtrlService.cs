@@ -1,11 +1,13 @@
 // Stand-in for the device's app-control service (com.brinotia.appctrlapi.aidl.IAppCtrlAidl): the
 // apps installed on the device (Device.Apps and Device.DefaultApps, the one list Part C's
 // AppManagementCtrl acts on; the service acts through it, APKs read by Device.ReadApk), their
-// state, default apps and permissions; an install reports back through the client's
-// IAppCtrlAidlCallback. Bound in the app's process, so the binder's queryLocalInterface hands the
-// service to the client. Written from the bindings in src/; not the vendor's code.
+// state, default apps and permissions, OS updates and system commands; an install reports back
+// through the client's IAppCtrlAidlCallback, a streamed APK is copied to the device first. Bound
+// in the app's process, so the binder's queryLocalInterface hands the service to the client.
+// Written from the bindings in src/; not the vendor's code.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Android.OS;
 using StandIn.Device.Api;
@@ -82,16 +84,23 @@ namespace StandIn.Device.Aidl
 		public bool clearDefaultAppsByPackages (string []? packages) => Done (apps.clearDefaultApps (packages));
 
 		/// <summary>The package that resolves the action, and its activity that handles it.</summary>
-		public JObject? resolveActivity (string? action, string []? categories, string? pkg)
+		public JObject? resolveActivity (string? action, string []? categories, string? pkg) => AppManagementCtrl.Resolve (action, categories, pkg) is { } r
+			? (JObject?) Jvm.ToJava (new Dictionary<string, string?> { ["packageName"] = r.pkg, ["className"] = r.cls }) : null;
+
+		/// <summary>Failures (no update package, a command not run, a stream that holds no APK) come as exceptions.</summary>
+		public void osUpdate (string? updateZipPath) => Results.OrThrow (apps.osUpdate (updateZipPath));
+		public string? runSysCmd (string? command) => Results.OrThrow (apps.runSysCmd (command)).GetString ("SysCmdResult");
+		public JObject queryIntentService (string? action, string? pkg) => Names (apps.queryIntentService (action, pkg), "ServiceInfoNameList");
+
+		/// <summary>Copies the stream to the device's data/app folder and installs it as pkgName; answers the package installed.</summary>
+		public string streamApk (JObject? pfd, string? pkgName)
 		{
-			var found = apps.resolveActivity (action, categories, pkg);
-			if (!Done (found))
-				return null;
-			var p = found.GetStringArray ("PkgNameList")! [0];
-			string? cls;
-			lock (Device.Apps)
-				cls = Device.Apps.TryGetValue (p, out var a) ? a.Activities.FirstOrDefault (x => x [1] == action)? [0] : null;
-			return (JObject?) Jvm.ToJava (new Dictionary<string, string?> { ["packageName"] = p, ["className"] = cls });
+			var path = "data/app/stream-" + ((JavaParcelFileDescriptor) pfd!.Impl!).Fd + ".apk";
+			Directory.CreateDirectory (Device.PathOf ("data/app"));
+			using (var file = File.Create (Device.PathOf (path)))
+				((JavaParcelFileDescriptor) pfd.Impl).Stream.CopyTo (file);
+			Results.OrThrow (apps.installApp (path, pkgName));
+			return Device.ReadApk (path)!.Package;
 		}
 
 		[Startup]

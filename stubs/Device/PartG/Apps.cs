@@ -1,7 +1,7 @@
 // Stand-in for the reader library's app control (com.brinotia.lib.appctrl.AppCtrl and
 // ApkInstaller): lists, starts, stops, enables, disables, installs and removes the device's apps
-// (Device.Apps, the one list Part C's AppManagementCtrl acts on too). Installs go through that
-// AppManagementCtrl (an APK read by Device.ReadApk).
+// (Device.Apps, the one list Part C's AppManagementCtrl acts on too). Installs, OS updates, system
+// commands and intent queries go through that AppManagementCtrl (an APK read by Device.ReadApk).
 // Written from the bindings' calls in src/Lib/Appctrl; not the vendor's code.
 using System.Collections.Generic;
 using System.Linq;
@@ -148,5 +148,12 @@ namespace StandIn.Device.Lib
 		public Dictionary<string, string>? getAppInfoByPkgName (string? pkg) => Info (Apps.Find (pkg));
 		public Dictionary<string, string>? getAppInfoByAppName (string? name) => Info (Apps.All.FirstOrDefault (a => a.Name == name));
 		public string? getClassNameFormPkgName (string? pkg) => Apps.ClassName (Apps.Find (pkg));
+
+		/// <summary>A failure (no update package) comes as an exception, the void call having no status.</summary>
+		public void OSUpdate (string? updateZipPath) => Results.OrThrow (Apps.Manager.osUpdate (updateZipPath));
+		public string? runSysCmd (string? command) => Results.OrThrow (Apps.Manager.runSysCmd (command)).GetString ("SysCmdResult");
+		public List<string> queryIntentService (string? action, string? pkg) => Apps.Manager.queryIntentService (action, pkg).GetStringArray ("ServiceInfoNameList")!.ToList ();
+		public Dictionary<string, string?>? resolveActivity (string? action, string?[]? categories, string? pkg) => AppManagementCtrl.Resolve (action, categories, pkg) is { } r
+			? new Dictionary<string, string?> { ["pkgName"] = r.pkg, ["className"] = r.cls } : null;
 	}
 }
