@@ -158,6 +158,20 @@ namespace Tests
 			rp902.InitModuleInfo ();
 			Assert.Equal (128, rp902.GetModuleInfo (DeviceOptionType.Memory));
 			Assert.Equal (0, rp902.GetModuleInfo (DeviceOptionType.Gps));
+			// The RP902's device acts on the unit its reader reaches.
+			var reader = new RP902Reader (rp);
+			rp902.Beeper = BeeperState.High;
+			Assert.Equal ("High", reader.Beeper.Name ());
+			rp902.Time = "2030-01-02 03:04:05";
+			Assert.StartsWith ("2030-01-02 03:0", rp902.Time);
+			Assert.Equal (2030, DateTimeOffset.FromUnixTimeMilliseconds (reader.Time.Time).LocalDateTime.Year);
+			Device.SetReaderBattery ("RP902-5521", 15);
+			Assert.False (rp902.BatteryRemains);
+			rp902.SetMultiCmdFlag2 (1, new byte [] { 2, 3 }, true);
+			var (on, type, data) = ((bool, sbyte, byte [])) Device.ReaderUnit ("RP902-5521").Settings ["multiCmdFlag"]!;
+			Assert.True (on && type == 1 && data.SequenceEqual (new byte [] { 2, 3 }));
+			rp902.FactoryReset ();
+			Assert.Equal ("Medium", reader.Beeper.Name ());
 
 			var ht = new AppTransport (ConnectType.BluetoothLe, "HT730-0417");
 			Assert.True (ht.Connect ());

@@ -2,7 +2,8 @@
 // PA768e and RP902 readers) and their params. Written from the bindings' calls in src/Lib; not the
 // vendor's code. A reader reaches its unit through a transport and its device; it keeps its
 // settings on the unit, reads its readings from it, and hands the unit's events (and its
-// transport's state) to every live ReaderEventManager. A reader that isn't connected answers with
+// transport's state) to every live ReaderEventManager. The RP902's device serves the same
+// members on the same unit (UnitMembers). A reader that isn't connected answers with
 // ResultCode.ConnectFail: returned where the method gives a ResultCode, else thrown as
 // ReaderException.
 using System;
@@ -11,43 +12,23 @@ using StandIn.Java;
 
 namespace StandIn.Device.Lib
 {
-	[JavaClass ("com/brinotia/lib/reader/BaseReader", Implements = new [] { "com/brinotia/lib/device/IDeviceEventListener" })]
-	public abstract class BaseReader : JavaImpl
+	/// <summary>
+	/// What a reader and the device behind it serve alike: the settings and readings of the unit
+	/// the device's transport reaches, one state (the unit's) under one set of rules.
+	/// </summary>
+	public abstract class UnitMembers : JavaImpl
 	{
-		protected BaseTransport Transport = null!;
-		protected BaseDevice Dev = null!;
+		/// <summary>The device that talks to the unit: a reader's own, or the device itself.</summary>
+		internal abstract BaseDevice Dev { get; }
 
-		/// <summary>Wires the reader to its transport: its device, and the transport's state changes.</summary>
-		protected void Attach (BaseTransport transport)
-		{
-			Transport = transport;
-			// The transport's state reaches the reader as Java calls it (a managed override included).
-			transport.StateChanged += s => Call (Self, "onStateChanged", "(Lcom/brinotia/lib/transport/types/ConnectState;Ljava/lang/Object;)V", s, null);
-			Dev = MakeDevice (transport);
-		}
-
-		protected abstract BaseDevice MakeDevice (BaseTransport transport);
-
-		/// <summary>The unit, where the reader is connected; else ConnectFail as a ReaderException.</summary>
-		protected ReaderUnit Unit => Transport.Connected ? Transport.Unit! : throw ReaderException.Throw (ResultCode.ConnectFail);
+		/// <summary>The unit, where the device's transport is connected; else ConnectFail as a ReaderException.</summary>
+		protected ReaderUnit Unit => Dev.Transport?.Connected == true ? Dev.Transport.Unit! : throw ReaderException.Throw (ResultCode.ConnectFail);
 
 		T Get<T> (string key) => (T) Unit.Settings [key]!;
 		void Put (string key, object? value) => Unit.Settings [key] = value;
 
 		static T Named<T> (JavaEnum? e, T [] all) where T : JavaEnum => e == null ? throw ReaderException.Throw (ResultCode.InvalidParameter) : (T) (object) e;
 		static T ByName<T> (string name, T [] all) where T : JavaEnum => all.First (x => x.Name == name);
-
-		public virtual bool initReader ()
-		{
-			if (!Transport.Connected && !Transport.connect ())
-				return false;
-			Dev.initModuleInfo ();
-			// The reader reports its first readings.
-			var u = Unit;
-			onBatteryState (u.Battery, null);
-			onTemperatureState (u.Temperature, null);
-			return true;
-		}
 
 		public int getAutoOffTime () => Get<int> ("autoOffTime");
 		public void setAutoOffTime (int time)
@@ -128,18 +109,22 @@ namespace StandIn.Device.Lib
 			Put ("screenOffTime", t.getMinute () * 60 + t.getSecond ());
 		}
 
-		/// <summary>The reader's clock: the device's time plus the offset setTime made.</summary>
+		/// <summary>The reader's clock (Unix ms): the device's time plus the offset setTime made.</summary>
+		protected long Clock {
+			get => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds () + Get<long> ("timeOffset");
+			set => Put ("timeOffset", value - DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ());
+		}
 		public JObject getTime ()
 		{
 			var d = Jvm.New ("java/lang/Object");
-			d.Set ("fastTime", DateTimeOffset.UtcNow.ToUnixTimeMilliseconds () + Get<long> ("timeOffset"));
+			d.Set ("fastTime", Clock);
 			return d;
 		}
 		public void setTime (JObject? date)
 		{
 			if (date == null)
 				throw ReaderException.Throw (ResultCode.InvalidParameter);
-			Put ("timeOffset", date.GetLong ("fastTime") - DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ());
+			Clock = date.GetLong ("fastTime");
 		}
 
 		/// <summary>The RF power and duty limits of the unit's region (its SKU).</summary>
@@ -179,10 +164,41 @@ namespace StandIn.Device.Lib
 
 		public ResultCode factoryReset ()
 		{
-			if (!Transport.Connected)
+			if (Dev.Transport?.Connected != true)
 				return ResultCode.ConnectFail;
-			Transport.Unit!.ResetSettings ();
+			Dev.Transport.Unit!.ResetSettings ();
 			return ResultCode.NoError;
+		}
+	}
+
+	[JavaClass ("com/brinotia/lib/reader/BaseReader", Implements = new [] { "com/brinotia/lib/device/IDeviceEventListener" })]
+	public abstract class BaseReader : UnitMembers
+	{
+		protected BaseTransport Transport = null!;
+		BaseDevice dev = null!;
+		internal override BaseDevice Dev => dev;
+
+		/// <summary>Wires the reader to its transport: its device, and the transport's state changes.</summary>
+		protected void Attach (BaseTransport transport)
+		{
+			Transport = transport;
+			// The transport's state reaches the reader as Java calls it (a managed override included).
+			transport.StateChanged += s => Call (Self, "onStateChanged", "(Lcom/brinotia/lib/transport/types/ConnectState;Ljava/lang/Object;)V", s, null);
+			dev = MakeDevice (transport);
+		}
+
+		protected abstract BaseDevice MakeDevice (BaseTransport transport);
+
+		public virtual bool initReader ()
+		{
+			if (!Transport.Connected && !Transport.connect ())
+				return false;
+			Dev.initModuleInfo ();
+			// The reader reports its first readings.
+			var u = Unit;
+			onBatteryState (u.Battery, null);
+			onTemperatureState (u.Temperature, null);
+			return true;
 		}
 
 		// ---- IDeviceEventListener: what the device reports, handed to the ReaderEventManagers ----

@@ -5,6 +5,7 @@
 // temperature, keys, actions, notifications) to the protocols started on its link.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using StandIn.Java;
@@ -146,6 +147,8 @@ namespace StandIn.Device.Lib
 		}
 
 		public static readonly int [] AutoOffTimes = { 0, 5, 10, 20, 30, 60 };
+		/// <summary>Below this level (percent) the unit warns of its battery.</summary>
+		public const int LowBattery = 20;
 
 		/// <summary>Bytes from the host: complete frames are answered in Output.</summary>
 		internal void Receive (byte [] bytes)
@@ -240,7 +243,7 @@ namespace StandIn.Device.Lib
 		{
 			Battery = Math.Clamp (level, 0, 100);
 			Emit (Frames.EvBattery, Battery, null);
-			if (Battery < 20)
+			if (Battery < LowBattery)
 				Emit (Frames.EvNotification, NotificationState.LowBattery.Code, Battery);
 		}
 
@@ -483,7 +486,7 @@ namespace StandIn.Device.Lib
 	/// IDeviceEventListener as typed calls.
 	/// </summary>
 	[JavaClass ("com/brinotia/lib/reader/device/BaseDevice", Implements = new [] { "com/brinotia/lib/protocol/IProtocolEventListener" })]
-	public abstract class BaseDevice : JavaImpl
+	public abstract class BaseDevice : UnitMembers
 	{
 		internal readonly BaseTransport? Transport;
 		internal readonly JObject? Listener;
@@ -501,6 +504,7 @@ namespace StandIn.Device.Lib
 		}
 
 		protected abstract Protocol MakeProtocol (BaseTransport? transport);
+		internal override BaseDevice Dev => this;
 
 		internal byte [] Ask (params byte [] command)
 		{
@@ -572,11 +576,29 @@ namespace StandIn.Device.Lib
 		protected override Protocol MakeProtocol (BaseTransport? t) => new ProtocolRG768 (t, Self);
 	}
 
+	/// <summary>The RP902's device: the reader's members on its unit (UnitMembers), some in shapes of its own.</summary>
 	[JavaClass ("com/brinotia/lib/rpx/device/DeviceRP902")]
 	public class DeviceRP902 : BaseDevice
 	{
+		const string TimeFormat = "yyyy-MM-dd HH:mm:ss";
 		public DeviceRP902 (BaseTransport? baseTransport, JObject? listener) : base (baseTransport, listener) { }
 		protected override Protocol MakeProtocol (BaseTransport? t) => new ProtocolRP902 (t, Self);
+
+		/// <summary>True while the battery is at or above the level the unit warns at.</summary>
+		public bool getBatteryRemains () => getBatteryState () >= ReaderUnit.LowBattery;
+		/// <summary>The unit's clock as local time text.</summary>
+		[JavaSig ("()Ljava/lang/String;")]
+		public new string getTime () => DateTimeOffset.FromUnixTimeMilliseconds (Clock).LocalDateTime.ToString (TimeFormat, CultureInfo.InvariantCulture);
+		[JavaSig ("(Ljava/lang/String;)V")]
+		public void setTime (string? time) => Clock = DateTime.TryParseExact (time, TimeFormat, CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out var t)
+			? new DateTimeOffset (t).ToUnixTimeMilliseconds () : throw ReaderException.Throw (ResultCode.InvalidParameter);
+		[JavaSig ("()V")]
+		public new void factoryReset () => Unit.ResetSettings ();
+
+		/// <summary>The unit records its multi-command flag, with the command type and data given with it.</summary>
+		public void setMultiCmdFlag (bool multiCmdFlag) => Unit.Settings ["multiCmdFlag"] = (multiCmdFlag, (sbyte) 0, Array.Empty<byte> ());
+		public void setMultiCmdFlag2 (sbyte type, byte []? data, bool sendCmdFlag)
+			=> Unit.Settings ["multiCmdFlag"] = (sendCmdFlag, type, data?.ToArray () ?? throw ReaderException.Throw (ResultCode.InvalidParameter));
 	}
 
 	[JavaClass ("com/brinotia/lib/htx/device/DeviceHT730")]
