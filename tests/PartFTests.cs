@@ -241,6 +241,12 @@ namespace Tests
 			public int Get () { var b = new byte [2]; Assert.Equal (0, _Get_ScreenOffTime (b)); return b [0] << 8 | b [1]; }
 		}
 
+		sealed class MultiCmd : BR_MultiCmdFlag
+		{
+			public int Set (bool flag) => _Set_MultiCmdFlag (flag);
+			public int Set (sbyte type, byte [] data, int length, bool send) => _Set_MultiCmdFlag2 (type, data, length, send);
+		}
+
 		[Fact]
 		public void ReaderAccessoriesAreSetAndReadThroughTheModule ()
 		{
@@ -277,6 +283,10 @@ namespace Tests
 			var format = new STUHFL_T_DataFormat ();
 			Assert.Equal (Ok, format.Fetch ());
 			Assert.Equal (Com.Brinotia.Lib.Types.DataFormat.Ascii, format.Format);
+			Assert.Equal (0, new MultiCmd ().Set (true));
+			Assert.True (Device.StUhf.MultiCmdFlag.Flag);
+			Assert.Equal (0, new MultiCmd ().Set (1, new byte [] { 2, 3, 4 }, 2, false));
+			Assert.Equal ((false, (sbyte) 1, "0203"), (Device.StUhf.MultiCmdFlag.Flag, Device.StUhf.MultiCmdFlag.Type, Convert.ToHexString (Device.StUhf.MultiCmdFlag.Data)));
 		}
 
 		[Fact]

@@ -1,8 +1,8 @@
 // Stand-in for the reader's accessories as the ST UHF library and bridge reach them: beeper,
-// vibrator, battery, temperature, time, screen-off and auto-off time, BT MAC and data format
-// (com/brinotia/stuhfl/STUHFL_T_*, com/brinotia/stuhflBridge/BR_*), over the UHF module's state and
-// the device's readings. The BeeperState and DataFormat enums they carry are Part G's stand-ins.
-// Written from the bindings' calls; not the vendor's code.
+// vibrator, battery, temperature, time, screen-off and auto-off time, BT MAC, data format and the
+// multi-command flag (com/brinotia/stuhfl/STUHFL_T_*, com/brinotia/stuhflBridge/BR_*), over the UHF
+// module's state and the device's readings. The BeeperState and DataFormat enums they carry are
+// Part G's stand-ins. Written from the bindings' calls; not the vendor's code.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -127,6 +127,32 @@ namespace StandIn.Device.Stuhfl
 				rc = J.Code (RET_CODE.PARAM);
 			if (rc == 0)
 				J.Uhf.ScreenOffTime = b [0] << 8 | b [1];
+			return rc;
+		}
+	}
+
+	[JavaClass ("com/brinotia/stuhflBridge/BR_MultiCmdFlag")]
+	public class BR_MultiCmdFlag : JavaImpl
+	{
+		public BR_MultiCmdFlag () { }
+
+		public int _Set_MultiCmdFlag (bool mulitCmdFlag)
+		{
+			int rc = Accessory.Ready ();
+			if (rc == 0)
+				J.Uhf.MultiCmdFlag = (mulitCmdFlag, 0, Array.Empty<byte> ());
+			return rc;
+		}
+
+		/// <summary>The first length bytes of data go with the flag.</summary>
+		public int _Set_MultiCmdFlag2 (sbyte type, JObject? data, int length, bool sendCmdFlag)
+		{
+			int rc = Accessory.Ready ();
+			var b = J.Bytes (data);
+			if (rc == 0 && (length < 0 || length > b.Length))
+				rc = J.Code (RET_CODE.PARAM);
+			if (rc == 0)
+				J.Uhf.MultiCmdFlag = (sendCmdFlag, type, b.Take (length).ToArray ());
 			return rc;
 		}
 	}

@@ -124,6 +124,8 @@ namespace StandIn.Device
 		public int AutoOffTime { get; set; } = 10;
 		public string DataFormat { get; set; } = "Hex";
 		public TimeSpan ClockOffset { get; set; }
+		/// <summary>The multi-command flag, with the command type and data given with it (as an RP902 unit records it).</summary>
+		public (bool Flag, sbyte Type, byte [] Data) MultiCmdFlag { get; set; } = (false, 0, Array.Empty<byte> ());
 
 		// ---- GB29768 tag state kept by the module: sort flags and areas locked against reading ----
 
