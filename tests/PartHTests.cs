@@ -231,6 +231,7 @@ namespace Tests
 			module.PumpEvent (3, PowerModeLevel.Low);
 			Assert.Equal (PowerModeLevel.Low.InventoryTime (), module.DwellTime);
 			Assert.Equal (33 * PowerModeLevel.Low.MaxPercent () / 100, module.Power);
+			Assert.Equal ((double) module.DwellTime / (module.DwellTime + PowerModeLevel.Low.IdleTime ()), PowerModeLevel.Low.DutyCycle ());
 			Assert.Equal ("NoError", module.Inventory ()!.Name ());
 			Assert.Equal (3, app.ModuleTags.Count);
 			module.PumpEvent (2, new TagAccessResult (Convert.FromHexString (Tag2), new byte [] { 0xCA, 0xFE }, ResultCode.NoError, ActionType.ReadMemory, BankType.User));

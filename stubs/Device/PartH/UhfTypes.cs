@@ -138,7 +138,8 @@ namespace StandIn.Device.Uhf
 
 	/// <summary>
 	/// A duty profile: the module inventories for inventoryTime ms, then idles for idleTime ms;
-	/// percent is that duty, maxPercent the share of the module's full power it may use.
+	/// dutyCycle is the share of time it inventories (percent the same in whole percent), maxPercent
+	/// the share of the module's full power it may use.
 	/// </summary>
 	[JavaClass ("com/brinotia/lib/uhf/module/impinj/types/PowerModeLevel")]
 	public sealed class PowerModeLevel : UhfEnum<PowerModeLevel>
@@ -153,6 +154,7 @@ namespace StandIn.Device.Uhf
 		public int inventoryTime () => Inventory;
 		public int idleTime () => Idle;
 		public int percent () => Inventory * 100 / (Inventory + Idle);
+		public double dutyCycle () => (double) Inventory / (Inventory + Idle);
 		public int maxPercent () => MaxPercent;
 		public int value () => Code;
 
