@@ -173,6 +173,12 @@ namespace Tests
 			Assert.Empty (new STUHFL_T_Gen2_Inventory ().Execute ());
 		}
 
+		sealed class MultiCmd : BR_MultiCmdFlag
+		{
+			public int Set (bool flag) => _Set_MultiCmdFlag (flag);
+			public int Set (sbyte type, byte [] data, int length, bool send) => _Set_MultiCmdFlag2 (type, data, length, send);
+		}
+
 		[Fact]
 		public void ReaderAccessoriesAreSetAndReadThroughTheModule ()
 		{
@@ -189,6 +195,10 @@ namespace Tests
 			var mac = new STUHFL_T_BTMAC ();
 			Assert.Equal (Ok, mac.Fetch ());
 			Assert.Equal (new byte [] { 0xAA, 0xBB, 0xCC, 0xDD, 0xEE, 0x0F }, mac.BtMAC!.ToArray ());
+			Assert.Equal (0, new MultiCmd ().Set (true));
+			Assert.True (Device.StUhf.MultiCmdFlag.Flag);
+			Assert.Equal (0, new MultiCmd ().Set (1, new byte [] { 2, 3, 4 }, 2, false));
+			Assert.Equal ((false, (sbyte) 1, "0203"), (Device.StUhf.MultiCmdFlag.Flag, Device.StUhf.MultiCmdFlag.Type, Convert.ToHexString (Device.StUhf.MultiCmdFlag.Data)));
 		}
 
 		sealed class Listener : Java.Lang.Object, IRunnerListener
