@@ -18,7 +18,6 @@ namespace StandIn.Device.Aidl
 	public abstract class AidlStub : JavaBinder
 	{
 		public const int FIRST_CALL_TRANSACTION = 1;
-		public const int INTERFACE_TRANSACTION = 0x5f4e5446;
 
 		static readonly ConcurrentDictionary<string, JObject> defaults = new ConcurrentDictionary<string, JObject> ();
 		readonly Method [] methods;
@@ -37,15 +36,11 @@ namespace StandIn.Device.Aidl
 		{
 			var input = (JavaParcel) data.Impl!;
 			var output = reply?.Impl as JavaParcel;
-			if (code == INTERFACE_TRANSACTION) {
-				output?.Write (Jvm.NewString (Descriptor!));
-				return true;
-			}
 			int i = code - FIRST_CALL_TRANSACTION;
 			if (i < 0 || i >= methods.Length)
 				return false;
 			if ((input.Read () as JObject)?.Impl as string != Descriptor)
-				throw Jvm.Throw ("java/lang/SecurityException", "Binder invocation to an incorrect interface");
+				throw Jvm.Throw ("java/lang/SecurityException", "The call names another interface than " + Descriptor);
 			var m = methods [i];
 			var args = Jvm.ParamTypes (m.Sig).Select (_ => input.Read ()).ToArray ();
 			object? result;
@@ -77,7 +72,7 @@ namespace StandIn.Device.Aidl
 		protected static bool SetDefaultImpl (string descriptor, JObject? impl)
 		{
 			if (defaults.ContainsKey (descriptor))
-				throw Jvm.Throw ("java/lang/IllegalStateException", "setDefaultImpl() called twice");
+				throw Jvm.Throw ("java/lang/IllegalStateException", "A default impl is already set for " + descriptor);
 			return impl != null && defaults.TryAdd (descriptor, impl);
 		}
 
@@ -101,7 +96,6 @@ namespace StandIn.Device.Aidl
 		}
 
 		public JObject asBinder () => remote;
-		public string getInterfaceDescriptor () => descriptor;
 
 		/// <summary>Writes the token and arguments, transacts, and reads the exception and the result.</summary>
 		protected object? Transact (string name, string sig, params object? [] args)
@@ -138,9 +132,6 @@ namespace StandIn.Device.Aidl
 		public RemoteBinder (JObject service) { this.service = service; }
 
 		public JObject? queryLocalInterface (string? descriptor) => null;
-		public string? getInterfaceDescriptor () => (Jvm.Call (service, "getInterfaceDescriptor", "()Ljava/lang/String;") as JObject)?.Impl as string;
-		public bool pingBinder () => true;
-		public bool isBinderAlive () => true;
 		public bool transact (int code, JObject data, JObject? reply, int flags)
 			=> (bool) Jvm.Call (service, "transact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", code, data, reply, flags)!;
 	}
