@@ -72,7 +72,5 @@ namespace StandIn.Device.Userservice
 				throw Jvm.Throw ("java/lang/NullPointerException", "source is null");
 			return Jvm.New ("com/brinotia/userservice/telephony/NetworkDataUsage", "(Landroid/os/Parcel;)V", source);
 		}
-
-		public JObject newArray (int size) => Jvm.NewArray ("Lcom/brinotia/userservice/telephony/NetworkDataUsage;", new object? [size]);
 	}
 }

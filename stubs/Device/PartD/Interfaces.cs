@@ -258,8 +258,6 @@ namespace StandIn.Device.Aidl
 		};
 		public IDmiAidl_Stub () : base (DESCRIPTOR, Methods) { }
 		public static JObject? asInterface (JObject? obj) => AsInterface (obj, DESCRIPTOR, b => new IDmiAidl_Proxy (b));
-		public static bool setDefaultImpl (JObject? impl) => SetDefaultImpl (DESCRIPTOR, impl);
-		public static JObject? getDefaultImpl () => DefaultOf (DESCRIPTOR);
 	}
 
 	[JavaClass ("com/brinotia/dmiservice/IDmiAidl$Stub$Proxy", Implements = new [] { "com/brinotia/dmiservice/IDmiAidl" })]
