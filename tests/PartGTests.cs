@@ -210,6 +210,10 @@ namespace Tests
 			Assert.Equal (0, ctrl.ActivateAppWithClassName ("com.example.inventory", ".Scan"));
 			Assert.Contains ("com.example.inventory", ctrl.RunningPkgNameList!);
 			Assert.Equal (".Scan", ctrl.ResolveActivity ("android.intent.action.MAIN", null, null)! ["className"]);
+			Assert.Equal ("Inventory", ctrl.GetPackageArchiveInfo ("/sdcard/Download/inventory.apk")!.GetString ("AppName"));
+			Assert.True (ctrl.SetDefaultApp ("android.intent.action.MAIN", null, "com.example.inventory", ".Scan"));
+			Assert.True (ctrl.ClearDefaultApp ("android.intent.action.MAIN", null));
+			Assert.True (ctrl.SetDefaultApp ("android.intent.action.MAIN", null, "com.example.inventory", ".Scan"));
 			Assert.Equal (new [] { "com.example.inventory/.Sync" }, ctrl.QueryIntentService ("com.example.SYNC", null));
 			Assert.Contains ("package:com.example.inventory", ctrl.RunSysCmd ("pm list packages"));
 			ctrl.OSUpdate ("/update.zip");
@@ -220,6 +224,7 @@ namespace Tests
 
 			ApkInstaller.Uninstall (Application.Context, "com.example.inventory");
 			Assert.DoesNotContain ("com.example.inventory", ctrl.AllPkgNameList!);
+			Assert.False (ctrl.ClearDefaultApp ("android.intent.action.MAIN", null));
 			Assert.Equal (-1, ctrl.RemoveApp ("com.android.settings"));
 		}
 

@@ -1,10 +1,12 @@
 // Stand-in for the reader library's app control (com.brinotia.lib.appctrl.AppCtrl and
 // ApkInstaller): lists, starts, stops, enables, disables, installs and removes the device's apps
-// (Device.Apps, the one list Part C's AppManagementCtrl acts on too). Installs, OS updates, system
-// commands and intent queries go through that AppManagementCtrl (an APK read by Device.ReadApk).
+// (Device.Apps, the one list Part C's AppManagementCtrl acts on too). Installs, removals, default
+// apps, permissions, OS updates, system commands and intent queries go through that
+// AppManagementCtrl; an APK (installed or only looked at) is read by Device.ReadApk.
 // Written from the bindings' calls in src/Lib/Appctrl; not the vendor's code.
 using System.Collections.Generic;
 using System.Linq;
+using Android.OS;
 using StandIn.Device.Api;
 using StandIn.Java;
 
@@ -20,18 +22,14 @@ namespace StandIn.Device.Lib
 		/// <summary>The device's app management (Part C's), which the calls below answer through.</summary>
 		public static readonly AppManagementCtrl Manager = new AppManagementCtrl (null);
 
-		/// <summary>Installs (or replaces) the app of an APK as app management does; false where it refuses.</summary>
-		public static bool Install (string? path, string? pkg) => Manager.installApp (path, pkg).GetInt ("errorCode") == Results.Success;
+		/// <summary>Whether app management did what it was asked.</summary>
+		public static bool Done (Bundle answer) => answer.GetInt ("errorCode") == Results.Success;
 
-		public static bool Remove (string? pkg)
-		{
-			var app = Find (pkg);
-			if (app == null || app.System)
-				return false;
-			lock (Device.Apps)
-				Device.Apps.Remove (app.Package);
-			return true;
-		}
+		/// <summary>Installs (or replaces) the app of an APK as app management does; false where it refuses.</summary>
+		public static bool Install (string? path, string? pkg) => Done (Manager.installApp (path, pkg));
+
+		/// <summary>Removes the app (and its default-app entries) as app management does; false where it refuses.</summary>
+		public static bool Remove (string? pkg) => Done (Manager.removeApp (pkg));
 	}
 
 	[JavaClass ("com/brinotia/lib/appctrl/ApkInstaller")]
@@ -155,5 +153,21 @@ namespace StandIn.Device.Lib
 		public List<string> queryIntentService (string? action, string? pkg) => Apps.Manager.queryIntentService (action, pkg).GetStringArray ("ServiceInfoNameList")!.ToList ();
 		public Dictionary<string, string?>? resolveActivity (string? action, string?[]? categories, string? pkg) => AppManagementCtrl.Resolve (action, categories, pkg) is { } r
 			? new Dictionary<string, string?> { ["pkgName"] = r.pkg, ["className"] = r.cls } : null;
+
+		public bool setDefaultApp (string? action, string?[]? categories, string? pkg, string? activityName) => Apps.Done (Apps.Manager.setDefaultApp (action, categories, pkg, activityName));
+		public bool clearDefaultApp (string? action, string?[]? categories) => Apps.Done (Apps.Manager.clearDefaultApps (action, categories));
+		public bool clearDefaultApp (string?[]? packages) => Apps.Done (Apps.Manager.clearDefaultApps (packages));
+		public bool grantAppPermission (string? pkg, string?[]? permissions) => Apps.Done (Apps.Manager.grantAppPermission (pkg, permissions));
+
+		/// <summary>The package and label an APK file holds (keys as app management's app info); null where it holds none.</summary>
+		public Bundle? getPackageArchiveInfo (string? apkFilePath)
+		{
+			if (Device.ReadApk (apkFilePath) is not { } apk)
+				return null;
+			var info = new Bundle ();
+			info.PutString ("PackageName", apk.Package);
+			info.PutString ("AppName", apk.Name);
+			return info;
+		}
 	}
 }
