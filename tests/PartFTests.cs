@@ -191,13 +191,18 @@ namespace Tests
 		public void RfConfigurationIsKeptByTheModuleAndActsOnTheField ()
 		{
 			Connect ();
+			var channels = new STUHFL_T_ST25RU3993_ChannelList ();
+			long [] Fetched () { Assert.Equal (Ok, channels.Fetch ()); return channels.ItemList.Cast<BR_ST25RU3993_ChannelList.STUHFL_T_ST25RU3993_ChannelItem> ().Select (i => i.Frequency).ToArray (); }
+			var own = new List<BR_ST25RU3993_ChannelList.STUHFL_T_ST25RU3993_ChannelItem> { new (channels, 866300, 0, 0, 0), new (channels, 866900, 0, 0, 0) };
+			Assert.Equal (Ok, new STUHFL_T_ST25RU3993_ChannelList (channels.Antenna, false, 1, own).Commit ());
+			Assert.Equal (new long [] { 866300, 866900 }, Fetched ());
+			Assert.Equal (Ok, new STUHFL_T_ST25RU3993_ChannelList { ItemList = own.Take (1).ToList () }.Commit ());
+			Assert.Equal (new long [] { 866300 }, Fetched ());
 			var list = new STUHFL_T_ST25RU3993_ChannelList (STUHFL_E.PROFILE.Japan);
 			list.Add (921600);
 			list.Remove (916800);
 			Assert.Equal (Ok, list.Commit ());
-			var channels = new STUHFL_T_ST25RU3993_ChannelList ();
-			Assert.Equal (Ok, channels.Fetch ());
-			Assert.Equal (new long [] { 918000, 919200, 920400, 921600 }, channels.ItemList.Cast<BR_ST25RU3993_ChannelList.STUHFL_T_ST25RU3993_ChannelItem> ().Select (i => i.Frequency));
+			Assert.Equal (new long [] { 918000, 919200, 920400, 921600 }, Fetched ());
 			Assert.True (new Reflected ().At (918000) > 0);
 			Assert.Equal (Ok, channels.Tune (false, false, STUHFL_E.TUNING_ALGO.ValueOf ("FAST")));
 			Assert.Equal (0, new Reflected ().At (918000));

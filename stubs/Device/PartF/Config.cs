@@ -295,14 +295,21 @@ namespace StandIn.Device.Stuhfl
 			Self.Set ("antenna", antenna);
 			Self.Set ("persistent", persistent);
 			Self.Set ("activeChannelListIdx", activeChannelListIdx);
-			Self.Set ("itemList", ((itemList?.Impl as List<object?>) ?? new List<object?> ()).ToList ());
+			Self.Set ("itemList", Api.Keymap.KeyResult.Items (itemList).ToList ());
 		}
 
 		[JavaSig ("(Lcom/brinotia/stuhfl/STUHFL_T_ST25RU3993_ChannelList;)V")]
 		public STUHFL_T_ST25RU3993_ChannelList (STUHFL_T_ST25RU3993_ChannelList? other)
 			: this (other?.Self.GetObject ("antenna"), other?.Self.GetBool ("persistent") ?? false, (short) (other?.Self.GetInt ("activeChannelListIdx") ?? 0), other?.Self.GetObject ("itemList")) { }
 
-		List<object?> Items => (List<object?>) Self.GetObject ("itemList")!.Impl!;
+		/// <summary>The items, kept in a list of the stand-in's own once the app has set one of its own.</summary>
+		List<object?> Items {
+			get {
+				if (Self.GetObject ("itemList")?.Impl is not List<object?>)
+					Self.Set ("itemList", Api.Keymap.KeyResult.Items (Self.GetObject ("itemList")).ToList ());
+				return (List<object?>) Self.GetObject ("itemList")!.Impl!;
+			}
+		}
 
 		public JObject add (long frequency) => add (frequency, 0, 0, 0);
 
