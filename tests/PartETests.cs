@@ -68,6 +68,7 @@ namespace Tests
 			int macVer = Api.RFIDMacReadRegister (h, MacRegs.MacVer);
 			Assert.Equal (version.Major, MacRegs.BIT_FIELD_EXTRACT (macVer, 8, 24));
 			Assert.Equal (version.Release, MacRegs.BIT_FIELD_EXTRACT (macVer, 8, 0));
+			Assert.Equal ((version.Minor, version.Maintenance), (MacRegs.BIT_FIELD_EXTRACT (macVer, 8, 16), MacRegs.BIT_FIELD_EXTRACT (macVer, 8, 8)));
 
 			Api.RFIDAntennaPortSetState (h, 1, Api.RfidAntennaPortStateEnabled);
 			var config = new Api.RfidAntennaPortConfig ();
@@ -75,9 +76,18 @@ namespace Tests
 			config.DwellTime = 500;
 			Api.RFIDAntennaPortSetConfiguration (h, 1, config);
 			Assert.Equal (500, Api.RFIDMacReadBankedRegister (h, MacRegs.HstAntDescDwell, 1));
+			Api.RFIDMacWriteRegister (h, MacRegs.HstAntDescSel, 1);
+			var info = new Api.RfidRegisterInfo ();
+			Api.RFIDMacReadRegisterInfo (h, MacRegs.HstAntDescDwell, info);
+			Assert.Equal ((Api.RfidRegisterBanked, Api.RfidRegisterAccessRw, Device.Uhf.Ports.Count, MacRegs.HstAntDescSel, 1),
+				(info.RegisterType, info.AccessType, info.BankSize, (short) info.SelectorAddress, info.CurrentSelector));
 			var status = new Api.RfidAntennaPortStatus ();
 			Api.RFIDAntennaPortGetStatus (h, 1, status);
 			Assert.Equal (Api.RfidAntennaPortStateEnabled, status.State);
+			Assert.True (status.AntennaSenseValue >= config.AntennaSenseThreshold);
+			Device.Uhf.Ports [1].Connected = true;
+			Api.RFIDAntennaPortGetStatus (h, 1, status);
+			Assert.True (status.AntennaSenseValue < config.AntennaSenseThreshold);
 
 			Api.RFIDRadioSetCurrentLinkProfile (h, 2);
 			var profile = new Api.RfidRadioLinkProfile ();

@@ -5,11 +5,9 @@ using Java.Interop;
 
 namespace Com.Brinotia.Rfid
 {
-    // The nested parameter classes that the other pieces of RfidApi name and no piece held. Each is
-    // a plain record of Java fields, bound as its siblings are.
+    // RfidApi's parameter and result records: plain Java fields that its calls read and fill.
     public partial class RfidApi {
-        // The kill command's one field, which the class's own piece (RfidApi.2.cs) does not bind:
-        // without it no kill password reaches the Java side.
+        // The kill command: the kill password that the tag must hold.
         public partial class Rfid18K6CKillCmdParms {
             [Register ("killPassword")]
             public int KillPassword {
@@ -18,9 +16,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        // The pieces of RfidAntennaPortConfig elsewhere bind only its fields, which then resolve against the
-        // outer class's members; this piece gives it its own members and the constructors the
-        // runtime and apps use.
+        // An antenna port's configuration: its JNI members and constructors.
         public partial class RfidAntennaPortConfig {
             static readonly JniPeerMembers _members = new XAPeerMembers ("com/brinotia/rfid/RfidApi$RfidAntennaPortConfig", typeof (RfidAntennaPortConfig));
 
@@ -51,9 +47,7 @@ namespace Com.Brinotia.Rfid
             }
         }
 
-        // The pieces of RfidRadioLinkProfileIso18K6CConfig elsewhere bind only its fields, which then resolve against the
-        // outer class's members; this piece gives it its own members and the constructors the
-        // runtime and apps use.
+        // A link profile's ISO 18000-6C air-interface settings: its JNI members and constructors.
         public partial class RfidRadioLinkProfileIso18K6CConfig {
             static readonly JniPeerMembers _members = new XAPeerMembers ("com/brinotia/rfid/RfidApi$RfidRadioLinkProfileIso18K6CConfig", typeof (RfidRadioLinkProfileIso18K6CConfig));
 
@@ -361,12 +355,19 @@ namespace Com.Brinotia.Rfid
         [global::Android.Runtime.RegisterAttribute ("com/brinotia/rfid/RfidApi$RfidAntennaPortStatus", DoNotGenerateAcw=true)]
         public class RfidAntennaPortStatus : global::Java.Lang.Object {
             /// <summary>
-            /// State is one of the RFID_ANTENNA_PORT_STATE_ values.
+            /// State is one of the RFID_ANTENNA_PORT_STATE_ values; AntennaSenseValue is what the port
+            /// last measured.
             /// </summary>
             [Register ("state")]
             public int State {
                 get { return _members.InstanceFields.GetInt32Value ("state.I", this); }
                 set { _members.InstanceFields.SetValue ("state.I", this, value); }
+            }
+
+            [Register ("antennaSenseValue")]
+            public int AntennaSenseValue {
+                get { return _members.InstanceFields.GetInt32Value ("antennaSenseValue.I", this); }
+                set { _members.InstanceFields.SetValue ("antennaSenseValue.I", this, value); }
             }
 
             internal static new IntPtr class_ref {
@@ -618,8 +619,39 @@ namespace Com.Brinotia.Rfid
         [global::Android.Runtime.RegisterAttribute ("com/brinotia/rfid/RfidApi$RfidRegisterInfo", DoNotGenerateAcw=true)]
         public class RfidRegisterInfo : global::Java.Lang.Object {
             /// <summary>
-            /// Filled by RFIDMacReadRegisterInfo; no caller reads its fields, so none is bound.
+            /// RegisterType takes the RFID_REGISTER_ type values, AccessType the RFID_REGISTER_ACCESS_
+            /// values; the bank fields matter only for a banked register.
             /// </summary>
+            [Register ("registerType")]
+            public int RegisterType {
+                get { return _members.InstanceFields.GetInt32Value ("registerType.I", this); }
+                set { _members.InstanceFields.SetValue ("registerType.I", this, value); }
+            }
+
+            [Register ("accessType")]
+            public int AccessType {
+                get { return _members.InstanceFields.GetInt32Value ("accessType.I", this); }
+                set { _members.InstanceFields.SetValue ("accessType.I", this, value); }
+            }
+
+            [Register ("bankSize")]
+            public int BankSize {
+                get { return _members.InstanceFields.GetInt32Value ("bankSize.I", this); }
+                set { _members.InstanceFields.SetValue ("bankSize.I", this, value); }
+            }
+
+            [Register ("selectorAddress")]
+            public int SelectorAddress {
+                get { return _members.InstanceFields.GetInt32Value ("selectorAddress.I", this); }
+                set { _members.InstanceFields.SetValue ("selectorAddress.I", this, value); }
+            }
+
+            [Register ("currentSelector")]
+            public int CurrentSelector {
+                get { return _members.InstanceFields.GetInt32Value ("currentSelector.I", this); }
+                set { _members.InstanceFields.SetValue ("currentSelector.I", this, value); }
+            }
+
             internal static new IntPtr class_ref {
                 get { return _members.JniPeerType.PeerReference.Handle; }
             }
@@ -656,12 +688,24 @@ namespace Com.Brinotia.Rfid
         [global::Android.Runtime.RegisterAttribute ("com/brinotia/rfid/RfidApi$RfidVersion", DoNotGenerateAcw=true)]
         public class RfidVersion : global::Java.Lang.Object {
             /// <summary>
-            /// A version number's parts, each a raw int; only the two the callers read are bound.
+            /// The four parts of a version number, each a raw int.
             /// </summary>
             [Register ("major")]
             public int Major {
                 get { return _members.InstanceFields.GetInt32Value ("major.I", this); }
                 set { _members.InstanceFields.SetValue ("major.I", this, value); }
+            }
+
+            [Register ("minor")]
+            public int Minor {
+                get { return _members.InstanceFields.GetInt32Value ("minor.I", this); }
+                set { _members.InstanceFields.SetValue ("minor.I", this, value); }
+            }
+
+            [Register ("maintenance")]
+            public int Maintenance {
+                get { return _members.InstanceFields.GetInt32Value ("maintenance.I", this); }
+                set { _members.InstanceFields.SetValue ("maintenance.I", this, value); }
             }
 
             [Register ("release")]
