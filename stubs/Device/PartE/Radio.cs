@@ -52,7 +52,7 @@ namespace StandIn.Device
 	public sealed class UhfRadio
 	{
 		// MAC error codes the stand-in radio reports (RFIDMacGetError, MacRegs.MAC_ERROR).
-		public const int MacErrorNone = 0, MacErrorInvalidParameter = 0x0001, MacErrorRegisterReadOnly = 0x0002,
+		public const int MacErrorInvalidParameter = 0x0001, MacErrorRegisterReadOnly = 0x0002,
 			MacErrorRegisterWriteOnly = 0x0003, MacErrorNoAntenna = 0x0004, MacErrorOemAddress = 0x0005;
 
 		public const string ModulePort = "/dev/ttyHSL1";

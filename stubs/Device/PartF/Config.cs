@@ -18,8 +18,6 @@ namespace StandIn.Device.Stuhfl
 		/// <summary>Null where the values are acceptable, else the error code.</summary>
 		protected virtual int Check (JObject f) => 0;
 
-		protected static bool OneOf (int value, params int [] codes) => codes.Contains (value);
-
 		protected int Get (JObject? f)
 		{
 			if (!J.Uhf.Connected)

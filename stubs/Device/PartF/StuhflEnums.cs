@@ -1,6 +1,6 @@
 // Stand-in for the ST UHF library's Java enums (com/brinotia/stuhfl/STUHFL_E$...): constants with
-// name, ordinal and code; toInt() gives the code and int2Enum(int) the constant of a code (null where
-// none); values() and valueOf(String) come from the VM. The constant names are the bindings' own;
+// name, ordinal and code; toInt() gives the code and, where a caller uses it, int2Enum(int) the
+// constant of a code (null where none); values() and valueOf(String) come from the VM. The constant names are the bindings' own;
 // the codes are this stand-in's (RET_CODE: NONE 0, errors negative). Not the vendor's code.
 using System.Linq;
 using StandIn.Java;
@@ -156,8 +156,6 @@ namespace StandIn.Device.Stuhfl
 		public static readonly RWD_CFG_ID ANTENNA_SWITCH = new RWD_CFG_ID ("ANTENNA_SWITCH", 4, 4);
 		public static readonly RWD_CFG_ID TUNER = new RWD_CFG_ID ("TUNER", 5, 5);
 		public static readonly RWD_CFG_ID POWER_DOWN_MODE = new RWD_CFG_ID ("POWER_DOWN_MODE", 6, 6);
-		static RWD_CFG_ID [] Constants => new [] { HARDWARE_ID_NUM, PA, INP, EXTVCO, ANTENNA_SWITCH, TUNER, POWER_DOWN_MODE };
-		public static JObject? int2Enum (int code) => ByCode (Constants, code);
 	}
 
 	[JavaClass ("com/brinotia/stuhfl/STUHFL_E$GB29768_AREA")]
@@ -217,8 +215,6 @@ namespace StandIn.Device.Stuhfl
 		GB29768_CONFIGURATION (string name, int ordinal, int code) : base (name, ordinal, code) { }
 		public static readonly GB29768_CONFIGURATION ATTRIBUTE = new GB29768_CONFIGURATION ("ATTRIBUTE", 0, 0);
 		public static readonly GB29768_CONFIGURATION SECURITYMODE = new GB29768_CONFIGURATION ("SECURITYMODE", 1, 1);
-		static GB29768_CONFIGURATION [] Constants => new [] { ATTRIBUTE, SECURITYMODE };
-		public static JObject? int2Enum (int code) => ByCode (Constants, code);
 	}
 
 	[JavaClass ("com/brinotia/stuhfl/STUHFL_E$HW_ID")]
@@ -297,8 +293,6 @@ namespace StandIn.Device.Stuhfl
 		public static readonly GB29768_ACTION_ATTRIBUTE READ_UNWRITE = new GB29768_ACTION_ATTRIBUTE ("READ_UNWRITE", 1, 1);
 		public static readonly GB29768_ACTION_ATTRIBUTE UNREAD_WRITE = new GB29768_ACTION_ATTRIBUTE ("UNREAD_WRITE", 2, 2);
 		public static readonly GB29768_ACTION_ATTRIBUTE UNREAD_UNWRITE = new GB29768_ACTION_ATTRIBUTE ("UNREAD_UNWRITE", 3, 3);
-		static GB29768_ACTION_ATTRIBUTE [] Constants => new [] { READ_WRITE, READ_UNWRITE, UNREAD_WRITE, UNREAD_UNWRITE };
-		public static JObject? int2Enum (int code) => ByCode (Constants, code);
 	}
 
 	[JavaClass ("com/brinotia/stuhfl/STUHFL_E$GB29768_RULE")]
@@ -307,8 +301,6 @@ namespace StandIn.Device.Stuhfl
 		GB29768_RULE (string name, int ordinal, int code) : base (name, ordinal, code) { }
 		public static readonly GB29768_RULE MATCH_SET = new GB29768_RULE ("MATCH_SET", 0, 0);
 		public static readonly GB29768_RULE MATCH_CLEAR = new GB29768_RULE ("MATCH_CLEAR", 1, 1);
-		static GB29768_RULE [] Constants => new [] { MATCH_SET, MATCH_CLEAR };
-		public static JObject? int2Enum (int code) => ByCode (Constants, code);
 	}
 
 	[JavaClass ("com/brinotia/stuhfl/STUHFL_E$GB29768_SORT_MODE")]
@@ -317,8 +309,6 @@ namespace StandIn.Device.Stuhfl
 		GB29768_SORT_MODE (string name, int ordinal, int code) : base (name, ordinal, code) { }
 		public static readonly GB29768_SORT_MODE REPLACE = new GB29768_SORT_MODE ("REPLACE", 0, 0);
 		public static readonly GB29768_SORT_MODE APPEND = new GB29768_SORT_MODE ("APPEND", 1, 1);
-		static GB29768_SORT_MODE [] Constants => new [] { REPLACE, APPEND };
-		public static JObject? int2Enum (int code) => ByCode (Constants, code);
 	}
 
 	[JavaClass ("com/brinotia/stuhfl/STUHFL_E$GB29768_SORT_TARGET")]
@@ -330,8 +320,6 @@ namespace StandIn.Device.Stuhfl
 		public static readonly GB29768_SORT_TARGET S2 = new GB29768_SORT_TARGET ("S2", 2, 2);
 		public static readonly GB29768_SORT_TARGET S3 = new GB29768_SORT_TARGET ("S3", 3, 3);
 		public static readonly GB29768_SORT_TARGET SL = new GB29768_SORT_TARGET ("SL", 4, 4);
-		static GB29768_SORT_TARGET [] Constants => new [] { S0, S1, S2, S3, SL };
-		public static JObject? int2Enum (int code) => ByCode (Constants, code);
 	}
 
 	[JavaClass ("com/brinotia/stuhfl/STUHFL_E$TUNING_ALGO")]

@@ -56,7 +56,6 @@ namespace StandIn.Device
 		public bool Powered { get; set; } = true;
 		public bool Connected { get; set; }
 		public bool InBootloader { get; set; }
-		public int Reboots { get; set; }
 		public string PortName => (string) Device.Readings ["uhf.port"]!;
 		public JObject? Instance { get; set; }
 
@@ -152,7 +151,6 @@ namespace StandIn.Device
 				Channels.AddRange (DefaultChannels ());
 			}
 			InBootloader = false;
-			Reboots++;
 			Device.Record ("uhf.reboot");
 		}
 
