@@ -1,7 +1,8 @@
 // Stand-in for the ST UHF library's Java enums (com/brinotia/stuhfl/STUHFL_E$...): constants with
 // name, ordinal and code; toInt() gives the code and, where a caller uses it, int2Enum(int) the
-// constant of a code (null where none); values() and valueOf(String) come from the VM. The constant names are the bindings' own;
-// the codes are this stand-in's (RET_CODE: NONE 0, errors negative). Not the vendor's code.
+// constant of a code (null where none); values() and valueOf(String) come from the VM. The constant
+// names are the bindings' own; the codes are this stand-in's (RET_CODE: NONE 0, errors negative).
+// Not the vendor's code.
 using System.Linq;
 using StandIn.Java;
 
