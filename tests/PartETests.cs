@@ -100,6 +100,13 @@ namespace Tests
 
 			Assert.Equal (0, Api.RFIDMacWriteOemData (h, OemCfg.OemcfgaddrRegulatoryRegion, new [] { Api.RfidMacRegionEtsiGeneric }));
 			Assert.Equal (Api.RfidMacRegionEtsiGeneric, Api.RFIDMacGetRegion (h));
+			Assert.Throws<Java.Lang.IllegalArgumentException> (() => Api.RFIDMacWriteRegister (h, MacRegs.MacVer, 1));
+			var error = new Api.RfidMacError ();
+			Api.RFIDMacGetError (h, error);
+			Assert.NotEqual (0, error.Error);
+			Api.RFIDMacClearError (h);
+			Api.RFIDMacGetError (h, error);
+			Assert.Equal (0, error.Error);
 
 			Api.RFIDRadioClose (h);
 			Assert.Throws<Java.Lang.IllegalStateException> (() => Api.RFIDMacGetRegion (h));
