@@ -260,7 +260,7 @@ namespace StandIn.Java
 			var peer = types.FirstOrDefault (t => !t.IsInterface);
 			if (super == null && peer != null) {
 				for (var b = peer.BaseType; b != null && super == null; b = b.BaseType)
-					super = b.GetCustomAttribute<RegisterAttribute> (false)?.Name;
+					super = b.GetCustomAttribute<RegisterAttribute> (false)?.Name is string n && n != name ? n : null;
 			}
 			if (name.StartsWith ("["))
 				super = "java/lang/Object";
