@@ -1,6 +1,7 @@
 // Stand-in for the reader library's Java enums (lib.types, lib.reader.types, lib.transport.types,
-// lib.pax.PA768eEnums): constants with name, ordinal and code; values() and valueOf(String) come
-// from the VM; valueOf(int) and names() are here. Written from the bindings; not the vendor's code.
+// lib.rpx.types, lib.pax.PA768eEnums): constants with name, ordinal and code; values() and
+// valueOf(String) come from the VM; valueOf(int) and names() are here. Written from the bindings;
+// not the vendor's code.
 using System.Linq;
 using StandIn.Java;
 
@@ -321,6 +322,42 @@ namespace StandIn.Device.Lib
 		public static string[] names () => Constants.Select (e => e.Name).ToArray ();
 		public static JObject? valueOfName (string? name) => Constants.FirstOrDefault (e => string.Equals (e.Name, name, System.StringComparison.OrdinalIgnoreCase))?.Self;
 		public string getType () => Name;
+	}
+
+	[JavaClass ("com/brinotia/lib/rpx/types/CommandType")]
+	public sealed class CommandType : JavaEnum
+	{
+		CommandType (string name, int ordinal) : base (name, ordinal, ordinal) { }
+		public static readonly CommandType Unknown = new CommandType ("Unknown", 0);
+		public static readonly CommandType ActionCmd = new CommandType ("ActionCmd", 1);
+		public static readonly CommandType Device = new CommandType ("Device", 2);
+		public static readonly CommandType EventCmd = new CommandType ("EventCmd", 3);
+		public static readonly CommandType Notification = new CommandType ("Notification", 4);
+		public static readonly CommandType Reader = new CommandType ("Reader", 5);
+		public static readonly CommandType UHF = new CommandType ("UHF", 6);
+		internal static CommandType[] Constants => new[] { Unknown, ActionCmd, Device, EventCmd, Notification, Reader, UHF };
+		[JavaSig ("(I)Lcom/brinotia/lib/rpx/types/CommandType;")] // valueOf(String) stays the VM's
+		public static JObject? valueOf (int code) => Constants.FirstOrDefault (e => e.Code == code)?.Self;
+	}
+
+	[JavaClass ("com/brinotia/lib/rpx/types/SubCommandType")]
+	public sealed class SubCommandType : JavaEnum
+	{
+		SubCommandType (string name, int ordinal) : base (name, ordinal, ordinal) { }
+		public static readonly SubCommandType Unknown = new SubCommandType ("Unknown", 0);
+		public static readonly SubCommandType AccessResult = new SubCommandType ("AccessResult", 1);
+		public static readonly SubCommandType BatteryState = new SubCommandType ("BatteryState", 2);
+		public static readonly SubCommandType ChangeDutyCycle = new SubCommandType ("ChangeDutyCycle", 3);
+		public static readonly SubCommandType Disconnect = new SubCommandType ("Disconnect", 4);
+		public static readonly SubCommandType KeyEvent = new SubCommandType ("KeyEvent", 5);
+		public static readonly SubCommandType OperationModeChanged = new SubCommandType ("OperationModeChanged", 6);
+		public static readonly SubCommandType ReadTag = new SubCommandType ("ReadTag", 7);
+		public static readonly SubCommandType Reconnect = new SubCommandType ("Reconnect", 8);
+		public static readonly SubCommandType RecoverSetting = new SubCommandType ("RecoverSetting", 9);
+		public static readonly SubCommandType Temperature = new SubCommandType ("Temperature", 10);
+		internal static SubCommandType[] Constants => new[] { Unknown, AccessResult, BatteryState, ChangeDutyCycle, Disconnect, KeyEvent, OperationModeChanged, ReadTag, Reconnect, RecoverSetting, Temperature };
+		[JavaSig ("(I)Lcom/brinotia/lib/rpx/types/SubCommandType;")] // valueOf(String) stays the VM's
+		public static JObject? valueOf (int code) => Constants.FirstOrDefault (e => e.Code == code)?.Self;
 	}
 
 	[JavaClass ("com/brinotia/lib/pax/PA768eEnums")]
