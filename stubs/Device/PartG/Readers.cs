@@ -671,4 +671,54 @@ namespace StandIn.Device.Lib
 				Jvm.Call (m.Self, name, sig, args);
 		}
 	}
+
+	/// <summary>
+	/// ReaderEventManager's inner event-args classes: the outer manager (this$0) and the event's
+	/// values, kept in fields named as the constructor's parameters.
+	/// </summary>
+	public abstract class ReaderEventArgs : JavaImpl
+	{
+		protected ReaderEventArgs (JObject? outer, params (string name, object? value) [] fields)
+		{
+			Self.Set ("this$0", outer);
+			foreach (var (n, v) in fields)
+				Self.Set (n, v);
+		}
+	}
+
+	[JavaClass ("com/brinotia/lib/reader/event/ReaderEventManager$ActionChangedEventArgs")]
+	public sealed class ActionChangedEventArgs : ReaderEventArgs
+	{
+		public ActionChangedEventArgs (JObject? outer, JObject? reader, ResultCode? code, ActionState? action, JObject? @params) : base (outer, ("reader", reader), ("code", code), ("action", action), ("params", @params)) { }
+	}
+
+	[JavaClass ("com/brinotia/lib/reader/event/ReaderEventManager$BatteryStateEventArgs")]
+	public sealed class BatteryStateEventArgs : ReaderEventArgs
+	{
+		public BatteryStateEventArgs (JObject? outer, JObject? reader, int batteryState, JObject? @params) : base (outer, ("reader", reader), ("batteryState", batteryState), ("params", @params)) { }
+	}
+
+	[JavaClass ("com/brinotia/lib/reader/event/ReaderEventManager$KeyChangedEventArgs")]
+	public sealed class KeyChangedEventArgs : ReaderEventArgs
+	{
+		public KeyChangedEventArgs (JObject? outer, JObject? reader, KeyType? type, KeyState? state, JObject? @params) : base (outer, ("reader", reader), ("type", type), ("state", state), ("params", @params)) { }
+	}
+
+	[JavaClass ("com/brinotia/lib/reader/event/ReaderEventManager$NotificationStateEventArgs")]
+	public sealed class NotificationStateEventArgs : ReaderEventArgs
+	{
+		public NotificationStateEventArgs (JObject? outer, JObject? reader, NotificationState? state, JObject? @params) : base (outer, ("reader", reader), ("state", state), ("params", @params)) { }
+	}
+
+	[JavaClass ("com/brinotia/lib/reader/event/ReaderEventManager$StateChangedEventArgs")]
+	public sealed class StateChangedEventArgs : ReaderEventArgs
+	{
+		public StateChangedEventArgs (JObject? outer, JObject? reader, ConnectState? state, JObject? @params) : base (outer, ("reader", reader), ("state", state), ("params", @params)) { }
+	}
+
+	[JavaClass ("com/brinotia/lib/reader/event/ReaderEventManager$TemperatureStateEventArgs")]
+	public sealed class TemperatureStateEventArgs : ReaderEventArgs
+	{
+		public TemperatureStateEventArgs (JObject? outer, JObject? reader, double temperatureState, JObject? @params) : base (outer, ("reader", reader), ("temperatureState", temperatureState), ("params", @params)) { }
+	}
 }
