@@ -1,10 +1,10 @@
-// Stand-in for the vendor's com.brinotia.rfid.RfidApi (the static RFID MAC API) and the few
-// classes of that package whose constructors or static members the binding calls (RfidRadioConfig,
-// MacRegs, OemCfg). It acts on the device's UHF radio (Device.Uhf) and the tags of its RFID field:
-// operations report their packets through the app's RfidPacketCallback. A call on a handle that is
-// not the open radio throws IllegalStateException; a bad parameter sets the MAC error and throws
-// IllegalArgumentException; a tag's refusal comes back in its tag-access packet. Written from the
-// binding's calls; not the vendor's code.
+// Stand-in for the vendor's com.brinotia.rfid.RfidApi (the static RFID MAC API) and the few classes
+// of that package whose constructors or static members the binding calls (RfidRadioConfig,
+// RfidPacketCallback, MacRegs, OemCfg). It acts on the device's UHF radio (Device.Uhf) and the tags
+// of its RFID field: operations report their packets through the app's RfidPacketCallback. A call
+// on a handle that is not the open radio throws IllegalStateException; a bad parameter sets the MAC
+// error and throws IllegalArgumentException; a tag's refusal comes back in its tag-access packet.
+// Written from the binding's calls; not the vendor's code.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -600,6 +600,15 @@ namespace StandIn.Device.Rfid
 			Self.Set ("portName", portName);
 			Self.Set ("baudRate", baudRate);
 		}
+	}
+
+	/// <summary>The app's packet callback (callbackFunc is the app's). The binding reads nothing back
+	/// of the constructor's context, so it is not kept.</summary>
+	[JavaClass ("com/brinotia/rfid/RfidApi$RfidPacketCallback")]
+	public class RfidApiPacketCallback : JavaImpl
+	{
+		public RfidApiPacketCallback () { }
+		public RfidApiPacketCallback (JObject? context) { }
 	}
 
 	/// <summary>The MAC register bit-field helpers: fields of si bits at shift sh.</summary>
