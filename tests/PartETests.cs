@@ -18,6 +18,8 @@ namespace Tests
 		sealed class Packets : Api.RfidPacketCallback
 		{
 			public readonly List<byte []> All = new List<byte []> ();
+			public Packets () { }
+			public Packets (Java.Lang.Object context) : base (context) { }
 			public override int CallbackFunc (int handle, byte [] packet) { All.Add (packet); return 0; }
 
 			IEnumerable<byte []> OfType (int type) => All.Where (p => new RfidPackets.RfidPacketCommon (ByteBuffer.Wrap (p)).PktType == type);
@@ -116,7 +118,7 @@ namespace Tests
 		public void InventoryReportsEachTagAndFollowsSelectAndPostMatch ()
 		{
 			int h = OpenRadio ();
-			var all = new Packets ();
+			var all = new Packets (new Java.Lang.Object ());
 			Api.RFID18K6CTagInventory (h, new Api.Rfid18K6CInventoryParms { Common = Common (all) }, 0);
 			Assert.Equal (Device.Field.Select (t => t.EpcHex).OrderBy (x => x), all.Epcs.OrderBy (x => x));
 

@@ -51,6 +51,13 @@ namespace Tests
 			public void OnReaderTemperatureState (BaseReader reader, double temperatureState, Java.Lang.Object @params) => Events.Add ("temperature " + temperatureState);
 		}
 
+		/// <summary>The app's own battery event args, made with the Java constructor; reads back its level.</summary>
+		sealed class BatteryArgs : ReaderEventManager.BatteryStateEventArgs
+		{
+			public BatteryArgs (ReaderEventManager manager, BaseReader reader, int level) : base (manager, reader, level, null!) { }
+			public int Level => JniPeerMembers.InstanceFields.GetInt32Value ("batteryState.I", this);
+		}
+
 		sealed class ProtocolListener : Java.Lang.Object, IProtocolEventListener
 		{
 			public readonly List<(int cmd, int sub)> Events = new List<(int, int)> ();
@@ -82,6 +89,7 @@ namespace Tests
 				"battery 15", "notify LowBattery", "temperature 64.5", "notify HighTemperature", "rp902 Disconnected",
 			}, heard.Events);
 			Assert.Equal (new [] { "Connecting", "Connected", "Disconnected" }, linkStates);
+			Assert.Equal (15, new BatteryArgs (manager, reader, 15).Level);
 
 			// The handheld's own readers connect on init; powered off, the PA768e drops its link.
 			heard.Events.Clear ();
@@ -151,6 +159,10 @@ namespace Tests
 			Assert.True (on && type == 1 && data.SequenceEqual (new byte [] { 2, 3 }));
 			rp902.FactoryReset ();
 			Assert.Equal ("Medium", reader.Beeper.Name ());
+			// The RP902's command groups and sub commands, found by code and by name.
+			Assert.Equal ("UHF", CommandType.ValueOf (CommandType.Uhf!.Code)!.Name ());
+			Assert.Equal (SubCommandType.ReadTag!.Code, SubCommandType.ValueOf ("ReadTag")!.Code);
+			Assert.Equal (11, SubCommandType.Values ()!.Length);
 
 			var ht = new AppTransport (ConnectType.BluetoothLe, "HT730-0417");
 			Assert.True (ht.Connect ());
