@@ -610,8 +610,7 @@ namespace StandIn.Java
 				if (exact != null)
 					return exact;
 				list = list.Where (m => !m.GetCustomAttributes<JavaSigAttribute> ().Any ()).ToList ();
-				return list.FirstOrDefault (m => m.GetParameters ().Select ((p, i) => Fits (p.ParameterType, ptypes [i])).All (x => x))
-					?? (list.Count == 1 ? list [0] : null);
+				return list.FirstOrDefault (m => m.GetParameters ().Select ((p, i) => Fits (p.ParameterType, ptypes [i])).All (x => x));
 			});
 		}
 
