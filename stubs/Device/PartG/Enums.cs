@@ -336,7 +336,6 @@ namespace StandIn.Device.Lib
 		public static readonly CommandType Reader = new CommandType ("Reader", 5);
 		public static readonly CommandType UHF = new CommandType ("UHF", 6);
 		internal static CommandType[] Constants => new[] { Unknown, ActionCmd, Device, EventCmd, Notification, Reader, UHF };
-		[JavaSig ("(I)Lcom/brinotia/lib/rpx/types/CommandType;")] // valueOf(String) stays the VM's
 		public static JObject? valueOf (int code) => Constants.FirstOrDefault (e => e.Code == code)?.Self;
 	}
 
@@ -356,7 +355,6 @@ namespace StandIn.Device.Lib
 		public static readonly SubCommandType RecoverSetting = new SubCommandType ("RecoverSetting", 9);
 		public static readonly SubCommandType Temperature = new SubCommandType ("Temperature", 10);
 		internal static SubCommandType[] Constants => new[] { Unknown, AccessResult, BatteryState, ChangeDutyCycle, Disconnect, KeyEvent, OperationModeChanged, ReadTag, Reconnect, RecoverSetting, Temperature };
-		[JavaSig ("(I)Lcom/brinotia/lib/rpx/types/SubCommandType;")] // valueOf(String) stays the VM's
 		public static JObject? valueOf (int code) => Constants.FirstOrDefault (e => e.Code == code)?.Self;
 	}
 
