@@ -181,6 +181,14 @@ namespace Tests
 			Assert.Equal (3, app.ModuleTags.Count);
 			module.PumpEvent (2, new TagAccessResult (Convert.FromHexString (Tag2), new byte [] { 0xCA, 0xFE }, ResultCode.NoError, ActionType.ReadMemory, BankType.User));
 			Assert.Equal (("NoError", "ReadMemory", Tag2, "CAFE"), app.ModuleResults.Single ());
+
+			// The module's settings and the tags' memory, as the UHF modules keep them.
+			Assert.Equal ("NoError", module.StopAction ().Name ());
+			module.Power = 20;
+			Assert.Equal (20, module.Power);
+			Assert.Equal ("NoError", module.WriteMemory (PA768eEnums.BankType.User, 0, "BEEF", "")!.Name ());
+			module.ReadMemory (PA768eEnums.BankType.User, 0, 1, "");
+			Assert.Equal (("NoError", "ReadMemory", "BEEF"), (app.ModuleResults [^1].code, app.ModuleResults [^1].action, app.ModuleResults [^1].data));
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => module.PumpEvent (1, PowerModeLevel.Low));
 		}
 	}

@@ -43,7 +43,7 @@ namespace StandIn.Device.Uhf
 		protected JObject? Reader;
 		protected int Handle;
 		/// <summary>The module's settings, by Java property name.</summary>
-		readonly ConcurrentDictionary<string, object?> st = new ConcurrentDictionary<string, object?> ();
+		protected readonly ConcurrentDictionary<string, object?> st = new ConcurrentDictionary<string, object?> ();
 		volatile bool inventorying;
 		Thread? rounds;
 
@@ -55,9 +55,9 @@ namespace StandIn.Device.Uhf
 		protected static JObject Code (string name) => Const (RC, name);
 		static int CodeOf (JObject? e) => (e?.Impl as JavaEnum)?.Code ?? 0;
 		static string NameOf (JObject? e) => (e?.Impl as JavaEnum)?.Name ?? "";
-		T S<T> (string k, T dflt) => st.TryGetValue (k, out var v) && v is T t ? t : dflt;
-		JObject E (string k, string cls, string dflt) => st.TryGetValue (k, out var v) && v is JObject o ? o : Const (cls, dflt);
-		void Put (string k, object? v) => st [k] = v;
+		protected T S<T> (string k, T dflt) => st.TryGetValue (k, out var v) && v is T t ? t : dflt;
+		protected JObject E (string k, string cls, string dflt) => st.TryGetValue (k, out var v) && v is JObject o ? o : Const (cls, dflt);
+		protected void Put (string k, object? v) => st [k] = v;
 		/// <summary>The reader library's own error: a ReaderException with its ResultCode.</summary>
 		protected static Exception Fail (string code) => new JavaThrow (Jvm.New ("com/brinotia/lib/diagnositics/ReaderException", "(Lcom/brinotia/lib/types/ResultCode;)V", Code (code)));
 		static Exception Bad (string what) => Fail ("InvalidParameter");
@@ -65,7 +65,7 @@ namespace StandIn.Device.Uhf
 
 		// ---- settings ----
 
-		public JObject getAlgorithmType () => E ("algorithm", UT + "AlgorithmType", "DynamicQ");
+		public virtual JObject getAlgorithmType () => E ("algorithm", UT + "AlgorithmType", "DynamicQ");
 		public void setAlgorithmType (JObject v) => Put ("algorithm", v);
 		public int getAmbientTempProtection () => S ("ambientProtect", 70);
 		public void setAmbientTempProtection (int v) => Put ("ambientProtect", Ranged ("ambient temperature limit", v, 0, 100));
@@ -286,9 +286,9 @@ namespace StandIn.Device.Uhf
 
 		// ---- select masks ----
 
-		const int MaskSize = 8;
+		protected const int MaskSize = 8;
 		public int getSelectMask6cMaxSize () => MaskSize;
-		int Mask (int i) => Port (i, MaskSize, "select mask");
+		protected int Mask (int i) => Port (i, MaskSize, "select mask");
 		JObject Mask6c (int i)
 		{
 			if (st.TryGetValue ("mask6c." + Mask (i), out var v) && v is JObject m)
@@ -466,7 +466,7 @@ namespace StandIn.Device.Uhf
 		public JObject readMemory6c (JObject bank, int offset, int length, string? password)
 			=> Access1 (CodeOf (bank), "ReadMemory", t => (ReadCheck (t, CodeOf (bank), offset, length, password, out var d), d));
 
-		static byte[]? Hex (string? data) { try { return Convert.FromHexString (data ?? ""); } catch (FormatException) { return null; } }
+		protected static byte[]? Hex (string? data) { try { return Convert.FromHexString (data ?? ""); } catch (FormatException) { return null; } }
 
 		(string, byte[]?) Write (Tag t, int bank, int offset, string? data, string? password)
 		{
@@ -591,14 +591,14 @@ namespace StandIn.Device.Uhf
 
 		bool Listens => Reader != null && Reader.Class.IsAssignableTo (Jvm.Class ("com/brinotia/lib/uhf/event/IRfidUhfEventListener"));
 
-		public void onReadTag (string tag, JObject? @params)
+		public virtual void onReadTag (string tag, JObject? @params)
 		{
 			if (Listens)
 				Call (Reader, "onRfidUhfReadTag", "(Lcom/brinotia/lib/uhf/BaseUHF;Ljava/lang/String;Ljava/lang/Object;)V", Self, tag, @params);
 		}
 
 		/// <summary>ActionType to the app's ActionState: lock and kill write the tag; stop leaves it idle.</summary>
-		public void onAccessResult (JObject code, JObject action, string? epc, string? data, JObject? @params)
+		public virtual void onAccessResult (JObject code, JObject action, string? epc, string? data, JObject? @params)
 		{
 			var name = NameOf (action);
 			var state = states.Contains (name) ? name : name == "Stop" ? "Idle" : "WriteMemory";
