@@ -103,6 +103,9 @@ namespace Tests
 			var tag = Device.Field [0];
 			tag.Rssi = -30;
 			short user = (short) STUHFL_E.GB29768_AREA.User.ToInt (), security = (short) STUHFL_E.GB29768_AREA.Security.ToInt ();
+			Assert.Empty (STUHFL_E.GB29768_TARGET.Values ());
+			Assert.Null (STUHFL_E.GB29768_ACTION_SECMODE.Int2Enum (0));
+			Assert.Throws<Java.Lang.IllegalArgumentException> (() => STUHFL_E.GB29768_ACTION_SECMODE.ValueOf ("S0"));
 			byte [] none = new byte [4], access = { 1, 2, 3, 4 }, kill = { 5, 6, 7, 8 };
 			Assert.Equal (3, new STUHFL_T_Gb29768_Inventory ().Execute ().Count);
 			Assert.Equal (Ok, new STUHFL_T_Gb29768_Write (0, user, none, new byte [] { 0xCA, 0xFE }, 0).Execute ());

@@ -18,6 +18,17 @@ namespace StandIn.Device.Stuhfl
 		public static int CodeOf (JObject? constant) => (constant?.Impl as JavaEnum)?.Code ?? 0;
 	}
 
+	/// <summary>The bindings name no constant of these two, so they have none.</summary>
+	[JavaClass ("com/brinotia/stuhfl/STUHFL_E$GB29768_TARGET")]
+	public sealed class GB29768_TARGET : StuhflEnum { GB29768_TARGET () : base ("", 0, 0) { } }
+
+	[JavaClass ("com/brinotia/stuhfl/STUHFL_E$GB29768_ACTION_SECMODE")]
+	public sealed class GB29768_ACTION_SECMODE : StuhflEnum
+	{
+		GB29768_ACTION_SECMODE () : base ("", 0, 0) { }
+		public static JObject? int2Enum (int code) => ByCode (new GB29768_ACTION_SECMODE [0], code);
+	}
+
 	[JavaClass ("com/brinotia/stuhfl/STUHFL_E$GB29768_TC")]
 	public sealed class GB29768_TC : StuhflEnum
 	{
