@@ -320,7 +320,7 @@ namespace StandIn.Device.Stuhfl
 
 		public void remove (long frequency) => Items.RemoveAll (i => (i as JObject)?.GetLong ("frequency") == frequency);
 
-		JObject Item (int index) => index >= 0 && index < Items.Count ? (JObject) Items [index]! : throw Jvm.Throw ("java/lang/IndexOutOfBoundsException", "Index: " + index + ", Size: " + Items.Count);
+		JObject Item (int index) => index >= 0 && index < Items.Count ? (JObject) Items [index]! : throw Jvm.Throw ("java/lang/IndexOutOfBoundsException", "no item " + index + " of " + Items.Count);
 
 		public JObject? getCaps (int itemListIdx) => Item (itemListIdx).GetObject ("caps");
 

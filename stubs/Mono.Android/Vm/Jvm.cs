@@ -472,7 +472,7 @@ namespace StandIn.Java
 				if (typeof (JavaEnum).IsAssignableFrom (c.Impl) && name == "values")
 					return ToJava (EnumValues (c));
 				if (typeof (JavaEnum).IsAssignableFrom (c.Impl) && name == "valueOf" && args.Length == 1 && (args [0] as JObject)?.Impl is string vn)
-					return EnumValues (c).FirstOrDefault (e => ((JavaEnum) e.Impl!).Name == vn) ?? throw Throw ("java/lang/IllegalArgumentException", "No enum constant " + cls.Name.Replace ('/', '.') + "." + vn);
+					return EnumValues (c).FirstOrDefault (e => ((JavaEnum) e.Impl!).Name == vn) ?? throw Throw ("java/lang/IllegalArgumentException", vn + " is no constant of " + cls.Name.Replace ('/', '.'));
 			}
 			throw NoSuchMethod (cls, name, signature);
 		}
