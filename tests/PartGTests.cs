@@ -230,6 +230,10 @@ namespace Tests
 			Assert.Contains ("package:com.example.inventory", ctrl.RunSysCmd ("pm list packages"));
 			ctrl.OSUpdate ("/update.zip");
 			Assert.Contains ("osUpdate /update.zip", Device.Actions);
+			var prefs = Directory.CreateDirectory (Device.PathOf ("data/com.example.inventory")).FullName + "/prefs.xml";
+			File.WriteAllText (prefs, "<map/>");
+			Assert.Equal (0, ctrl.ClearAppData ("com.example.inventory"));
+			Assert.False (File.Exists (prefs));
 			Assert.Equal (0, ctrl.DisableApp ("com.example.inventory"));
 			Assert.Contains ("com.example.inventory", ctrl.DisabledPkgNameList!);
 			Assert.Equal (-2, ctrl.ActivateApp ("com.example.inventory"));

@@ -15,7 +15,7 @@ namespace StandIn.Device
 	public sealed class InstalledApp
 	{
 		public string Package = "", Name = "", Apk = "";
-		public bool Enabled = true, Running, System, HasData = true;
+		public bool Enabled = true, Running, System;
 		public string? ActiveClass;
 		public HashSet<string> Permissions = new HashSet<string> ();
 		public List<string []> Activities = new List<string []> ();

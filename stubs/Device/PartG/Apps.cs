@@ -102,15 +102,7 @@ namespace StandIn.Device.Lib
 			return 0;
 		}
 
-		public int ClearAppData (string? pkg)
-		{
-			var app = Apps.Find (pkg);
-			if (app == null)
-				return -1;
-			app.Running = false;
-			app.HasData = false;
-			return 0;
-		}
+		public int ClearAppData (string? pkg) => Apps.Done (Apps.Manager.clearAppData (pkg)) ? 0 : -1;
 
 		public int DisableApp (string? pkg)
 		{

@@ -1,5 +1,5 @@
 // Stand-in for Android.OS (Mono.Android): Bundle, Parcel, Binder and the interfaces that src/ uses,
-// over the managed Java VM. Written from the calls in src/ and the project's brief on the host; not Android's code.
+// over the managed Java VM. Written from the calls in src/; not Android's code.
 using System;
 using System.Collections.Generic;
 using System.Linq;
